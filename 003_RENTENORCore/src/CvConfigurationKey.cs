@@ -1,0 +1,21 @@
+namespace RENTENOR.Core
+{
+    /// <summary>
+    /// An enumeration of keys used when accessing the ini file [CvLocal]
+    /// </summary>
+    public enum CvConfigurationKey
+    {
+        LicenseKey,
+        ServerName,
+        WorkMode,
+        Theme,
+        InstallPath,
+        DictionaryCulture,
+        ActivationKey,
+        UseSplashScreen,
+        Culture,
+        UpgradedFrom4To5,
+        UpgradedFromTo6,
+        ServerNameFromList
+    }
+}

@@ -1,0 +1,7 @@
+namespace RENTENOR.Core.Entities
+{
+    public class CargoConcepto : BaseEntity
+    {
+        public string       Descripcion         { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RENTENOR.Core.Entities
+{
+    public class FormaDePago : BaseEntity
+    {
+        public string Descripcion { get; set; }
+    }
+}

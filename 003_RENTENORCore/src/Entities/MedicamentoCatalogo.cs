@@ -1,0 +1,7 @@
+namespace RENTENOR.Core.Entities
+{
+    public class MedicamentoCatalogo :  BaseEntity
+    {
+        public string Catalogo { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace RENTENOR.Core.Entities
+{
+    public class ReporteCategoria : BaseEntity
+    {
+        public string Categoria { get; set; }
+    }
+}

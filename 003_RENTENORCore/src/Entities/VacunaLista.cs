@@ -1,0 +1,8 @@
+namespace RENTENOR.Core.Entities
+{
+    public class VacunaLista : BaseEntity
+    {
+        public VacunaCategoria Categoria { get; set; }
+        public Vacuna Vacuna { get; set; }
+    }
+}

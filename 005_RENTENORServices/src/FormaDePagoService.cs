@@ -1,0 +1,12 @@
+using RENTENOR.Core.Entities;
+using RENTENOR.Data.DataProvider;
+using RENTENOR.Data.Utilities;
+using RENTENOR.Services.Interfaces;
+
+namespace RENTENOR.Services
+{
+    public class FormaDePagoService : IFormaDePagoService
+    {
+
+    }
+}

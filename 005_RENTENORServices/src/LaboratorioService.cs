@@ -1,0 +1,8 @@
+using RENTENOR.Services.Interfaces;
+
+namespace RENTENOR.Services
+{
+    public class LaboratorioService : ILaboratorioService
+    {
+    }
+}
