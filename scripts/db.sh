@@ -5,6 +5,7 @@
 # Use: scripts/db.sh [application folder]   (default: app/ at the root of the checkout)
 set -euo pipefail
 ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
+mkdir -p "${1:-$ROOT/app}"
 APPDIR=$(cd "${1:-$ROOT/app}" && pwd)
 DB_PASSWORD=DB_PASSWORD_PLACEHOLDER
 SCHEMA="$ROOT/004_RENTENORData/Schema/MiConsultorio.sql"
@@ -23,9 +24,14 @@ if ! { port_open && login_ok; }; then
 fi
 
 DB="$APPDIR/Data/MiConsultorio.fdb"
+# WIN1252: the fifteen VARCHAR(2000) of TBL_CONSULTA don't fit Firebird's 64 KB row in UTF8. The schema
+# file is UTF-8 text, so isql talks UTF8 (-ch) and the server transliterates.
 if [[ ! -f "$DB" && -f "$SCHEMA" ]]; then
   mkdir -p "$APPDIR/Data"
-  { echo "CREATE DATABASE 'localhost:$DB' USER 'SYSDBA' PASSWORD '$DB_PASSWORD' PAGE_SIZE 8192 DEFAULT CHARACTER SET UTF8;"
-    cat "$SCHEMA"; } | isql-fb -q -b
+  if ! { echo "CREATE DATABASE 'localhost:$DB' USER 'SYSDBA' PASSWORD '$DB_PASSWORD' PAGE_SIZE 8192 DEFAULT CHARACTER SET WIN1252;"
+         cat "$SCHEMA"; } | isql-fb -q -b -ch UTF8; then
+    rm -f "$DB"   # a half-made database would pass for a good one next time
+    echo "No se pudo crear la base de datos desde $SCHEMA"; exit 1
+  fi
   echo "Base de datos creada: $DB"
 fi

@@ -49,7 +49,7 @@ namespace RENTENOR.Manager
             bool loadWithSplash;
 
             //If there is no value, use default value
-            if (!bool.TryParse(CvConfigurationManager.Get(CvConfigurationKey.LoadStartupSplash), out loadWithSplash))
+            if (!bool.TryParse(CvConfigurationManager.Get(CvConfigurationKey.UseSplashScreen), out loadWithSplash))
             {
                 loadWithSplash = true;
             }
@@ -153,7 +153,7 @@ namespace RENTENOR.Manager
 
             switch (currentWorkMode)
             {
-                case CvSecurity.WorkMode.Server:
+                case CvSecurity.WorkMode.Network:
                     result = MessageBox.Show(string.Format("{0} no ha podido conectarse a la base de datos localizada en: \"{1}\r\n. ¿Desea conectarse a su base de datos local?", Branding.StealthBrandingService.ProductName, CvSecurity.GetServerName()), "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 
                     if (result == DialogResult.Yes)
@@ -196,7 +196,16 @@ namespace RENTENOR.Manager
             var license = provider.GetCurrentLicense();
 
             int totalCurrentPatients;
-            var needActivation = provider.NeedsActivation(out totalCurrentPatients);
+            bool needActivation;
+            try
+            {
+                needActivation = provider.NeedsActivation(out totalCurrentPatients);
+            }
+            catch (Exception) when (!new CvSecurity().TestConnection())
+            {
+                // Sin base de datos no hay expedientes que contar; IsDbConnectionAvailable ofrece el Modo Seguro.
+                return;
+            }
 
             if (needActivation)
             {

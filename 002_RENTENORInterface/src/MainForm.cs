@@ -28,6 +28,7 @@ namespace RENTENOR.Interface
     using System.Drawing;
     using System.Diagnostics;
     using System.Windows.Forms;
+    using Functions = RENTENOR.Interface.Classes.Functions;
 
     public class MainForm : DevExpress.XtraBars.Ribbon.RibbonForm
     {
@@ -183,11 +184,11 @@ namespace RENTENOR.Interface
                 {
                     switch (modulo)
                     {
-                        case AccessControlModule.AccessControlModulesEnum.AccesoAlModuloAgenda:
+                        case AccessControlModule.AccessControlModulesEnum.Agenda:
                             navBarGroup_Agenda.Visible = false;
                             accessOk = false;
                             break;
-                        case AccessControlModule.AccessControlModulesEnum.AccesoAlModuloConsultorios:
+                        case AccessControlModule.AccessControlModulesEnum.Consultorios:
                             {
                                 MessageBox.Show(
                                     string.Format("{0}{1}{2} no le ha otorgado permiso para accesar al módulo 'Consultorios'.",
@@ -203,7 +204,7 @@ namespace RENTENOR.Interface
                                 accessOk = false;
                                 break;
                             }
-                        case AccessControlModule.AccessControlModulesEnum.AccesoAlModuloExpedientes:
+                        case AccessControlModule.AccessControlModulesEnum.Expedientes:
                             {
                                 MessageBox.Show(
                                     string.Format("{0}{1}{2} no le ha otorgado permiso para accesar al módulo 'Expedientes'.",
@@ -211,7 +212,7 @@ namespace RENTENOR.Interface
                                 accessOk = false;
                                 break;
                             }
-                        case AccessControlModule.AccessControlModulesEnum.CrearReportes:
+                        case AccessControlModule.AccessControlModulesEnum.Reportes:
                             {
                                 MessageBox.Show(
                                     string.Format("{0}{1}{2} no le ha otorgado permiso para accesar al módulo 'Reportes'.",
@@ -419,7 +420,7 @@ namespace RENTENOR.Interface
 
             var medicoId = frm.SelectedMedicoId;
 
-            if (!CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.AccesoAlModuloExpedientes)) return;
+            if (!CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Expedientes)) return;
 
             var pacienteId = frm.SelectedPacienteId;
             if (pacienteId <= 0) return;
@@ -463,7 +464,7 @@ namespace RENTENOR.Interface
             if (result != DialogResult.OK) return;
 
             var medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
-            if (!CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.AccesoAlModuloConsultorios)) return;
+            if (!CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Consultorios)) return;
 
             if (frmBuscarRecepcionistaMedico.SelectedRecordId <= 0) return;
 
@@ -502,7 +503,7 @@ namespace RENTENOR.Interface
             {
                 var configService = new ConfigurationUsuarioService();
                 var configUser = configService.GetOrSetIfDoesntExist(_recepcionista.Id,
-                    ConfigUsuarioCategoria.AgendaVistaMedicos, "TRUE");
+                    ConfigUsuarioCategoria.AgendaViewAppointmentsAllMedicos, "TRUE");
 
                 var viewMedicos = configUser == null || Boolean.Parse(configUser.Valor);
                 if (viewMedicos)
@@ -641,7 +642,7 @@ namespace RENTENOR.Interface
                 if (result == DialogResult.OK)
                 {
                     var medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
-                    if (CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.CrearReportes) && frmBuscarRecepcionistaMedico.SelectedRecordId > 0)
+                    if (CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Reportes) && frmBuscarRecepcionistaMedico.SelectedRecordId > 0)
                     {
                         LoadReport(_recepcionista, frmBuscarRecepcionistaMedico.SelectedRecordId);
                     }
@@ -988,7 +989,7 @@ namespace RENTENOR.Interface
 
         public void LoadActivationScreen(int noOfCurrentExpedientes)
         {
-            var activationForm = new PopUps.FrmActivacion(noOfCurrentExpedientes);
+            var activationForm = new Wizards.FrmActivacion(Wizards.FrmActivacion.ActionWhenFinishEnum.GoToLogin);
             if (activationForm.ShowDialog() == DialogResult.OK)
             {
                 _activationService.GetCurrentLicense();

@@ -1,7 +1,7 @@
-namespace RENTENOR.Interface {
+namespace RENTENOR.Interface.Properties {
     
     
-    internal sealed class Settings {
+    internal sealed partial class Settings {
         
         public Settings() {
         }

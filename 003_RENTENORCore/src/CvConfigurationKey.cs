@@ -16,6 +16,13 @@ namespace RENTENOR.Core
         Culture,
         UpgradedFrom4To5,
         UpgradedFromTo6,
-        ServerNameFromList
+        ServerNameFromList,
+        UI_THEME,
+        GREEN_QR_REMEMBER_USER,
+        SPELL_LANGUAGE_OVERRIDE,
+        LANGUAGE_OVERRIDE,
+        ENABLE_SMS_PACIENT_AUTO_REGISTER,
+        SMS_NOTIFY,
+        IpAddress
     }
 }

@@ -14,8 +14,6 @@ using System.IO;
 using System.Reflection;
 using RENTENOR.Core;
 using RENTENOR.Core.Entities;
-using RENTENOR.Core.Interfaces;
-using RENTENOR.Core.Repositories;
 using RENTENOR.Data.DataProvider;
 using RENTENOR.Data.Interfaces;
 using DevExpress.XtraSpellChecker;
@@ -135,7 +133,7 @@ namespace RENTENOR.Data
                             string appPath = GetApplicationPath(WorkMode.Local);
                             dataBase = Path.Combine(appPath, @"Data\MiConsultorio.fdb");
                             cs.DataSource = userSource;
-                            cs.Database = dataBase;
+                            cs.Database = dataBase.Replace('\\', Path.DirectorySeparatorChar);
                             break;
                     }
                     break;
@@ -416,7 +414,7 @@ namespace RENTENOR.Data
         /// </summary>
         public string GetInstallPath()
         {
-            string result = _configurationManager.Get(CvConfigurationKey.InstalPath);
+            string result = _configurationManager.Get(CvConfigurationKey.InstallPath);
 
             if (string.IsNullOrEmpty(result))
             {
@@ -435,7 +433,7 @@ namespace RENTENOR.Data
 
         public void SetInstallPath(string path)
         {
-            _configurationManager.Set(CvConfigurationKey.InstalPath, path);
+            _configurationManager.Set(CvConfigurationKey.InstallPath, path);
         }
 
 

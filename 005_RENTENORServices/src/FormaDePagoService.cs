@@ -1,6 +1,5 @@
 using RENTENOR.Core.Entities;
 using RENTENOR.Data.DataProvider;
-using RENTENOR.Data.Utilities;
 using RENTENOR.Services.Interfaces;
 
 namespace RENTENOR.Services

@@ -56,7 +56,7 @@ namespace RENTENOR.Services
             return nextFolio;
         }
 
-        public override IList<Incapacidad> GetByPacienteId(int pacienteId)
+        public override List<Incapacidad> GetByPacienteId(int pacienteId)
         {
             return GenericSingleton<IncapacidadDataProvider>.GetInstance().GetByPacienteId(pacienteId);
         }

@@ -273,7 +273,7 @@ namespace RENTENOR.Manager.Controls
         {
             var security = new CvSecurity();
             security.CloseAllConnections();
-            var directory = new FileInfo(CvSecurity.GetApplicationPath());
+            var directory = new FileInfo(CvSecurity.GetApplicationPath(security.GetWorkMode()));
             var path = (string) e.Argument;
             try
             {
@@ -344,7 +344,7 @@ namespace RENTENOR.Manager.Controls
             var security = new CvSecurity();
             var path = (string)e.Argument;
             string version = updateSrv.GetTextSoftwareVersion();
-            var basepathTemp = Environment.GetEnvironmentVariable("TEMP") + "\\" + string.Format("CV{0}", version) + "\\" + string.Format("{0}", Guid.NewGuid()) + "\\";
+            var basepathTemp = Path.GetTempPath() + "\\" + string.Format("CV{0}", version) + "\\" + string.Format("{0}", Guid.NewGuid()) + "\\";
             var restoreResult = new RestoreResultModel();
             try
             {
@@ -377,7 +377,7 @@ namespace RENTENOR.Manager.Controls
                     // Current files are deleted only after the unpacked Data folder is confirmed
                     // to exist. The folder is then copied over the application path, followed by
                     // the three update steps in order.
-                    var applicationPath = CvSecurity.GetApplicationPath();
+                    var applicationPath = CvSecurity.GetApplicationPath(security.GetWorkMode());
                     var destinationDirectory = new DirectoryInfo(applicationPath);
 
                     this._respaldoService.DeleteCurrentFilesForRestore();

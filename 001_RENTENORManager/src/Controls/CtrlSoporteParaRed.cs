@@ -104,7 +104,7 @@ namespace RENTENOR.Manager.Controls
       bool result;
       switch (workMode)
       {
-        case CvSecurity.WorkMode.Standalone:
+        case CvSecurity.WorkMode.Local:
           string selectedServerName = this._selectedServerName;
           if (selectedServerName != null)
           {
@@ -126,7 +126,7 @@ namespace RENTENOR.Manager.Controls
         case CvSecurity.WorkMode.Network:
           // A missing or unparsable setting defaults to true, i.e. choose from the list; when
           // false the stored name goes into the typed-name box instead.
-          if (!bool.TryParse(this._configurationManager.Get(CvConfigurationKey.Settings_UseComputerList), out result))
+          if (!bool.TryParse(this._configurationManager.Get(CvConfigurationKey.ServerNameFromList), out result))
             result = true;
           if (!result)
             this.txtServerName.Text = this._selectedServerName;
@@ -160,7 +160,7 @@ namespace RENTENOR.Manager.Controls
         Control control;
         switch (workMode)
         {
-          case CvSecurity.WorkMode.Standalone:
+          case CvSecurity.WorkMode.Local:
             this._cvSecurity.SetWorkMode(workMode);
             this._cvSecurity.SetServerName("LOCALHOST");
             this.TestDbConnection(workMode);
@@ -171,7 +171,7 @@ namespace RENTENOR.Manager.Controls
             {
               this.dxErrorProvider.ClearErrors();
               // Stored as "TRUE" or "FALSE"; bool.TryParse in LoadControl accepts either casing.
-              this._configurationManager.Set(CvConfigurationKey.Settings_UseComputerList, this.chkSelectServerFromList.Checked.ToString().ToUpper());
+              this._configurationManager.Set(CvConfigurationKey.ServerNameFromList, this.chkSelectServerFromList.Checked.ToString().ToUpper());
               this._cvSecurity.SetWorkMode(workMode);
               this._cvSecurity.SetServerName(serverName);
               this._cvSecurity.SetInstallPath(this.memoEdit_InstallationPath.Text);
@@ -186,9 +186,9 @@ namespace RENTENOR.Manager.Controls
       else
       {
         // With network support off the program is always saved as standalone against LOCALHOST.
-        this._cvSecurity.SetWorkMode(CvSecurity.WorkMode.Standalone);
+        this._cvSecurity.SetWorkMode(CvSecurity.WorkMode.Local);
         this._cvSecurity.SetServerName("LOCALHOST");
-        this.TestDbConnection(CvSecurity.WorkMode.Standalone);
+        this.TestDbConnection(CvSecurity.WorkMode.Local);
       }
       return flag1;
     }
@@ -201,7 +201,7 @@ namespace RENTENOR.Manager.Controls
       switch (this.radioGroup_Workmode.SelectedIndex)
       {
         case 0:
-          return CvSecurity.WorkMode.Standalone;
+          return CvSecurity.WorkMode.Local;
         case 1:
         default:
           return CvSecurity.WorkMode.Network;
@@ -300,7 +300,7 @@ namespace RENTENOR.Manager.Controls
     {
       try
       {
-        string folder = this._configurationManager.Get(CvConfigurationKey.Application_Folder);
+        string folder = this._configurationManager.Get(CvConfigurationKey.InstallPath);
         if (string.IsNullOrEmpty(folder))
           folder = this._cvSecurity.GetInstallPath();
         this.memoEdit_InstallationPath.Text = folder;
@@ -357,7 +357,7 @@ namespace RENTENOR.Manager.Controls
       DialogResult dialogResult;
       switch (workMode)
       {
-        case CvSecurity.WorkMode.Standalone:
+        case CvSecurity.WorkMode.Local:
           text = string.Format("{0} no ha podido conectarse a su base de datos local. Por favor re-inicie el programa en Modo Seguro. El programa se cerrara a continuación.", (object) StealthBrandingService.ProductName);
           dialogResult = MessageBox.Show(text, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           Environment.Exit(1);
@@ -371,9 +371,9 @@ namespace RENTENOR.Manager.Controls
       }
       if (dialogResult == DialogResult.Yes)
       {
-        this._cvSecurity.SetWorkMode(CvSecurity.WorkMode.Standalone);
+        this._cvSecurity.SetWorkMode(CvSecurity.WorkMode.Local);
         this._cvSecurity.SetServerName("LOCALHOST");
-        this.TestDbConnection(CvSecurity.WorkMode.Standalone);
+        this.TestDbConnection(CvSecurity.WorkMode.Local);
         this.ClearValues();
         this.SaveControl();
       }
@@ -397,7 +397,7 @@ namespace RENTENOR.Manager.Controls
         string text;
         switch (workMode)
         {
-          case CvSecurity.WorkMode.Standalone:
+          case CvSecurity.WorkMode.Local:
             text = string.Format("{0} no ha podido conectarse a su base de datos local.", (object) StealthBrandingService.ProductName);
             MessageBox.Show(text, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return;
@@ -465,7 +465,7 @@ namespace RENTENOR.Manager.Controls
     /// </summary>
     private void BtnShareFolderClick(object sender, EventArgs e)
     {
-      string applicationPath = CvSecurity.GetApplicationPath(CvSecurity.WorkMode.Standalone);
+      string applicationPath = CvSecurity.GetApplicationPath(CvSecurity.WorkMode.Local);
       string tempConfig = applicationPath.TrimEnd(new char[2]{ Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar });
       new FrmEasyShare(tempConfig).ShowDialog();
     }
@@ -544,7 +544,7 @@ namespace RENTENOR.Manager.Controls
         Control control;
         switch (workMode2)
         {
-          case CvSecurity.WorkMode.Standalone:
+          case CvSecurity.WorkMode.Local:
             this._cvSecurity.SetWorkMode(workMode2);
             this._cvSecurity.SetServerName("LOCALHOST");
             CtrlSoporteParaRed.TestConnectionSettings(workMode2);
@@ -563,9 +563,9 @@ namespace RENTENOR.Manager.Controls
       }
       else
       {
-        this._cvSecurity.SetWorkMode(CvSecurity.WorkMode.Standalone);
+        this._cvSecurity.SetWorkMode(CvSecurity.WorkMode.Local);
         this._cvSecurity.SetServerName("LOCALHOST");
-        CtrlSoporteParaRed.TestConnectionSettings(CvSecurity.WorkMode.Standalone);
+        CtrlSoporteParaRed.TestConnectionSettings(CvSecurity.WorkMode.Local);
       }
       this._cvSecurity.SetWorkMode(workMode1);
       this._cvSecurity.SetServerName(serverName1);

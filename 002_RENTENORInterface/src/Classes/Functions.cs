@@ -71,8 +71,9 @@ namespace RENTENOR.Interface.Classes
             var service = new SecurityService();
 
             //Configuracion.exe
-            string path = service.GetApplicationPath(RENTENOR.Data.CvSecurity.WorkMode.WindowsXP) + "\\Configuracion.exe";
+            string path = service.GetApplicationPath(RENTENOR.Data.CvSecurity.WorkMode.Local) + "\\Configuracion.exe";
             path = path.Replace("RENTENOR.Interface", "RENTENOR.Manager");
+            path = path.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             Process process = new Process { StartInfo = { FileName = path } };
             process.Start();

@@ -156,15 +156,15 @@ namespace RENTENOR.Interface.Pacientes
 
             var modules = new List<AccessControlModule.AccessControlModulesEnum>
                        {
-                           AccessControlModule.AccessControlModulesEnum.InfoPersonal_Consultar, // (8)
-                           AccessControlModule.AccessControlModulesEnum.Antecedentes_Consultar, // (6)
-                           AccessControlModule.AccessControlModulesEnum.Interrogatorio_Consultar, // (9)
-                           AccessControlModule.AccessControlModulesEnum.ExploracionFisica_Consultar, // (7)
-                           AccessControlModule.AccessControlModulesEnum.Alergias_Consultar, // (5)
-                           AccessControlModule.AccessControlModulesEnum.Consultas_Consultar, // (10)
-                           AccessControlModule.AccessControlModulesEnum.Pacientes_EliminarPacientes, // (18)
-                           AccessControlModule.AccessControlModulesEnum.Paciente_Incapacidad_Consultar, // (21)
-                           AccessControlModule.AccessControlModulesEnum.Paciente_LifeStyle_Consultar // (22)
+                           AccessControlModule.AccessControlModulesEnum.ExpedienteInformacionPersonal, // (8)
+                           AccessControlModule.AccessControlModulesEnum.ExpedienteAntecedentesPersonales, // (6)
+                           AccessControlModule.AccessControlModulesEnum.ExpedienteInterrogatorio, // (9)
+                           AccessControlModule.AccessControlModulesEnum.ExpedienteExploracionFisica, // (7)
+                           AccessControlModule.AccessControlModulesEnum.ExpedienteAlergias, // (5)
+                           AccessControlModule.AccessControlModulesEnum.Consulta, // (10)
+                           AccessControlModule.AccessControlModulesEnum.EliminarExpendiente, // (18)
+                           AccessControlModule.AccessControlModulesEnum.Incapacidad, // (21)
+                           AccessControlModule.AccessControlModulesEnum.LifeStyle // (22)
                        };
 
             foreach (var module in modules)
@@ -180,35 +180,35 @@ namespace RENTENOR.Interface.Pacientes
 
                 switch (module)
                 {
-                    case AccessControlModule.AccessControlModulesEnum.InfoPersonal_Consultar:
+                    case AccessControlModule.AccessControlModulesEnum.ExpedienteInformacionPersonal:
                         xtraTabPage_InformacionPersonal.PageVisible = false;
                         break;
-                    case AccessControlModule.AccessControlModulesEnum.Antecedentes_Consultar:
+                    case AccessControlModule.AccessControlModulesEnum.ExpedienteAntecedentesPersonales:
                         xtraTabPage_Antecedentes.PageVisible = false;
                         break;
-                    case AccessControlModule.AccessControlModulesEnum.ExploracionFisica_Consultar:
+                    case AccessControlModule.AccessControlModulesEnum.ExpedienteExploracionFisica:
                         xtraTabPage_ExploracionFisica.PageVisible = false;
                         break;
-                    case AccessControlModule.AccessControlModulesEnum.Interrogatorio_Consultar:
+                    case AccessControlModule.AccessControlModulesEnum.ExpedienteInterrogatorio:
                         xtraTabPage_Interrogatorio.PageVisible = false;
                         break;
-                    case AccessControlModule.AccessControlModulesEnum.Alergias_Consultar:
+                    case AccessControlModule.AccessControlModulesEnum.ExpedienteAlergias:
                         xtraTabPage_Alergias.PageVisible = false;
                         break;
                     // Denying visit access also disables the new-visit button, so a doctor who
                     // cannot see the visits tab cannot create a visit either.
-                    case AccessControlModule.AccessControlModulesEnum.Consultas_Consultar:
+                    case AccessControlModule.AccessControlModulesEnum.Consulta:
                         xtraTabPage_Consultas.PageVisible = false;
                         btn_NewVisit.Enabled = false;
                         break;
                     // This module hides no tab; it only disables deletion.
-                    case AccessControlModule.AccessControlModulesEnum.Pacientes_EliminarPacientes:
+                    case AccessControlModule.AccessControlModulesEnum.EliminarExpendiente:
                         btn_DeletePaciente.Enabled = false;
                         break;
-                    case AccessControlModule.AccessControlModulesEnum.Paciente_Incapacidad_Consultar:
+                    case AccessControlModule.AccessControlModulesEnum.Incapacidad:
                         xtraTabPage_Incapacidad.PageVisible = false;
                         break;
-                    case AccessControlModule.AccessControlModulesEnum.Paciente_LifeStyle_Consultar:
+                    case AccessControlModule.AccessControlModulesEnum.LifeStyle:
                         xtraTabPage_LifeStyle.PageVisible = false;
                         break;
                 }

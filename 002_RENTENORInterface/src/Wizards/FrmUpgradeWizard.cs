@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using RENTENOR.Core;
 using RENTENOR.Core.Services.Branding;
 using RENTENOR.Data;
-using RENTENOR.Interface.Common;
 using RENTENOR.Interface.Services;
 using RENTENOR.Services;
 using RENTENOR.Services.Interfaces;
@@ -191,7 +190,7 @@ namespace RENTENOR.Interface.Wizards
                     MajorUpgradeResult result = ums.UpgradeVersion(_versionToUpdateFrom.Value);
                     //Reseteamos los ficheros
                     IUpdateService us = new UpdateService();
-                    string sProgramPath = CvSecurity.GetApplicationPath();
+                    string sProgramPath = new CvSecurity().GetApplicationPath();
                     us.ResetUpdateFiles(sProgramPath);
                     success = result.SuccessfullyTransferAllFiles;
                 }

@@ -125,7 +125,7 @@ namespace RENTENOR.Interface.Wizards
                             NombreDeUsuario = UserNameBuild(),
                             Contrasena = txt_Contrasena.Text,
                             ConsultorioId = 1,
-                            UsuarioTipo = UsuarioTipo.MEDICO,
+                            UsuarioTipo = UsuarioTipo.Medico,
                             IsDeleted = 0,
                             FechaDeCreacion = DateTime.Today
                         };
@@ -361,7 +361,7 @@ namespace RENTENOR.Interface.Wizards
             {
                 try
                 {
-                    _configuracionService.Save(ConfigCvCategoria.TimeZone, id.ToString());
+                    _configuracionService.Save(ConfigCvCategoria.AgendaTimeZone, id.ToString());
                 }
                 catch (Exception)
                 {

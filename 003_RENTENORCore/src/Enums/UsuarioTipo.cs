@@ -26,7 +26,9 @@ namespace RENTENOR.Core.Enums
         Estado = 6,
         EnfermedadesHeredoFamiliar = 7,
         EnfermedadesFamiliar = 8,
-        Empresa = 9
+        Empresa = 9,
+        ETIQUETAS = 10,             // Nombre guardado en LK_LISTADO_GENERAL.CATEGORIA
+        COMENTARIOS = 11            // Nombre guardado en LK_LISTADO_GENERAL.CATEGORIA
     }
 }
 

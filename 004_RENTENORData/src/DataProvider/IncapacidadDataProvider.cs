@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using FirebirdSql.Data.FirebirdClient;
 using System.Data;
 using RENTENOR.Core.Entities;
+using RENTENOR.Data.Extensions;
 
 namespace RENTENOR.Data.DataProvider
 {

@@ -10,6 +10,7 @@
 using System;
 using System.Data;
 using RENTENOR.Core;
+using Enums = RENTENOR.Core.Enums;
 
 namespace RENTENOR.Data.DataProvider
 {
@@ -71,27 +72,27 @@ namespace RENTENOR.Data.DataProvider
 
             switch (type)
             {
-                case Enums.Listado.CARGO_CONCEPTO:
+                case Enums.Listado.CargoConcepto:
                     sql = "UPDATE LK_CARGO_CONCEPTO SET DESCRIPCION = @VALUE WHERE CONCEPTOID = " + id + ";";
                     break;
-                case Enums.Listado.CARGO_TIPO:
+                case Enums.Listado.CargoTipo:
                     sql = "UPDATE LK_CARGO_TIPO SET DESCRIPCION = @VALUE WHERE CARGO_TIPOID = " + id + ";";
                     break;
-                case Enums.Listado.PARAMETRO:
+                case Enums.Listado.Parametro:
                     sql = "UPDATE LK_PARAMETRO SET PARAMETRO = @VALUE WHERE PARAMETROID = " + id + ";";
                     break;
-                case Enums.Listado.FORMA_PAGO:
+                case Enums.Listado.FormaDePago:
                     sql = "UPDATE LK_FORMA_PAGO SET DESCRIPCION = @VALUE WHERE FORMAPAGOID = " + id + ";";
                     break;
-                case Enums.Listado.CIUDAD:
+                case Enums.Listado.Ciudad:
                     sql = "UPDATE LK_CIUDAD SET DESCRIPCION = @VALUE WHERE CIUDADID = " + id + ";";
                     break;
                 // PAIS entries live in LK_ESTADO under ESTADOID, and every method here maps PAIS
                 // to that table.
-                case Enums.Listado.PAIS:
+                case Enums.Listado.Estado:
                     sql = "UPDATE LK_ESTADO SET DESCRIPCION = @VALUE WHERE ESTADOID = " + id + ";";
                     break;
-                case Enums.Listado.EMPRESA:
+                case Enums.Listado.Empresa:
                     sql = "UPDATE LK_EMPRESA SET DESCRIPCION = @VALUE WHERE EMPRESAID = " + id + ";";
                     break;
                 // Tags and comments share LK_LISTADO_GENERAL and are told apart by CATEGORIA,
@@ -136,29 +137,29 @@ namespace RENTENOR.Data.DataProvider
 
             switch (type)
             {
-                case Enums.Listado.CARGO_CONCEPTO:
+                case Enums.Listado.CargoConcepto:
                     sql = "INSERT INTO LK_CARGO_CONCEPTO(DESCRIPCION) VALUES (@VALUE);";
                     break;
                     
-                case Enums.Listado.CARGO_TIPO:
+                case Enums.Listado.CargoTipo:
                     sql = "INSERT INTO LK_CARGO_TIPO(DESCRIPCION) VALUES(@VALUE);";
                     break;
                     
-                case Enums.Listado.PARAMETRO:
+                case Enums.Listado.Parametro:
                     sql = "INSERT INTO LK_PARAMETRO(PARAMETRO) VALUES(@VALUE);";
                     break;
                     
-                case Enums.Listado.FORMA_PAGO:
+                case Enums.Listado.FormaDePago:
                     sql = "INSERT INTO LK_FORMA_PAGO(DESCRIPCION) VALUES(@VALUE);";
                     break;
                     
-                case Enums.Listado.CIUDAD:
+                case Enums.Listado.Ciudad:
                     sql = "INSERT INTO LK_CIUDAD(DESCRIPCION) VALUES(@VALUE);";
                     break;
-                case Enums.Listado.PAIS:
+                case Enums.Listado.Estado:
                     sql = "INSERT INTO LK_ESTADO(DESCRIPCION) VALUES(@VALUE);";
                     break;
-                case Enums.Listado.EMPRESA:
+                case Enums.Listado.Empresa:
                     sql = "INSERT INTO LK_EMPRESA(DESCRIPCION) VALUES(@VALUE);";
                     break;
                 case Enums.Listado.ETIQUETAS:
@@ -198,16 +199,16 @@ namespace RENTENOR.Data.DataProvider
 
             switch (type)
             {
-                case Enums.Listado.CIUDAD:
+                case Enums.Listado.Ciudad:
                     sql = "UPDATE LK_CIUDAD SET ISDELETED = 1 WHERE CIUDADID = " + id + ";";
                     break;
-                case Enums.Listado.PAIS:
+                case Enums.Listado.Estado:
                     sql = "UPDATE LK_ESTADO SET ISDELETED = 1 WHERE ESTADOID = " + id +  ";";
                     break;
-                case Enums.Listado.EMPRESA:
+                case Enums.Listado.Empresa:
                     sql = "UPDATE LK_EMPRESA SET ISDELETED = 1 WHERE EMPRESAID = " + id +  ";";
                     break;
-                case Enums.Listado.PARAMETRO:
+                case Enums.Listado.Parametro:
                     sql = "UPDATE LK_PARAMETRO SET ISDELETED = 1 WHERE PARAMETROID = " + id + ";";
                     break;
                 case Enums.Listado.ETIQUETAS:
@@ -281,27 +282,27 @@ namespace RENTENOR.Data.DataProvider
 
             switch (type)
             {
-                case Enums.Listado.CARGO_CONCEPTO:
+                case Enums.Listado.CargoConcepto:
                     itemSql = "SELECT CONCEPTOID AS ID, DESCRIPCION FROM LK_CARGO_CONCEPTO WHERE ISDELETED = 0 ORDER BY DESCRIPCION;";
                     break;
-                case Enums.Listado.CARGO_TIPO:
+                case Enums.Listado.CargoTipo:
                     itemSql = "SELECT CARGO_TIPOID AS ID, DESCRIPCION FROM LK_CARGO_TIPO WHERE ISDELETED = 0 ORDER BY DESCRIPCION;";
                     break;
-                case Enums.Listado.PARAMETRO:
+                case Enums.Listado.Parametro:
                     // Parameters keep their text in the PARAMETRO column, so it is aliased here,
                     // while Save and Add write PARAMETRO directly.
                     itemSql = "SELECT PARAMETROID AS ID, PARAMETRO AS DESCRIPCION FROM LK_PARAMETRO WHERE ISDELETED = 0 ORDER BY PARAMETRO;";
                     break;
-                case Enums.Listado.FORMA_PAGO:
+                case Enums.Listado.FormaDePago:
                     itemSql = "SELECT FORMAPAGOID AS ID, DESCRIPCION FROM LK_FORMA_PAGO WHERE ISDELETED = 0 ORDER BY DESCRIPCION;";
                     break;
-                case Enums.Listado.CIUDAD:
+                case Enums.Listado.Ciudad:
                     itemSql = "SELECT CIUDADID AS ID, DESCRIPCION FROM LK_CIUDAD WHERE ISDELETED = 0 ORDER BY DESCRIPCION;";
                     break;
-                case Enums.Listado.PAIS:
+                case Enums.Listado.Estado:
                     itemSql = "SELECT ESTADOID AS ID, DESCRIPCION FROM LK_ESTADO WHERE ISDELETED = 0 ORDER BY DESCRIPCION;";
                     break;
-                case Enums.Listado.EMPRESA:
+                case Enums.Listado.Empresa:
                     itemSql = "SELECT EMPRESAID AS ID, DESCRIPCION FROM LK_EMPRESA WHERE ISDELETED = 0 ORDER BY DESCRIPCION;";
                     break;
                 case Enums.Listado.ETIQUETAS:
@@ -324,15 +325,15 @@ namespace RENTENOR.Data.DataProvider
         {
             switch (type)
             {
-                case Enums.Listado.CARGO_TIPO:
-                case Enums.Listado.CARGO_CONCEPTO:
-                case Enums.Listado.FORMA_PAGO:
+                case Enums.Listado.CargoTipo:
+                case Enums.Listado.CargoConcepto:
+                case Enums.Listado.FormaDePago:
                     return false;
 
-                case Enums.Listado.PARAMETRO:
-                case Enums.Listado.CIUDAD:
-                case Enums.Listado.PAIS:
-                case Enums.Listado.EMPRESA:
+                case Enums.Listado.Parametro:
+                case Enums.Listado.Ciudad:
+                case Enums.Listado.Estado:
+                case Enums.Listado.Empresa:
                     return true;
 
                 default:

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using RENTENOR.Core.Entities;
-using RENTENOR.Data.Helper;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace RENTENOR.Data.DataProvider

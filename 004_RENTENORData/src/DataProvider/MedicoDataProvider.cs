@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using RENTENOR.Core.Data;
-using RENTENOR.Core.Data.ADOData;
 using RENTENOR.Core.Entities;
 using RENTENOR.Core.Enums;
 using FirebirdSql.Data.FirebirdClient;
@@ -380,7 +378,7 @@ namespace RENTENOR.Data.DataProvider
         {
             var updateQuery = "DELETE FROM\tTBL_PACIENTE_ACCESO ";
                 updateQuery += " WHERE TBL_PACIENTE_ACCESO.MEDICOID = "+ medicoId +" ";
-                updateQuery += " AND TBL_PACIENTE_ACCESO.USUARIOID  in (select usuarioId from tbl_usuario where usuariotipoId = "+(int)UsuarioTipoEnum.Recepcionista+");";
+                updateQuery += " AND TBL_PACIENTE_ACCESO.USUARIOID  in (select usuarioId from tbl_usuario where usuariotipoId = "+(int)UsuarioTipo.Recepcionista+");";
 
 
             var cvSecurity = new CvSecurity();

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using RENTENOR.Core.Data;
-using RENTENOR.Core.Data.ADOData;
 using RENTENOR.Core.Entities;
 using RENTENOR.Core.Enums;
 using FirebirdSql.Data.FirebirdClient;

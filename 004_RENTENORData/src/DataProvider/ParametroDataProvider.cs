@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using RENTENOR.Core.DomainInterface;
 using RENTENOR.Core.Entities;
 using FirebirdSql.Data.FirebirdClient;
 

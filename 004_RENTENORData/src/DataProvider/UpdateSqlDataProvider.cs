@@ -111,11 +111,8 @@ namespace RENTENOR.Data.DataProvider
                 script.Parse();
                 _cvSecurity.Connect(CvSecurity.Database.MiConsultorio);
                 var execBlock = new FbBatchExecution(_cvSecurity.Connection);
-                foreach (var s in script.Results)
-                {
-                    string sqlscript = s.Replace("\r\n", " ").Replace("\r", "").Replace("\n", " ");
-                    execBlock.SqlStatements.Add(sqlscript);
-                }
+                // FirebirdClient 10 hands the parsed statements over whole (FbStatement has no public constructor).
+                execBlock.AppendSqlStatements(script);
                 execBlock.Execute(true);
                 _cvSecurity.Disconnect();
                 MoveProcessedFile(sqlFile);
@@ -307,7 +304,7 @@ namespace RENTENOR.Data.DataProvider
         private void AddAdditionalConceptoPagos()
         {
             var listadoDp = new ListadoDataProvider();
-            DataSet dataSet = listadoDp.GetListado(Listado.ConceptoPagos);
+            DataSet dataSet = listadoDp.GetListado(Listado.CargoConcepto);
             var exist = false;
             foreach (DataRow row in dataSet.Tables[0].Rows)
             {
@@ -319,7 +316,7 @@ namespace RENTENOR.Data.DataProvider
             }
             if (!exist)
             {
-                listadoDp.Add(Listado.ConceptoPagos, "Inyección");
+                listadoDp.Add(Listado.CargoConcepto, "Inyección");
             }
             exist = false;
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -332,7 +329,7 @@ namespace RENTENOR.Data.DataProvider
             }
             if (!exist)
             {
-                listadoDp.Add(Listado.ConceptoPagos, "Curación");
+                listadoDp.Add(Listado.CargoConcepto, "Curación");
             }
             exist = false;
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -345,7 +342,7 @@ namespace RENTENOR.Data.DataProvider
             }
             if (!exist)
             {
-                listadoDp.Add(Listado.ConceptoPagos, "Cirugía");
+                listadoDp.Add(Listado.CargoConcepto, "Cirugía");
             }
             exist = false;
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -358,7 +355,7 @@ namespace RENTENOR.Data.DataProvider
             }
             if (!exist)
             {
-                listadoDp.Add(Listado.ConceptoPagos, "Medicamento");
+                listadoDp.Add(Listado.CargoConcepto, "Medicamento");
             }
             exist = false;
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -371,7 +368,7 @@ namespace RENTENOR.Data.DataProvider
             }
             if (!exist)
             {
-                listadoDp.Add(Listado.ConceptoPagos, "Hospital");
+                listadoDp.Add(Listado.CargoConcepto, "Hospital");
             }
             exist = false;
             foreach (DataRow row in dataSet.Tables[0].Rows)
@@ -384,7 +381,7 @@ namespace RENTENOR.Data.DataProvider
             }
             if (!exist)
             {
-                listadoDp.Add(Listado.ConceptoPagos, "Cirujano");
+                listadoDp.Add(Listado.CargoConcepto, "Cirujano");
             }
         }
         private static void UpdateGeneratorForResources()
@@ -741,10 +738,10 @@ namespace RENTENOR.Data.DataProvider
                     string item = buffer[0];
                     if (!string.IsNullOrEmpty(item))
                     {
-                        var exists = ldp.Exists(Listado.EnfermedadesHereditarias, item);
+                        var exists = ldp.Exists(Listado.EnfermedadesHeredoFamiliar, item);
                         if (!exists)
                         {
-                            ldp.Add(Listado.EnfermedadesHereditarias, item);
+                            ldp.Add(Listado.EnfermedadesHeredoFamiliar, item);
                         }
                     }
                     line = sr.ReadLine();
@@ -765,10 +762,10 @@ namespace RENTENOR.Data.DataProvider
                     string item = buffer[0];
                     if (!string.IsNullOrEmpty(item))
                     {
-                        var exists = ldp.Exists(Listado.EnfermedadesHereditariasFamiliares, item);
+                        var exists = ldp.Exists(Listado.EnfermedadesFamiliar, item);
                         if (!exists)
                         {
-                            ldp.Add(Listado.EnfermedadesHereditariasFamiliares, item);
+                            ldp.Add(Listado.EnfermedadesFamiliar, item);
                         }
                     }
                     line = sr.ReadLine();

@@ -6,7 +6,7 @@ namespace RENTENOR.Services.Interfaces
 {
     public abstract class IIncapacidadService : ServiceBase<Incapacidad, IncapacidadDataProvider>
     {
-        public abstract IList<Incapacidad> GetByPacienteId(int pacienteId);
+        public abstract List<Incapacidad> GetByPacienteId(int pacienteId);
 
         public abstract Incapacidad GetByFolio(string folio);
     }

@@ -28,7 +28,7 @@ namespace RENTENOR.Services.Interfaces
             _usuarioService = new UsuarioService();
         }
 
-        public virtual Medico Save(Medico medico)
+        public override Medico Save(Medico medico)
         {
             var usuario = new Usuario {Id = medico.Id};
 
@@ -55,7 +55,7 @@ namespace RENTENOR.Services.Interfaces
             return dp.Save(medico);
         }
 
-        public virtual void Remove(Medico medico)
+        public override void Remove(Medico medico)
         {
             var usuario = _usuarioService.Get(medico.Id);
             if (usuario != null)

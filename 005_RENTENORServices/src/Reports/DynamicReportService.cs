@@ -8,7 +8,6 @@ using System.Globalization;
 using RENTENOR.Core.Entities;
 using RENTENOR.Data.Custom;
 using RENTENOR.Data.DataProvider;
-using RENTENOR.Data.Utilities;
 using System.Text;
 using RENTENOR.Services.Interfaces;
 using RENTENOR.Services.Models.Reports;
@@ -176,13 +175,13 @@ namespace RENTENOR.Services.Reports
 
                 if (Directory.Exists(directoryPath))
                 {
-                    var configSavePath = _configUsuarioService.Get(_usuarioId, ConfigUsuarioCategoria._setRutaReportes);
+                    var configSavePath = _configUsuarioService.Get(_usuarioId, ConfigUsuarioCategoria.DynamicReportDefaultSavePath);
 
                     if (configSavePath == null)
                     {
                         configSavePath = new ConfigUsuario()
                         {
-                            CategoriaId = ConfigUsuarioCategoria._setRutaReportes,
+                            CategoriaId = ConfigUsuarioCategoria.DynamicReportDefaultSavePath,
                             UsuarioId = _usuarioId
                         };
                     }
@@ -201,7 +200,7 @@ namespace RENTENOR.Services.Reports
         private string GetInitialSavePath()
         {
             var savePath = string.Empty;
-            var configSavePath = _configUsuarioService.Get(_usuarioId, ConfigUsuarioCategoria._setRutaReportes);
+            var configSavePath = _configUsuarioService.Get(_usuarioId, ConfigUsuarioCategoria.DynamicReportDefaultSavePath);
 
             if (configSavePath != null)
                 savePath = configSavePath.Valor;

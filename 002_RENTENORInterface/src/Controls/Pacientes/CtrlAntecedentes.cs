@@ -14,7 +14,6 @@
 using DevExpress.XtraEditors;
 using RENTENOR.Core.Entities;
 using System;
-using RENTENOR.Core.General;
 using RENTENOR.Services;
 using RENTENOR.Services.Interfaces;
 

@@ -8,7 +8,6 @@ namespace RENTENOR.Interface.Controls.Pacientes
     using System.Windows.Forms;
     using RENTENOR.Interface.Properties;
     using RENTENOR.Core.Entities;
-    using RENTENOR.Core.Utils;
     using RENTENOR.Services;
     using RENTENOR.Services.Interfaces;
     using DevExpress.Data;

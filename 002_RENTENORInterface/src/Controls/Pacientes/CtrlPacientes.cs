@@ -6,7 +6,7 @@ using RENTENOR.Interface.Properties;
 using RENTENOR.Interface.Validators;
 using RENTENOR.Services;
 using RENTENOR.Services.Interfaces;
-using RENTENOR.Data.CvSecurity;
+using static RENTENOR.Data.CvSecurity;
 using RENTENOR.Core.Enums;
 using DevExpress.XtraEditors.DXErrorProvider;
 
@@ -74,8 +74,8 @@ namespace RENTENOR.Interface.Controls.Pacientes {
             string ciudad;
             string estado;
             if (_isNewPaciente) {
-                var cvConfigCiudad = _cvConfigurationService.Get(ConfigCvCategoria.CiudadSucursal);
-                var cvConfigEstado = _cvConfigurationService.Get(ConfigCvCategoria.EstadoSucursal);
+                var cvConfigCiudad = _cvConfigurationService.Get(ConfigCvCategoria.DefaultCiudad);
+                var cvConfigEstado = _cvConfigurationService.Get(ConfigCvCategoria.DefaultEstado);
                 ciudad = (cvConfigCiudad == null ? string.Empty : cvConfigCiudad.Valor);
                 estado = (cvConfigEstado == null ? string.Empty : cvConfigEstado.Valor);
             } else {
@@ -679,9 +679,9 @@ namespace RENTENOR.Interface.Controls.Pacientes {
             var cloneImage = new System.Drawing.Bitmap(image);
 
             var securityService = new SecurityService();
-            var workDir = securityService.GetApplicationPath(WorkMode.Default);
-            var filename = Data.Functions.GetRandomString(10) + ".jpg";
-            var tempFileName = workDir + @"\" + filename;
+            var workDir = securityService.GetApplicationPath(WorkMode.Local);
+            var filename = Data.Functions.GetRandomString(10, false, true) + ".jpg";
+            var tempFileName = System.IO.Path.Combine(workDir, filename);
 
             try {
                 cloneImage.Save(tempFileName);

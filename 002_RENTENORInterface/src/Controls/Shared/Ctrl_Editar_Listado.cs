@@ -71,12 +71,12 @@ namespace RENTENOR.Interface.Controls.Shared
                 _listDropdownValues = new List<ListadoDrowDown>();
             }
 
-            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.CargoCategoria, "Cargo - Categoria")); //1
+            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.CargoTipo, "Cargo - Categoria")); //1
             _listDropdownValues.Add(new ListadoDrowDown((int) Listado.CargoConcepto, "Cargo - Concepto")); //2
-            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.CargoFormaPago, "Cargo - Forma de Pago")); //4
-            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.FichaCiudad, "Ciudades")); //5
-            _listDropdownValues.Add(new ListadoDrowDown((int)Listado.FichaEmpresa, "Empresas (nombre)")); //9
-            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.FichaEstado, "Estados")); //6
+            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.FormaDePago, "Cargo - Forma de Pago")); //4
+            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.Ciudad, "Ciudades")); //5
+            _listDropdownValues.Add(new ListadoDrowDown((int)Listado.Empresa, "Empresas (nombre)")); //9
+            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.Estado, "Estados")); //6
             _listDropdownValues.Add(new ListadoDrowDown((int) Listado.Parametro, "Parametros")); //3
         }
 
@@ -137,21 +137,21 @@ namespace RENTENOR.Interface.Controls.Shared
             switch (id)
             {
                 case 1:
-                    return Listado.CargoCategoria;
+                    return Listado.CargoTipo;
                 case 2:
                     return Listado.CargoConcepto;
                 case 3:
                     return Listado.Parametro;
                 case 4:
-                    return Listado.CargoFormaPago;
+                    return Listado.FormaDePago;
                 case 5:
-                    return Listado.FichaCiudad;
+                    return Listado.Ciudad;
                 case 6:
-                    return Listado.FichaEstado;
+                    return Listado.Estado;
                 case 9:
-                    return Listado.FichaEmpresa;
+                    return Listado.Empresa;
                 default:
-                    return Listado.CargoCategoria;
+                    return Listado.CargoTipo;
             }
         }
 

@@ -1,0 +1,11 @@
+using System;
+
+namespace RENTENOR.Data.Exceptions
+{
+    public class CvGeneralException : Exception
+    {
+        public CvGeneralException(string message) : base(message)
+        {
+        }
+    }
+}

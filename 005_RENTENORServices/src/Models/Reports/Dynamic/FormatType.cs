@@ -1,0 +1,9 @@
+namespace RENTENOR.Services.Models.Reports.Dynamic
+{
+    public enum FormatType
+    {
+        None,
+        Date,
+        Money
+    }
+}

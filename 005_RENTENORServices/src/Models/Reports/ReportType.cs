@@ -1,0 +1,8 @@
+namespace RENTENOR.Services.Models.Reports
+{
+    public enum ReportType
+    {
+        Dynamic,
+        Jasper
+    }
+}

@@ -1,0 +1,262 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using FirebirdSql.Data.FirebirdClient;
+using RENTENOR.Core.Entities;
+using RENTENOR.Data;
+using RENTENOR.Data.DataProvider;
+using RENTENOR.Services;
+using Xunit;
+
+namespace RENTENOR.Tests
+{
+    // Issues 11 y 12: los expedientes de pacientes (alta, busqueda, datos, baja) y sus pestanas.
+    public class PacientesTests
+    {
+        private readonly PacienteService _pacienteService = new PacienteService();
+
+        public PacientesTests()
+        {
+            BaseDeDatos.Preparar();
+        }
+
+        private static int NuevoMedico(out int usuarioId)
+        {
+            var cvs = new CvSecurity();
+            cvs.Connect(CvSecurity.Database.MiConsultorio);
+            try
+            {
+                usuarioId = Convert.ToInt32(new FbCommand("SELECT GEN_ID(TBL_USUARIO_ID_GEN, 1) FROM rdb$database", cvs.Connection).ExecuteScalar());
+                var medicoId = Convert.ToInt32(new FbCommand("SELECT GEN_ID(TBL_MEDICO_ID_GEN, 1) FROM rdb$database", cvs.Connection).ExecuteScalar());
+                var insert = new FbCommand("INSERT INTO TBL_MEDICO (MEDICOID, USUARIOID, NOMBRE, APELLIDO) VALUES (@M, @U, 'Ana', 'Medina')", cvs.Connection);
+                insert.Parameters.AddWithValue("@M", medicoId);
+                insert.Parameters.AddWithValue("@U", usuarioId);
+                insert.ExecuteNonQuery();
+                return medicoId;
+            }
+            finally
+            {
+                cvs.Disconnect();
+            }
+        }
+
+        // Como MainForm.PacienteAgregar: el paciente nuevo se guarda con el servicio.
+        private Paciente Registrar(int medicoId, string expedienteNo, string nombre, string apellido)
+        {
+            var paciente = new Paciente
+            {
+                ExpedienteNo = expedienteNo,
+                Nombre = nombre,
+                Apellido = apellido,
+                SegundoApellido = "Prueba",
+                MedicoId = medicoId
+            };
+            _pacienteService.Save(paciente);
+            return paciente;
+        }
+
+        private static string NumeroUnico(string prefijo)
+        {
+            return prefijo + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        [Fact]
+        public void PacienteRegistradoSeEncuentraEnLaBusqueda()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var expedienteNo = NumeroUnico("B-");
+            var paciente = Registrar(medicoId, expedienteNo, "Lucia", "Zamora");
+            Registrar(medicoId, NumeroUnico("B-"), "Pedro", "Ibarra");
+
+            var tabla = _pacienteService.GetSearchList(usuarioId).dt_paciente_search;
+            var vista = new DataView(tabla) { RowFilter = _pacienteService.GetDataGridStringFilter("Lucia Zamora") };
+
+            Assert.Equal(2, tabla.Rows.Count);
+            Assert.Equal(1, vista.Count);
+            Assert.Equal(paciente.Id, Convert.ToInt32(vista[0]["PACIENTEID"]));
+            Assert.Equal(expedienteNo, vista[0]["EXPEDIENTENO"].ToString());
+        }
+
+        [Fact]
+        public void DatosPersonalesCambiadosSeGuardanYSeLeen()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var id = Registrar(medicoId, NumeroUnico("D-"), "Mario", "Rivas").Id;
+
+            var paciente = _pacienteService.Get(id);
+            paciente.Direccion = "Av. Juarez 12";
+            paciente.Ciudad = "Puebla";
+            paciente.TelefonoCasa = "2221234567";
+            paciente.FechaDeNacimiento = new DateTime(1980, 3, 14);
+            _pacienteService.Save(paciente);
+
+            var leido = _pacienteService.Get(id);
+            Assert.Equal("Av. Juarez 12", leido.Direccion);
+            Assert.Equal("Puebla", leido.Ciudad);
+            Assert.Equal("2221234567", leido.TelefonoCasa);
+            Assert.Equal(new DateTime(1980, 3, 14), leido.FechaDeNacimiento.Date);
+        }
+
+        [Fact]
+        public void ExpedienteEliminadoYaNoApareceEnLaBusqueda()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var expedienteNo = NumeroUnico("E-");
+            var paciente = Registrar(medicoId, expedienteNo, "Elena", "Soto");
+
+            // Como FrmDeletePaciente: el trabajo en segundo plano borra el expediente.
+            var worker = new BackgroundWorker { WorkerReportsProgress = true };
+            new PacienteDataProviderWorkerClass(new WorkInfo(paciente), worker).Delete(paciente.Id);
+
+            var tabla = _pacienteService.GetSearchList(usuarioId).dt_paciente_search;
+            Assert.DoesNotContain(tabla.Rows.Cast<DataRow>(), r => Convert.ToInt32(r["PACIENTEID"]) == paciente.Id);
+            // El numero de expediente queda libre.
+            Assert.Equal(0, _pacienteService.GetByNoExpediente(expedienteNo).Id);
+        }
+
+        [Fact]
+        public void ElExpediente151SeRechazaConLaLicenciaBasica()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var pacientes = new PacienteDataProvider();
+            var activacion = new ActivacionDataProvider();
+            var agregados = new System.Collections.Generic.List<Paciente>();
+            int total;
+            try
+            {
+                while (pacientes.GetTotalNoOfExpedientes() < CvSecurity.PacientesPermitidos - 1)
+                {
+                    agregados.Add(pacientes.Add(new Paciente { Nombre = "Relleno", Apellido = "Licencia", MedicoId = medicoId }));
+                }
+                Assert.False(activacion.NeedsActivation(out total));
+
+                agregados.Add(pacientes.Add(new Paciente { Nombre = "Relleno", Apellido = "Licencia", MedicoId = medicoId }));
+
+                Assert.True(activacion.NeedsActivation(out total));
+                Assert.Equal(150, total);
+            }
+            finally
+            {
+                foreach (var paciente in agregados)
+                {
+                    pacientes.Remove(pacientes.Get(paciente.Id));
+                }
+            }
+        }
+
+        [Fact]
+        public void AntecedentesGuardadosSeLeenDeNuevo()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var id = Registrar(medicoId, NumeroUnico("A-"), "Irma", "Lopez").Id;
+
+            var paciente = _pacienteService.Get(id);
+            paciente.HistoriaBasica.Patologicos = "Varicela a los 6 años";
+            paciente.HistoriaBasica.Alergias = "Penicilina";
+            paciente.HistoriaBasica.Cabeza = "Normocéfalo";
+            paciente.HistoriaBasica.Antecedentes.Perinatales.Apgar = 9;
+            paciente.HistoriaBasica.Antecedentes.Obstetricos.Gestaciones = 2;
+            paciente.HistoriaBasica.Antecedentes.HeredoFamiliar.Enfermedades.Add(new EnfermedadHeredoFamiliar { Enfermedad = "Diabetes", Familiar = "Madre" });
+            _pacienteService.Save(paciente);
+
+            var leido = _pacienteService.Get(id);
+            Assert.Equal("Varicela a los 6 años", leido.HistoriaBasica.Patologicos);
+            Assert.True(leido.TieneAlergias());
+            Assert.Equal("Normocéfalo", leido.HistoriaBasica.Cabeza);
+            Assert.Equal(9, leido.HistoriaBasica.Antecedentes.Perinatales.Apgar);
+            Assert.Equal(2, leido.HistoriaBasica.Antecedentes.Obstetricos.Gestaciones);
+            var enfermedad = Assert.Single(leido.HistoriaBasica.Antecedentes.HeredoFamiliar.Enfermedades);
+            Assert.Equal("Diabetes", enfermedad.Enfermedad);
+            Assert.Equal("Madre", enfermedad.Familiar);
+        }
+
+        [Fact]
+        public void DrogaAgregadaYEliminada()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var id = Registrar(medicoId, NumeroUnico("G-"), "Raul", "Nava").Id;
+            var drugService = new DrugService();
+
+            // Como CtrlLifeStyle con lo que devuelve FrmDrug.
+            drugService.Save(new Drug { PacienteId = id, Name = "Cannabis", Category = "Cannabinoides", StartDate = new DateTime(2020, 1, 1) });
+            var droga = Assert.Single(drugService.GetByPacienteId(id));
+            Assert.Equal("Cannabis", droga.Name);
+
+            drugService.Remove(droga.Id);
+            Assert.Empty(drugService.GetByPacienteId(id));
+        }
+
+        [Fact]
+        public void DocumentoAgregadoYEliminadoConSuArchivo()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var id = Registrar(medicoId, NumeroUnico("F-"), "Sara", "Paz").Id;
+            var userFileService = new UserFileService();
+            var origen = Path.Combine(Path.GetTempPath(), NumeroUnico("estudio") + ".txt");
+            File.WriteAllText(origen, "Biometria hematica normal");
+
+            // Como CtrlDocumentos.AddUserFile.
+            userFileService.Save(new UserFile { NombreOriginal = origen, PacienteId = id, Nombre = "Estudio", FechaDeCreacion = DateTime.Now });
+            var documento = Assert.Single(userFileService.GetByPacienteId(id));
+            var archivo = userFileService.GetFile(documento.Id);
+            Assert.Equal("Biometria hematica normal", File.ReadAllText(archivo));
+
+            userFileService.Remove(documento);
+            Assert.Empty(userFileService.GetByPacienteId(id));
+            Assert.False(File.Exists(archivo));
+        }
+
+        [Fact]
+        public void IncapacidadConElFolioSiguiente()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var id = Registrar(medicoId, NumeroUnico("I-"), "Tomas", "Vera").Id;
+            var incapacidadService = new IncapacidadService();
+
+            // Como CtrlIncapacidad: la nueva incapacidad lleva el folio que sigue.
+            var folio = incapacidadService.GetNextFolio();
+            incapacidadService.Save(new Incapacidad
+            {
+                PacienteId = id,
+                MedicoId = medicoId,
+                Folio = folio,
+                FechaInicial = new DateTime(2026, 2, 2),
+                FechaFinal = new DateTime(2026, 2, 6)
+            });
+
+            var incapacidad = Assert.Single(incapacidadService.GetByPacienteId(id));
+            Assert.Equal(folio, incapacidad.Folio);
+            Assert.Equal(Convert.ToInt32(folio.Substring(3)) + 1, Convert.ToInt32(incapacidadService.GetNextFolio().Substring(3)));
+        }
+
+        [Fact]
+        public void CargoYPagoDanElSaldo()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var id = Registrar(medicoId, NumeroUnico("L-"), "Olga", "Rios").Id;
+            var ledgers = GenericSingleton<LedgerDataProvider>.GetInstance();
+
+            // Como CtrlPacienteLedger: un cargo (DEBITO) y un pago (CREDITO).
+            var cargo = new Ledger { PacienteId = id, ConceptoId = 1, Fecha = new DateTime(2026, 3, 1), Debito = 500m };
+            cargo.CargoLineas.Add(new CargoLinea { NoLinea = 1, ConceptoId = 1, BaseAmount = 500m, Total = 500m });
+            ledgers.Save(ledgers.Add(cargo));
+            var pago = new Ledger { PacienteId = id, FormaPagoId = 1, Fecha = new DateTime(2026, 3, 2), Credito = 200m };
+            ledgers.Save(ledgers.Add(pago));
+
+            var movimientos = ledgers.GetByPacienteId(id);
+            Assert.Equal(2, movimientos.Count);
+            Assert.Equal(-300m, movimientos.Sum(l => l.Credito) - movimientos.Sum(l => l.Debito));
+        }
+    }
+}
