@@ -179,6 +179,31 @@ namespace RENTENOR.Tests
         {
             return ds.Tables["TABLE"].Rows.Cast<DataRow>().Select(r => r["DESCRIPCION"].ToString());
         }
+
+        [Fact]
+        public void ActualizacionEjecutaElScriptCifrado()
+        {
+            var tabla = "TMP_ACT_" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            var carpeta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), tabla);
+            System.IO.Directory.CreateDirectory(carpeta);
+            var script = System.IO.Path.Combine(carpeta, "9999.sql");
+            System.IO.File.WriteAllText(script, "CREATE TABLE " + tabla + " (ID INTEGER,\r\n TEXTO VARCHAR(20));\r\nINSERT INTO " + tabla + " (ID, TEXTO) VALUES (1, 'uno');\r\n");
+            var cifrado = new Data.Classes.FileEncryption().EncryptFile(script);
+            System.IO.File.Delete(script);
+
+            Assert.True(new UpdateSqlDataProvider().PerformUpdate(cifrado));
+
+            var cvs = new CvSecurity();
+            cvs.Connect(CvSecurity.Database.MiConsultorio);
+            try
+            {
+                Assert.Equal("uno", new FbCommand("SELECT TEXTO FROM " + tabla + " WHERE ID = 1", cvs.Connection).ExecuteScalar());
+            }
+            finally
+            {
+                cvs.Disconnect();
+            }
+        }
     }
 
 }

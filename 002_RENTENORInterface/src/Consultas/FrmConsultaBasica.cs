@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RENTENOR.Core.Entities;
 using RENTENOR.Core.Enums;
-using RENTENOR.Core.Enums.AccessControlModule;
+using static RENTENOR.Core.Enums.AccessControlModule;
 using RENTENOR.Interface.Controls.Consultas;
 using RENTENOR.Interface.Pacientes;
 using RENTENOR.Interface.Reports;
@@ -98,52 +98,52 @@ namespace RENTENOR.Interface.Consultas
             AccessControlService accesoService = new AccessControlService();
             List<RENTENOR.Core.Enums.AccessControlModule.AccessControlModulesEnum> accessList = new List<RENTENOR.Core.Enums.AccessControlModule.AccessControlModulesEnum>() 
             {
-                AccessControlModulesEnum.Consulta_Interrogatorio,
-                AccessControlModulesEnum.Consulta_Exploracion,
-                AccessControlModulesEnum.Consulta_Evaluacion,
-                AccessControlModulesEnum.Consulta_Parametros,
-                AccessControlModulesEnum.Consulta_Estudios,
-                AccessControlModulesEnum.Consulta_Vacunas,
-                AccessControlModulesEnum.Consulta_Cargos,
-                AccessControlModulesEnum.Consulta_Imagenes
+                AccessControlModulesEnum.ConsultaInterrogatorio,
+                AccessControlModulesEnum.ConsultaExploracion,
+                AccessControlModulesEnum.ConsultaEvaluacion,
+                AccessControlModulesEnum.ConsultaParametros,
+                AccessControlModulesEnum.ConsultaEstudiosDeLaboratorio,
+                AccessControlModulesEnum.ConsultaVacunas,
+                AccessControlModulesEnum.ConsultaCargos,
+                AccessControlModulesEnum.ConsultaImagenes
             };
 
             foreach( AccessControlModulesEnum accessItem in accessList )
             {
-                if( userType == UsuarioTipo.Doctor && !accesoService.CheckAccessControl( accessItem, _usuario.Id, _paciente.MedicoId ) )
+                if( userType == UsuarioTipo.Medico && !accesoService.CheckAccessControl( accessItem, _usuario.Id, _paciente.MedicoId ) )
                 {
                     switch( accessItem )
                     {
-                        case AccessControlModulesEnum.Consulta_Interrogatorio:
+                        case AccessControlModulesEnum.ConsultaInterrogatorio:
                             xtp_Interrogatorio.PageVisible = false;
                             break;
 
-                        case AccessControlModulesEnum.Consulta_Exploracion:
+                        case AccessControlModulesEnum.ConsultaExploracion:
                             xtp_Exploracion.PageVisible = false;
                             break;
 
-                        case AccessControlModulesEnum.Consulta_Evaluacion:
+                        case AccessControlModulesEnum.ConsultaEvaluacion:
                             xtp_Evaluacion.PageVisible = false;
                             btn_ImprimirReceta.Enabled = false;
                             break;
 
-                        case AccessControlModulesEnum.Consulta_Parametros:
+                        case AccessControlModulesEnum.ConsultaParametros:
                             xtp_Parametros.PageVisible = false;
                             break;
 
-                        case AccessControlModulesEnum.Consulta_Estudios:
+                        case AccessControlModulesEnum.ConsultaEstudiosDeLaboratorio:
                             xtp_Estudios.PageVisible = false;
                             break;
 
-                        case AccessControlModulesEnum.Consulta_Vacunas:
+                        case AccessControlModulesEnum.ConsultaVacunas:
                             xtp_Vacunas.PageVisible = false;
                             break;
 
-                        case AccessControlModulesEnum.Consulta_Cargos:
+                        case AccessControlModulesEnum.ConsultaCargos:
                             xtp_Cargos.PageVisible = false;
                             break;
 
-                        case AccessControlModulesEnum.Consulta_Imagenes:
+                        case AccessControlModulesEnum.ConsultaImagenes:
                             xtp_Imagenes.PageVisible = false;
                             break;
                     }

@@ -107,7 +107,7 @@ namespace RENTENOR.Data.DataProvider
             {
                 var fileEncryption = new FileEncryption();
                 tempFile = fileEncryption.DecryptFile(sqlFile);
-                var script = new FbScript(tempFile.FullName);
+                var script = FbScript.LoadFromFile(tempFile.FullName);
                 script.Parse();
                 _cvSecurity.Connect(CvSecurity.Database.MiConsultorio);
                 var execBlock = new FbBatchExecution(_cvSecurity.Connection);

@@ -8,8 +8,16 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly ImageList lista = new ImageList();
 
         public ImageCollection()

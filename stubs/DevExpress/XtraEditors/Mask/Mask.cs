@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.Mask (MaskType, AutoCompleteType, MaskProperties): the mask settings the
-// code sets. The stand-in editor checks a RegEx mask when the user leaves it (see TextEdit).
+// code sets; they are kept and do not restrict the typing.
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
