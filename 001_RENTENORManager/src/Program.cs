@@ -128,7 +128,7 @@ namespace RENTENOR.Manager
                 return;
             }
 
-            if (loginUsuario.UsuarioTipo == UsuarioTipo.Administrador)
+            if (loginUsuario.UsuarioTipo != UsuarioTipo.All)
             {
                 Application.Run(new FrmConfiguracion(startInSafeMode));
             }

@@ -157,12 +157,11 @@ namespace RENTENOR.Interface
         /// </summary>
         private static bool UpgradeFromPreviousVersion()
         {
-            bool updateAlreadyMade;
-            bool updateToMajorVersion;
-            bool.TryParse(CvConfigurationManager.Get(CvConfigurationKey.UpdateAlreadyMade), out updateAlreadyMade);
-            bool.TryParse(CvConfigurationManager.Get(CvConfigurationKey.UpdateToMajorVersion), out updateToMajorVersion);
+            // FrmUpgradeWizard guarda aquí que la migración ya se hizo
+            bool upgradedToMajorVersion;
+            bool.TryParse(CvConfigurationManager.Get(CvConfigurationKey.UpgradedFromTo6), out upgradedToMajorVersion);
 
-            if (updateAlreadyMade && updateToMajorVersion)
+            if (upgradedToMajorVersion)
             {
                 return true;
             }

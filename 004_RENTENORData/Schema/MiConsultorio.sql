@@ -1123,6 +1123,14 @@ BEGIN
   IF (NOT EXISTS(SELECT 1 FROM TBL_HISTORIA_BASICA WHERE PACIENTEID = NEW.PACIENTEID AND ISDELETED = 0)) THEN
     INSERT INTO TBL_HISTORIA_BASICA (PACIENTEID, TIPODESANGREID, TABAQUISMOID, ALCOHOLISMOID) VALUES (NEW.PACIENTEID, 9, 5, 6);
 END^
+/* Un medico pasa los controles de AccessControlService en sus propios expedientes y modulos solo con filas
+   en TBL_MODULO_ACCESO, y nada en el codigo las inserta al crear un medico: las crea este trigger, con todos
+   los modulos. */
+CREATE TRIGGER AI_TBL_MEDICO_ACCESO FOR TBL_MEDICO ACTIVE AFTER INSERT POSITION 10 AS
+BEGIN
+  INSERT INTO TBL_MODULO_ACCESO (USUARIOID, MODULOID, MEDICOID)
+    SELECT NEW.USUARIOID, MODULOID, NEW.MEDICOID FROM LK_MODULO WHERE ISDELETED = 0;
+END^
 SET TERM ; ^
 
 /* La importacion del vademecum (UpdateSqlDataProvider) pasa por alto los errores con "ya ha sido importado". */

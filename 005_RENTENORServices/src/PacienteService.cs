@@ -213,7 +213,8 @@ namespace RENTENOR.Services
 
             var texto = searchParam.Trim().Replace("'", "''");
 
-            return string.Format("[NOMBREAPELLIDOS] LIKE '%{0}%' OR [EXPEDIENTENO] LIKE '%{0}%'", texto);
+            // FrmSearch quita la columna NOMBREAPELLIDOS de la lista: se filtra sobre las columnas que deja.
+            return string.Format("[NOMBRE] LIKE '%{0}%' OR [SEGUNDONOMBRE] LIKE '%{0}%' OR [APELLIDO] LIKE '%{0}%' OR [SEGUNDOAPELLIDO] LIKE '%{0}%' OR [EXPEDIENTENO] LIKE '%{0}%'", texto);
         }
 
         private static string GetFotoFolder()

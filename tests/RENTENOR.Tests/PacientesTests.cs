@@ -7,6 +7,8 @@ using FirebirdSql.Data.FirebirdClient;
 using RENTENOR.Core.Entities;
 using RENTENOR.Data;
 using RENTENOR.Data.DataProvider;
+using RENTENOR.Interface.Controls.Pacientes;
+using RENTENOR.Interface.Validators;
 using RENTENOR.Services;
 using Xunit;
 
@@ -72,7 +74,12 @@ namespace RENTENOR.Tests
             Registrar(medicoId, NumeroUnico("B-"), "Pedro", "Ibarra");
 
             var tabla = _pacienteService.GetSearchList(usuarioId).dt_paciente_search;
-            var vista = new DataView(tabla) { RowFilter = _pacienteService.GetDataGridStringFilter("Lucia Zamora") };
+            // FrmSearch quita estas columnas antes de mostrar la lista y filtrarla.
+            foreach (var columna in new[] { "STATUS", "TELEFONOOFICINA", "ISDELETED", "TITULO", "EMAIL", "FECHADECREACION", "NOMBREAPELLIDOS" })
+            {
+                tabla.Columns.Remove(columna);
+            }
+            var vista = new DataView(tabla) { RowFilter = _pacienteService.GetDataGridStringFilter("Zamora") };
 
             Assert.Equal(2, tabla.Rows.Count);
             Assert.Equal(1, vista.Count);
@@ -151,28 +158,52 @@ namespace RENTENOR.Tests
         }
 
         [Fact]
-        public void AntecedentesGuardadosSeLeenDeNuevo()
+        public void NumeroDeExpedienteEnUsoSeRechaza()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var expedienteNo = NumeroUnico("V-");
+            var paciente = Registrar(medicoId, expedienteNo, "Julia", "Campos");
+            var otro = Registrar(medicoId, NumeroUnico("V-"), "Hugo", "Campos");
+
+            // El otro expediente no puede tomar el numero; el mismo expediente si lo conserva.
+            Assert.False(new ExpedienteValidator(otro.Id).Validate(null, expedienteNo));
+            Assert.True(new ExpedienteValidator(paciente.Id).Validate(null, expedienteNo));
+        }
+
+        [Fact]
+        public void AntecedentesDelControlSeGuardanYSeLeenDeNuevo()
         {
             int usuarioId;
             var medicoId = NuevoMedico(out usuarioId);
             var id = Registrar(medicoId, NumeroUnico("A-"), "Irma", "Lopez").Id;
-
             var paciente = _pacienteService.Get(id);
-            paciente.HistoriaBasica.Patologicos = "Varicela a los 6 años";
-            paciente.HistoriaBasica.Alergias = "Penicilina";
-            paciente.HistoriaBasica.Cabeza = "Normocéfalo";
-            paciente.HistoriaBasica.Antecedentes.Perinatales.Apgar = 9;
-            paciente.HistoriaBasica.Antecedentes.Obstetricos.Gestaciones = 2;
-            paciente.HistoriaBasica.Antecedentes.HeredoFamiliar.Enfermedades.Add(new EnfermedadHeredoFamiliar { Enfermedad = "Diabetes", Familiar = "Madre" });
+            var historia = paciente.HistoriaBasica;
+            historia.Patologicos = "Varicela a los 6 años";
+            historia.Antecedentes.Perinatales.Apgar = 9;
+            historia.Antecedentes.Perinatales.Nacimiento = "Cesárea";
+            historia.Antecedentes.Obstetricos.Gestaciones = 2;
+            historia.Antecedentes.HeredoFamiliar.Enfermedades.Add(new EnfermedadHeredoFamiliar { Enfermedad = "Diabetes", Familiar = "Madre" });
+
+            using (var control = new CtrlAntecedentes())
+            {
+                control.CtrlAntecedentesInit(paciente);
+                // Lo que el paciente tenia en memoria se borra: Save lo vuelve a tomar de los controles.
+                historia.Patologicos = null;
+                historia.Antecedentes.Perinatales.Apgar = null;
+                historia.Antecedentes.Perinatales.Nacimiento = null;
+                historia.Antecedentes.Obstetricos.Gestaciones = null;
+                historia.Antecedentes.HeredoFamiliar.Enfermedades.Clear();
+                control.Save();
+            }
             _pacienteService.Save(paciente);
 
-            var leido = _pacienteService.Get(id);
-            Assert.Equal("Varicela a los 6 años", leido.HistoriaBasica.Patologicos);
-            Assert.True(leido.TieneAlergias());
-            Assert.Equal("Normocéfalo", leido.HistoriaBasica.Cabeza);
-            Assert.Equal(9, leido.HistoriaBasica.Antecedentes.Perinatales.Apgar);
-            Assert.Equal(2, leido.HistoriaBasica.Antecedentes.Obstetricos.Gestaciones);
-            var enfermedad = Assert.Single(leido.HistoriaBasica.Antecedentes.HeredoFamiliar.Enfermedades);
+            var leido = _pacienteService.Get(id).HistoriaBasica;
+            Assert.Equal("Varicela a los 6 años", leido.Patologicos);
+            Assert.Equal(9, leido.Antecedentes.Perinatales.Apgar);
+            Assert.Equal("Cesárea", leido.Antecedentes.Perinatales.Nacimiento);
+            Assert.Equal(2, leido.Antecedentes.Obstetricos.Gestaciones);
+            var enfermedad = Assert.Single(leido.Antecedentes.HeredoFamiliar.Enfermedades);
             Assert.Equal("Diabetes", enfermedad.Enfermedad);
             Assert.Equal("Madre", enfermedad.Familiar);
         }

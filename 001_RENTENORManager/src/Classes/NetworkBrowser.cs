@@ -1,12 +1,14 @@
 /*
  * Lists the computers of the local Windows network (workstations and servers announced in the
  * domain or work group) through NetServerEnum of netapi32. Where the machine has no Windows network
- * browsing (any system other than Windows), it says so once and returns an empty list, so the
- * server name can still be typed by hand.
+ * browsing (any system other than Windows) the list can't be had: called from a background thread
+ * it throws, so CtrlSoporteParaRed repeats the call on the thread of the screen, where it tells the
+ * user and returns an empty list, so the server name can still be typed by hand.
  */
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace RENTENOR.Manager.Classes
@@ -18,7 +20,7 @@ namespace RENTENOR.Manager.Classes
         private const int SvTypeServer = 0x00000002;
         private const int NerrSuccess = 0;
 
-        private static bool _avisoMostrado;
+        private const string MensajeServicioNoDisponible = "Este equipo no cuenta con el servicio de exploración de la red de Windows, por lo que no se puede mostrar la lista de computadoras de su red local.";
 
         [DllImport("Netapi32", CharSet = CharSet.Auto, SetLastError = true)]
         private static extern int NetServerEnum(string serverName, int level, ref IntPtr bufferPointer, int prefMaxLen,
@@ -44,7 +46,11 @@ namespace RENTENOR.Manager.Classes
 
             if (Environment.OSVersion.Platform != PlatformID.Win32NT)
             {
-                AvisarServicioNoDisponible();
+                if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+                    throw new PlatformNotSupportedException(MensajeServicioNoDisponible);
+
+                MessageBox.Show(MensajeServicioNoDisponible + "\n\nPara conectarse a un SERVIDOR, desmarque \"Seleccionar el nombre del SERVIDOR de una lista\" y escriba su nombre.",
+                    "Mensaje de Informacion", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return networkComputers;
             }
 
@@ -76,16 +82,6 @@ namespace RENTENOR.Manager.Classes
             }
 
             return networkComputers;
-        }
-
-        private static void AvisarServicioNoDisponible()
-        {
-            if (_avisoMostrado)
-                return;
-
-            _avisoMostrado = true;
-            MessageBox.Show("Este equipo no cuenta con el servicio de exploración de la red de Windows, por lo que no se puede mostrar la lista de computadoras de su red local.\n\nPara conectarse a un SERVIDOR, desmarque \"Seleccionar el nombre del SERVIDOR de una lista\" y escriba su nombre.",
-                "Mensaje de Informacion", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }

@@ -48,8 +48,8 @@ namespace RENTENOR.Manager.Controls
       this.lue_TimeZone.Properties.Columns.Clear();
       this.lue_TimeZone.Properties.DataSource = TimeZoneInfo.GetSystemTimeZones();
       this.lue_TimeZone.Properties.ValueMember = "Id";
-      this.lue_TimeZone.Properties.DisplayMember = "DisplayName";
-      this.lue_TimeZone.Properties.Columns.Add(new LookUpColumnInfo("DisplayName", 100, "Zona horaria"));
+      this.lue_TimeZone.Properties.DisplayMember = "Id";
+      this.lue_TimeZone.Properties.Columns.Add(new LookUpColumnInfo("Id", 100, "Zona horaria"));
 
       var timeZone = this._configuracionService.Get(ConfigCvCategoria.AgendaTimeZone);
       this.lue_TimeZone.EditValue = timeZone == null || string.IsNullOrEmpty(timeZone.Valor)

@@ -101,7 +101,7 @@ namespace RENTENOR.Manager.PopUps
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FrmEasyShare";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Compartir Directorio";
             ((System.ComponentModel.ISupportInitialize)(this.txt_Directorio.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_NombreCompartido.Properties)).EndInit();

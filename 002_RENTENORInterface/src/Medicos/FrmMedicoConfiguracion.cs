@@ -240,19 +240,19 @@ namespace RENTENOR.Interface.Medicos
 
 			if (this.chkDefaultReceta.Checked)
 			{
-				service.Remove(usuarioId, ConfigUsuarioCategoria.ReceteFilePath);
+				service.Remove(usuarioId, ConfigUsuarioCategoria.RecetaCustomPath);
 			}
 			else if (ValidateFile(path))
 			{
 				if (!string.IsNullOrEmpty(path))
 				{
-					service.Remove(usuarioId, ConfigUsuarioCategoria.ReceteFilePath);
+					service.Remove(usuarioId, ConfigUsuarioCategoria.RecetaCustomPath);
 
 					var configReceta = new ConfigUsuario
 					                   	{
 					                   		Valor = path,
 					                   		UsuarioId = usuarioId,
-					                   		CategoriaId = ConfigUsuarioCategoria.ReceteFilePath
+					                   		CategoriaId = ConfigUsuarioCategoria.RecetaCustomPath
 					                   	};
 
 					service.Save(configReceta);
@@ -270,7 +270,7 @@ namespace RENTENOR.Interface.Medicos
 		private string GetReceta()
 		{
 			var service = new ConfigurationUsuarioService();
-			var configUsuario = service.Get(this._usuario.Id, ConfigUsuarioCategoria.ReceteFilePath);
+			var configUsuario = service.Get(this._usuario.Id, ConfigUsuarioCategoria.RecetaCustomPath);
 
 			var receta = configUsuario == null ? string.Empty : configUsuario.Valor;
 
@@ -313,8 +313,8 @@ namespace RENTENOR.Interface.Medicos
 			var autoGenerateExpedienteNo = this.chkAutoGenerateExpedienteNo.Checked;
 
 			var service = new ConfigurationUsuarioService();
-			var config = service.Get(usuarioId, ConfigUsuarioCategoria.AutoGenerateExpedienteNo) ??
-						 new ConfigUsuario {UsuarioId = usuarioId, CategoriaId = ConfigUsuarioCategoria.AutoGenerateExpedienteNo};
+			var config = service.Get(usuarioId, ConfigUsuarioCategoria.AutogenerateExpedienteNo) ??
+						 new ConfigUsuario {UsuarioId = usuarioId, CategoriaId = ConfigUsuarioCategoria.AutogenerateExpedienteNo};
 
 			if (autoGenerateExpedienteNo)
 			{

@@ -11,7 +11,7 @@ namespace RENTENOR.Interface.PopUps
     /// </summary>
     public class FrmCodigoDeActivacion : XtraForm
     {
-        private LabelControl labelControl1;
+        private System.Windows.Forms.Label label_Mensaje;
         private TextEdit txt_CodigoDeActivacion;
         private SimpleButton btn_Cerrar;
 
@@ -20,7 +20,7 @@ namespace RENTENOR.Interface.PopUps
             InitializeComponent();
 
             Icon = BrandingService.Icon;
-            labelControl1.Text = string.Format("Envíe el siguiente código de activación a uno de nuestros representantes " +
+            label_Mensaje.Text = string.Format("Envíe el siguiente código de activación a uno de nuestros representantes " +
                                                "para obtener el número de licencia de {0} para esta computadora.",
                                                StealthBrandingService.ProductName);
 
@@ -35,18 +35,18 @@ namespace RENTENOR.Interface.PopUps
 
         private void InitializeComponent()
         {
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.label_Mensaje = new System.Windows.Forms.Label();
             this.txt_CodigoDeActivacion = new DevExpress.XtraEditors.TextEdit();
             this.btn_Cerrar = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.txt_CodigoDeActivacion.Properties)).BeginInit();
             this.SuspendLayout();
             // 
-            // labelControl1
+            // label_Mensaje
             // 
-            this.labelControl1.Location = new System.Drawing.Point(12, 12);
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(364, 40);
-            this.labelControl1.TabIndex = 0;
+            this.label_Mensaje.Location = new System.Drawing.Point(12, 12);
+            this.label_Mensaje.Name = "label_Mensaje";
+            this.label_Mensaje.Size = new System.Drawing.Size(364, 40);
+            this.label_Mensaje.TabIndex = 0;
             // 
             // txt_CodigoDeActivacion
             // 
@@ -73,7 +73,7 @@ namespace RENTENOR.Interface.PopUps
             this.ClientSize = new System.Drawing.Size(388, 126);
             this.Controls.Add(this.btn_Cerrar);
             this.Controls.Add(this.txt_CodigoDeActivacion);
-            this.Controls.Add(this.labelControl1);
+            this.Controls.Add(this.label_Mensaje);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

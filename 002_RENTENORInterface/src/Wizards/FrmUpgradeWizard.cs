@@ -115,8 +115,8 @@ namespace RENTENOR.Interface.Wizards
                 {
                     e.Cancel = true;
                     CvConfigurationManager cvm = new CvConfigurationManager();
-                    cvm.Set(CvConfigurationKey.UpdateAlreadyMade, "True");
-                    cvm.Set(CvConfigurationKey.UpdateToMajorVersion, "True");
+                    cvm.Set(CvConfigurationKey.UpgradedFromTo6, "True");
+                    cvm.Set(CvConfigurationKey.UpgradedFromTo6, "True");
                     Close();
                     return;
                 }
@@ -218,8 +218,8 @@ namespace RENTENOR.Interface.Wizards
         {
             UpgradedSuccessfully = true;
             CvConfigurationManager cvm = new CvConfigurationManager();
-            cvm.Set(CvConfigurationKey.UpdateAlreadyMade, "True");
-            cvm.Set(CvConfigurationKey.UpdateToMajorVersion, "True");
+            cvm.Set(CvConfigurationKey.UpgradedFromTo6, "True");
+            cvm.Set(CvConfigurationKey.UpgradedFromTo6, "True");
         }
 
         private void CloseSuccessfulUpdate()

@@ -185,7 +185,7 @@ namespace RENTENOR.Data.DataProvider
             sec.Connect(CvSecurity.Database.MiConsultorio);
 
             string query;
-            query = "INSERT INTO LK_CIE_CAT (CIEID, CIE, CODIGO, CATEGORIAID) VALUES ('{0}','{1}','{2}','{3}');";
+            query = "INSERT INTO LK_CIE (CIEID, CIE, CODIGO, CATEGORIAID) VALUES ('{0}','{1}','{2}','{3}');";
             // CieId
             string pcieid = Functions.RemoveSpecialCharacters(cie.CieId);
             string pDescripcion = Functions.RemoveSpecialCharacters(cie.Descripcion);

@@ -264,7 +264,7 @@ namespace RENTENOR.Data.DataProvider
             sql += "FROM	    TBL_PACIENTE_ACCESO ";
             sql += "          INNER JOIN TBL_MEDICO ";
             sql += "              ON TBL_PACIENTE_ACCESO.MEDICOID = TBL_MEDICO.MEDICOID ";
-            sql += "WHERE 	ISDELETED = 0 ";
+            sql += "WHERE 	TBL_MEDICO.ISDELETED = 0 ";
             sql += "          AND TBL_PACIENTE_ACCESO.USUARIOID = " + recepcionista.Id + ";";
 
             return GetDataSet(sql);

@@ -20,7 +20,7 @@ namespace DevExpress.XtraEditors
 
         public CheckedListBoxControl()
         {
-            items = new CheckedListBoxItemCollection(base.Items);
+            items = new CheckedListBoxItemCollection(this);
         }
 
         public new CheckedListBoxItemCollection Items { get { return items; } }

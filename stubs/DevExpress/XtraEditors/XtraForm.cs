@@ -1,6 +1,8 @@
-// Stand-in for DevExpress.XtraEditors.XtraForm: a form; its look-and-feel settings are kept and change nothing.
+// Stand-in for DevExpress.XtraEditors.XtraForm: a form that takes its colours and font from Appearance; its look-and-feel settings are kept and change
+// nothing.
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
@@ -8,6 +10,14 @@ namespace DevExpress.XtraEditors
     {
         private readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
 
+        public XtraForm()
+        {
+            Appearance = new AppearanceObject();
+            Appearance.Cambio = () => Appearance.Aplicar(this);
+        }
+
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+
+        public AppearanceObject Appearance { get; private set; }
     }
 }

@@ -50,7 +50,19 @@ namespace DevExpress.XtraLayout
 
         public Utils.Padding Spacing { get; set; }
 
-        public LayoutVisibility Visibility { get; set; }
+        private LayoutVisibility visibility;
+
+        // An item that is never visible hides its control.
+        public LayoutVisibility Visibility
+        {
+            get { return visibility; }
+            set
+            {
+                visibility = value;
+                var item = this as LayoutControlItem;
+                if (item != null && item.Control != null) item.Control.Visible = value != LayoutVisibility.Never;
+            }
+        }
 
         public AppearanceObject AppearanceItemCaption { get; private set; }
 

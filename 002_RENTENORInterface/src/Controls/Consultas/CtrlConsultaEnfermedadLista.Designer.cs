@@ -105,6 +105,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             // btn_Agregar
             // 
             this.btn_Agregar.Image = global::RENTENOR.Interface.Properties.Resources.Add_16x16;
+            this.btn_Agregar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btn_Agregar.Location = new System.Drawing.Point(635, 84);
             this.btn_Agregar.Name = "btn_Agregar";
             this.btn_Agregar.Size = new System.Drawing.Size(90, 23);
@@ -115,6 +116,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             // btn_Eliminar
             // 
             this.btn_Eliminar.Image = global::RENTENOR.Interface.Properties.Resources.Delete_16x16;
+            this.btn_Eliminar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btn_Eliminar.Location = new System.Drawing.Point(731, 84);
             this.btn_Eliminar.Name = "btn_Eliminar";
             this.btn_Eliminar.Size = new System.Drawing.Size(90, 23);
@@ -156,6 +158,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.gc_Diagnostico);
             this.Controls.Add(this.gc_Enfermedades);
+            this.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Name = "CtrlConsultaEnfermedadLista";
             this.Size = new System.Drawing.Size(837, 494);
             this.gc_Diagnostico.ResumeLayout(false);

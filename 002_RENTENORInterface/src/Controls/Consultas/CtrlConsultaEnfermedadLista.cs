@@ -79,6 +79,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             gridView_Enfermedades.Columns["CODIGO"].Caption = "Código";
             gridView_Enfermedades.Columns["ENFERMEDAD"].Caption = "Enfermedad";
             gridView_Enfermedades.Columns["OBSERVACIONES"].Caption = "Observaciones";
+            gridView_Enfermedades.BestFitColumns();
         }
 
         private void BtnBuscarClick(object sender, EventArgs e)

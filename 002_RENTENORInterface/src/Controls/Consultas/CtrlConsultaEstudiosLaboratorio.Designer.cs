@@ -46,6 +46,8 @@ namespace RENTENOR.Interface.Controls.Consultas
             // memoEdit_EstudiosDeLaboratorio
             // 
             this.memoEdit_EstudiosDeLaboratorio.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memoEdit_EstudiosDeLaboratorio.Location = new System.Drawing.Point(2, 21);
+            this.memoEdit_EstudiosDeLaboratorio.Size = new System.Drawing.Size(408, 167);
             this.memoEdit_EstudiosDeLaboratorio.Name = "memoEdit_EstudiosDeLaboratorio";
             this.memoEdit_EstudiosDeLaboratorio.TabIndex = 0;
             this.memoEdit_EstudiosDeLaboratorio.TextChanged += new System.EventHandler(this.DatosModificados);
@@ -64,6 +66,8 @@ namespace RENTENOR.Interface.Controls.Consultas
             // memoEdit_Resultados
             // 
             this.memoEdit_Resultados.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memoEdit_Resultados.Location = new System.Drawing.Point(2, 21);
+            this.memoEdit_Resultados.Size = new System.Drawing.Size(409, 167);
             this.memoEdit_Resultados.Name = "memoEdit_Resultados";
             this.memoEdit_Resultados.TabIndex = 0;
             this.memoEdit_Resultados.TextChanged += new System.EventHandler(this.DatosModificados);

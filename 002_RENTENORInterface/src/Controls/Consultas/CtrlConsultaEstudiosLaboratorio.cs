@@ -91,6 +91,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             gridView_Estudios.Columns["INDICE"].Visible = false;
             gridView_Estudios.Columns["ESTUDIO"].Caption = "Estudio";
             gridView_Estudios.Columns["NOTAS"].Caption = "Notas";
+            gridView_Estudios.BestFitColumns();
         }
 
         private void BtnAgregarClick(object sender, EventArgs e)

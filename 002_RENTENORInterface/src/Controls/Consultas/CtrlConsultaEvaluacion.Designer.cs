@@ -61,6 +61,8 @@ namespace RENTENOR.Interface.Controls.Consultas
             // memoEdit_Diagnostico
             // 
             this.memoEdit_Diagnostico.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memoEdit_Diagnostico.Location = new System.Drawing.Point(2, 21);
+            this.memoEdit_Diagnostico.Size = new System.Drawing.Size(408, 92);
             this.memoEdit_Diagnostico.Name = "memoEdit_Diagnostico";
             this.memoEdit_Diagnostico.TabIndex = 0;
             this.memoEdit_Diagnostico.TextChanged += new System.EventHandler(this.DatosModificados);
@@ -79,6 +81,8 @@ namespace RENTENOR.Interface.Controls.Consultas
             // memoEdit_Tratamiento
             // 
             this.memoEdit_Tratamiento.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memoEdit_Tratamiento.Location = new System.Drawing.Point(2, 21);
+            this.memoEdit_Tratamiento.Size = new System.Drawing.Size(409, 92);
             this.memoEdit_Tratamiento.Name = "memoEdit_Tratamiento";
             this.memoEdit_Tratamiento.TabIndex = 0;
             this.memoEdit_Tratamiento.TextChanged += new System.EventHandler(this.DatosModificados);

@@ -20,7 +20,7 @@ namespace RENTENOR.Interface.Controls.Consultas
     {
         private readonly ConsultaMedicamentoService _consultaMedicamentoService;
         private IList<Medicamento> _catalogo;
-        private List<ConsultaMedicamento> _medicamentos;
+        private List<ConsultaMedicamento> _medicamentos = new List<ConsultaMedicamento>();
         private readonly List<ConsultaMedicamento> _eliminados = new List<ConsultaMedicamento>();
         private MemoEdit[] _terapeutica;
 
@@ -104,6 +104,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             gridView_Medicamentos.Columns["MEDICAMENTO"].Caption = "Medicamento";
             gridView_Medicamentos.Columns["PRESENTACION"].Caption = "Presentación";
             gridView_Medicamentos.Columns["DOSIS"].Caption = "Dosis";
+            gridView_Medicamentos.BestFitColumns();
         }
 
         private void LueMedicamentoEditValueChanged(object sender, EventArgs e)

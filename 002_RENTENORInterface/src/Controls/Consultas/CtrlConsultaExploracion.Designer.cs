@@ -40,6 +40,8 @@ namespace RENTENOR.Interface.Controls.Consultas
             // memoEdit_ExploracionFisica
             // 
             this.memoEdit_ExploracionFisica.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memoEdit_ExploracionFisica.Location = new System.Drawing.Point(2, 21);
+            this.memoEdit_ExploracionFisica.Size = new System.Drawing.Size(827, 295);
             this.memoEdit_ExploracionFisica.Name = "memoEdit_ExploracionFisica";
             this.memoEdit_ExploracionFisica.TabIndex = 0;
             this.memoEdit_ExploracionFisica.TextChanged += new System.EventHandler(this.DatosModificados);
@@ -58,6 +60,8 @@ namespace RENTENOR.Interface.Controls.Consultas
             // memoEdit_Observaciones
             // 
             this.memoEdit_Observaciones.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memoEdit_Observaciones.Location = new System.Drawing.Point(2, 21);
+            this.memoEdit_Observaciones.Size = new System.Drawing.Size(827, 141);
             this.memoEdit_Observaciones.Name = "memoEdit_Observaciones";
             this.memoEdit_Observaciones.TabIndex = 0;
             this.memoEdit_Observaciones.TextChanged += new System.EventHandler(this.DatosModificados);

@@ -22,7 +22,7 @@ namespace RENTENOR.Interface.Controls.Consultas
     public partial class CtrlConsultaFotografias : XtraUserControl
     {
         private Consulta _consulta;
-        private List<Fotografia> _fotografias;
+        private List<Fotografia> _fotografias = new List<Fotografia>();
         private readonly List<Fotografia> _eliminadas = new List<Fotografia>();
 
         public bool GlobalModifiedData { get; set; }
@@ -113,6 +113,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             gridView_Fotografias.Columns["NOMBRE"].Caption = "Nombre";
             gridView_Fotografias.Columns["ARCHIVO"].Caption = "Archivo Original";
             gridView_Fotografias.Columns["NOTAS"].Caption = "Notas";
+            gridView_Fotografias.BestFitColumns();
 
             MostrarSeleccionada();
         }

@@ -58,6 +58,8 @@ namespace RENTENOR.Interface.Controls.Consultas
             // memoEdit_MotivoConsulta
             // 
             this.memoEdit_MotivoConsulta.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memoEdit_MotivoConsulta.Location = new System.Drawing.Point(2, 21);
+            this.memoEdit_MotivoConsulta.Size = new System.Drawing.Size(827, 117);
             this.memoEdit_MotivoConsulta.Name = "memoEdit_MotivoConsulta";
             this.memoEdit_MotivoConsulta.TabIndex = 0;
             this.memoEdit_MotivoConsulta.TextChanged += new System.EventHandler(this.DatosModificados);
@@ -76,6 +78,8 @@ namespace RENTENOR.Interface.Controls.Consultas
             // memoEdit_Sintomas
             // 
             this.memoEdit_Sintomas.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memoEdit_Sintomas.Location = new System.Drawing.Point(2, 21);
+            this.memoEdit_Sintomas.Size = new System.Drawing.Size(827, 127);
             this.memoEdit_Sintomas.Name = "memoEdit_Sintomas";
             this.memoEdit_Sintomas.TabIndex = 0;
             this.memoEdit_Sintomas.TextChanged += new System.EventHandler(this.DatosModificados);
@@ -95,6 +99,8 @@ namespace RENTENOR.Interface.Controls.Consultas
             // memoEdit_AparatosYSistemas
             // 
             this.memoEdit_AparatosYSistemas.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.memoEdit_AparatosYSistemas.Location = new System.Drawing.Point(2, 21);
+            this.memoEdit_AparatosYSistemas.Size = new System.Drawing.Size(827, 132);
             this.memoEdit_AparatosYSistemas.Name = "memoEdit_AparatosYSistemas";
             this.memoEdit_AparatosYSistemas.TabIndex = 0;
             this.memoEdit_AparatosYSistemas.TextChanged += new System.EventHandler(this.DatosModificados);

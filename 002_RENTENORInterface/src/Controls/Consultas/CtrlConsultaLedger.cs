@@ -108,6 +108,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             gridView_Ledger.Columns["CARGO"].Caption = "Cargo";
             gridView_Ledger.Columns["PAGO"].Caption = "Pago";
             gridView_Ledger.Columns["OBSERVACIONES"].Caption = "Observaciones";
+            gridView_Ledger.BestFitColumns();
 
             decimal cargos = _ledgers.Sum(l => l.Debito);
             decimal pagos = _ledgers.Sum(l => l.Credito);

@@ -22,7 +22,7 @@ namespace RENTENOR.Interface.Controls.Consultas
     {
         private readonly ConsultaParametroService _consultaParametroService;
         private IList<Parametro> _catalogo;
-        private List<ConsultaParametro> _parametros;
+        private List<ConsultaParametro> _parametros = new List<ConsultaParametro>();
         private readonly List<ConsultaParametro> _eliminados = new List<ConsultaParametro>();
         private string _genero;
 
@@ -124,6 +124,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             gridView_Parametros.Columns["INDICE"].Visible = false;
             gridView_Parametros.Columns["PARAMETRO"].Caption = "Parámetro";
             gridView_Parametros.Columns["VALOR"].Caption = "Valor";
+            gridView_Parametros.BestFitColumns();
         }
 
         private void BtnPesoIdealClick(object sender, EventArgs e)

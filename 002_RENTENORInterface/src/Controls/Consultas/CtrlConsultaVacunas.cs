@@ -83,6 +83,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             gridView_Vacunas.Columns["INDICE"].Visible = false;
             gridView_Vacunas.Columns["VACUNA"].Caption = "Vacuna";
             gridView_Vacunas.Columns["NOTAS"].Caption = "Notas";
+            gridView_Vacunas.BestFitColumns();
         }
 
         private void BtnAgregarClick(object sender, EventArgs e)

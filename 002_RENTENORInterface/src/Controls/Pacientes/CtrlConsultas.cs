@@ -45,8 +45,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             {
                 DataSet ds = _consultaBasicaService.GetConsultaList(pacienteId, 0, 0);
 
-                gridControl_Consultas.DataSource = ds;
-                gridControl_Consultas.DataMember = TablaConsultas;
+                gridControl_Consultas.DataSource = ds.Tables[TablaConsultas];
 
                 var columnas = ds.Tables[TablaConsultas].Columns;
                 foreach (DataColumn columna in columnas)

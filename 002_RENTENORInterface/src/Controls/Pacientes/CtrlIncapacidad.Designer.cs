@@ -52,7 +52,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             this.gc_Incapacidad.Dock = System.Windows.Forms.DockStyle.Top;
             this.gc_Incapacidad.Location = new System.Drawing.Point(2, 2);
             this.gc_Incapacidad.Name = "gc_Incapacidad";
-            this.gc_Incapacidad.Size = new System.Drawing.Size(1023, 160);
+            this.gc_Incapacidad.Size = new System.Drawing.Size(1023, 195);
             this.gc_Incapacidad.TabIndex = 0;
             this.gc_Incapacidad.Text = "Incapacidad";
             // 
@@ -108,12 +108,12 @@ namespace RENTENOR.Interface.Controls.Pacientes
             // 
             this.memoEdit_Notas.Location = new System.Drawing.Point(260, 29);
             this.memoEdit_Notas.Name = "memoEdit_Notas";
-            this.memoEdit_Notas.Size = new System.Drawing.Size(560, 120);
+            this.memoEdit_Notas.Size = new System.Drawing.Size(500, 120);
             this.memoEdit_Notas.TabIndex = 3;
             // 
             // btn_Nueva
             // 
-            this.btn_Nueva.Location = new System.Drawing.Point(835, 29);
+            this.btn_Nueva.Location = new System.Drawing.Point(8, 158);
             this.btn_Nueva.Name = "btn_Nueva";
             this.btn_Nueva.Size = new System.Drawing.Size(120, 30);
             this.btn_Nueva.TabIndex = 4;
@@ -122,7 +122,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             // 
             // btn_Guardar
             // 
-            this.btn_Guardar.Location = new System.Drawing.Point(835, 64);
+            this.btn_Guardar.Location = new System.Drawing.Point(135, 158);
             this.btn_Guardar.Name = "btn_Guardar";
             this.btn_Guardar.Size = new System.Drawing.Size(120, 30);
             this.btn_Guardar.TabIndex = 5;
@@ -131,7 +131,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             // 
             // btn_Eliminar
             // 
-            this.btn_Eliminar.Location = new System.Drawing.Point(835, 99);
+            this.btn_Eliminar.Location = new System.Drawing.Point(262, 158);
             this.btn_Eliminar.Name = "btn_Eliminar";
             this.btn_Eliminar.Size = new System.Drawing.Size(120, 30);
             this.btn_Eliminar.TabIndex = 6;
@@ -142,9 +142,9 @@ namespace RENTENOR.Interface.Controls.Pacientes
             // 
             this.gc_Lista.Controls.Add(this.gridControl_Incapacidades);
             this.gc_Lista.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gc_Lista.Location = new System.Drawing.Point(2, 162);
+            this.gc_Lista.Location = new System.Drawing.Point(2, 197);
             this.gc_Lista.Name = "gc_Lista";
-            this.gc_Lista.Size = new System.Drawing.Size(1023, 341);
+            this.gc_Lista.Size = new System.Drawing.Size(1023, 306);
             this.gc_Lista.TabIndex = 1;
             this.gc_Lista.Text = "Incapacidades del Paciente (doble clic para abrir)";
             // 

@@ -41,8 +41,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             _paciente.Incapacidades = incapacidades;
 
             var ds = _incapacidadService.ToDataSet(incapacidades);
-            gridControl_Incapacidades.DataSource = ds;
-            gridControl_Incapacidades.DataMember = "TABLE";
+            gridControl_Incapacidades.DataSource = ds.Tables["TABLE"];
 
             gridView_Incapacidades.Columns["Folio"].Caption = "Folio";
             gridView_Incapacidades.Columns["FechaInicial"].Caption = "Fecha Inicial";

@@ -102,7 +102,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             // 
             this.txtEdit_Observaciones.Location = new System.Drawing.Point(485, 29);
             this.txtEdit_Observaciones.Name = "txtEdit_Observaciones";
-            this.txtEdit_Observaciones.Size = new System.Drawing.Size(400, 20);
+            this.txtEdit_Observaciones.Size = new System.Drawing.Size(300, 20);
             this.txtEdit_Observaciones.TabIndex = 2;
             // 
             // lbl_Concepto
@@ -151,7 +151,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             // 
             // btn_Eliminar
             // 
-            this.btn_Eliminar.Location = new System.Drawing.Point(885, 87);
+            this.btn_Eliminar.Location = new System.Drawing.Point(485, 87);
             this.btn_Eliminar.Name = "btn_Eliminar";
             this.btn_Eliminar.Size = new System.Drawing.Size(130, 23);
             this.btn_Eliminar.TabIndex = 7;

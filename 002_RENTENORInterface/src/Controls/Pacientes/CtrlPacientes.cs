@@ -117,6 +117,10 @@ namespace RENTENOR.Interface.Controls.Pacientes {
         }
 
         public Paciente Save() {
+            // El no. de expediente pasa por su ExpedienteValidator (modo manual) antes de guardar.
+            if (!vp_ExpedienteNo.Validate(txtEdit_ExpedienteNo)) {
+                throw new Exception(@"El no. de expediente ya existe.");
+            }
             if (txtEdit_ExpedienteNo.Text != null) {
                 _paciente.ExpedienteNo = txtEdit_ExpedienteNo.Text;
             }

@@ -51,6 +51,9 @@ namespace RENTENOR.Interface.Services.Receta
             Llenar("[FECHA]", DateTime.Today.ToLongDateString());
             Llenar("[DIAGNOSTICO]", consulta.Diagnostico ?? string.Empty);
 
+            // RecetaManager separa los renglones con "\r"; el editor los quiere con "\n".
+            recetaText = (recetaText ?? string.Empty).Replace("\r\n", "\n").Replace('\r', '\n');
+
             if (!Llenar("[RECETA]", recetaText))
             {
                 richTextBox_Receta.SelectionStart = richTextBox_Receta.TextLength;
@@ -92,8 +95,21 @@ namespace RENTENOR.Interface.Services.Receta
             return encontrado;
         }
 
+        // Sin impresora no hay qué imprimir ni página que mostrar.
+        private bool HayImpresora()
+        {
+            if (PrinterSettings.InstalledPrinters.Count > 0)
+                return true;
+
+            MessageBox.Show("No hay ninguna impresora instalada en este equipo. Puede guardar la receta como archivo RTF.", RENTENOR.Interface.Properties.Resources.MensajeDelSistema, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return false;
+        }
+
         private void BtnImprimirClick(object sender, EventArgs e)
         {
+            if (!HayImpresora())
+                return;
+
             try
             {
                 using (var printDialog = new PrintDialog { Document = printDocument_Receta, UseEXDialog = true })
@@ -110,6 +126,9 @@ namespace RENTENOR.Interface.Services.Receta
 
         private void BtnVistaPreviaClick(object sender, EventArgs e)
         {
+            if (!HayImpresora())
+                return;
+
             try
             {
                 using (var vistaPrevia = new PrintPreviewDialog { Document = printDocument_Receta })

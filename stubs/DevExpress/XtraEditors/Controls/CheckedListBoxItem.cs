@@ -28,11 +28,13 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection
     {
+        private readonly CheckedListBox lista;
         private readonly ListBox.ObjectCollection items;
 
-        internal CheckedListBoxItemCollection(ListBox.ObjectCollection items)
+        internal CheckedListBoxItemCollection(CheckedListBox lista)
         {
-            this.items = items;
+            this.lista = lista;
+            items = lista.Items;
         }
 
         public int Count { get { return items.Count; } }
@@ -42,6 +44,12 @@ namespace DevExpress.XtraEditors.Controls
         public void Add(object item)
         {
             items.Add(item);
+        }
+
+        public void Add(object value, CheckState checkState, bool enabled)
+        {
+            var indice = items.Add(new CheckedListBoxItem(value, null));
+            lista.SetItemCheckState(indice, checkState);
         }
 
         public void AddRange(object[] range)

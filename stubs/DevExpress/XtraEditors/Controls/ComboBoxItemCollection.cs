@@ -11,25 +11,43 @@ namespace DevExpress.XtraEditors.Controls
         public void AddRange(object[] items)
         {
             foreach (var item in items) Items.Add(item);
-            Cambio?.Invoke();
+            Avisar();
+        }
+
+        private int actualizaciones;
+
+        public void BeginUpdate()
+        {
+            actualizaciones++;
+        }
+
+        public void EndUpdate()
+        {
+            if (actualizaciones > 0) actualizaciones--;
+            Avisar();
+        }
+
+        private void Avisar()
+        {
+            if (actualizaciones == 0) Cambio?.Invoke();
         }
 
         protected override void InsertItem(int index, object item)
         {
             base.InsertItem(index, item);
-            Cambio?.Invoke();
+            Avisar();
         }
 
         protected override void RemoveItem(int index)
         {
             base.RemoveItem(index);
-            Cambio?.Invoke();
+            Avisar();
         }
 
         protected override void ClearItems()
         {
             base.ClearItems();
-            Cambio?.Invoke();
+            Avisar();
         }
     }
 }

@@ -37,9 +37,15 @@ namespace DevExpress.XtraEditors.Controls
         public string Caption { get; set; }
 
         public int Width { get; set; }
+
+        public bool Visible { get; set; } = true;
     }
 
     public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
     {
+        public LookUpColumnInfo this[string fieldName]
+        {
+            get { return Find(c => c.FieldName == fieldName); }
+        }
     }
 }

@@ -67,6 +67,8 @@ namespace DevExpress.XtraEditors.Repository
         private ScrollBars scrollBars = ScrollBars.Vertical;
 
         public ScrollBars ScrollBars { get { return scrollBars; } set { scrollBars = value; Avisar(); } }
+
+        public int LinesCount { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -109,6 +111,9 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
     {
+        public CheckedListBoxItemCollection Items { get; internal set; }
+
+        public char SeparatorChar { get; set; } = ',';
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase

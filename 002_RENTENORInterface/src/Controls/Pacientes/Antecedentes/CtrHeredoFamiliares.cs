@@ -163,7 +163,7 @@ namespace RENTENOR.Interface.Controls.Pacientes.Antecedentes
             // 
             // txt_Enfermedad
             // 
-            txt_Enfermedad.Location = new System.Drawing.Point(80, 27);
+            txt_Enfermedad.Location = new System.Drawing.Point(90, 27);
             txt_Enfermedad.Name = "txt_Enfermedad";
             txt_Enfermedad.Size = new System.Drawing.Size(200, 20);
             txt_Enfermedad.TabIndex = 0;
@@ -216,7 +216,7 @@ namespace RENTENOR.Interface.Controls.Pacientes.Antecedentes
             gc_HeredoFamiliares.Location = new System.Drawing.Point(8, 55);
             gc_HeredoFamiliares.MainView = gv_HeredoFamiliares;
             gc_HeredoFamiliares.Name = "gc_HeredoFamiliares";
-            gc_HeredoFamiliares.Size = new System.Drawing.Size(730, 200);
+            gc_HeredoFamiliares.Size = new System.Drawing.Size(700, 200);
             gc_HeredoFamiliares.TabIndex = 4;
             gc_HeredoFamiliares.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gv_HeredoFamiliares });
             // 

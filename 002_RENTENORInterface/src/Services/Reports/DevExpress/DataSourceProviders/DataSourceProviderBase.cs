@@ -14,7 +14,7 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress.DataSourceProviders
             ds.Tables.Add(dt);
             try
             {
-                cvSecurity.Connect(CvSecurity.Database.Primary);
+                cvSecurity.Connect(CvSecurity.Database.MiConsultorio);
 
                 var adoCommand = new FbCommand(sql, cvSecurity.Connection);
                 adoCommand.CommandType = System.Data.CommandType.Text;

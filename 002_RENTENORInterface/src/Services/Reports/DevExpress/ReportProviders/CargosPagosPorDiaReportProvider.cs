@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using RENTENOR.Interface.Common.Controls;
 using RENTENOR.Interface.Services.Models;
 using RENTENOR.Interface.Services.Reports.DevExpress.DataSourceProviders;
 using DevExpress.XtraCharts;

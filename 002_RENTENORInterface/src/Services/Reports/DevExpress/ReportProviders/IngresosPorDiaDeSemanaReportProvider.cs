@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using RENTENOR.Interface.Common.Controls;
 using RENTENOR.Interface.Reports;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;

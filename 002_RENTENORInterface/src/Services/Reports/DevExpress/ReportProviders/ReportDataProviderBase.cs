@@ -45,7 +45,7 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress.ReportProviders
             data.Tables.Add(table);
             try
             {
-                cvSecurity.Connect(CvSecurity.Database.Main);
+                cvSecurity.Connect(CvSecurity.Database.MiConsultorio);
 
                 FbCommand command = new FbCommand(sql, cvSecurity.Connection)
                 {

@@ -1,0 +1,286 @@
+// Stand-in for DevExpress.XtraWizard (WizardControl, BaseWizardPage, WizardPage, WelcomeWizardPage,
+// CompletionWizardPage, WizardButton, Direction, the page-changing and command-button event arguments and
+// handlers): shows one page at a time with a heading and Back/Next/Finish/Cancel buttons. Moving to another
+// page raises SelectedPageChanging (the handler may cancel or pick another page) and then
+// CustomizeCommandButtons; Finish and Cancel raise FinishClick/CancelClick and, unless cancelled, close the
+// form.
+using System;
+using System.ComponentModel;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace DevExpress.XtraWizard
+{
+    public enum Direction { Forward, Backward }
+
+    public delegate void WizardPageChangingEventHandler(object sender, WizardPageChangingEventArgs e);
+
+    public class WizardPageChangingEventArgs : CancelEventArgs
+    {
+        public WizardPageChangingEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction)
+        {
+            PrevPage = prevPage;
+            Page = page;
+            Direction = direction;
+        }
+
+        public BaseWizardPage PrevPage { get; private set; }
+
+        public BaseWizardPage Page { get; set; }
+
+        public Direction Direction { get; private set; }
+    }
+
+    public delegate void WizardPageChangedEventHandler(object sender, WizardPageChangedEventArgs e);
+
+    public class WizardPageChangedEventArgs : EventArgs
+    {
+        public WizardPageChangedEventArgs(BaseWizardPage prevPage, BaseWizardPage page, Direction direction)
+        {
+            PrevPage = prevPage;
+            Page = page;
+            Direction = direction;
+        }
+
+        public BaseWizardPage PrevPage { get; private set; }
+
+        public BaseWizardPage Page { get; private set; }
+
+        public Direction Direction { get; private set; }
+    }
+
+    public delegate void WizardCustomizeCommandButtonsEventHandler(object sender, CustomizeCommandButtonsEventArgs e);
+
+    public class CustomizeCommandButtonsEventArgs : EventArgs
+    {
+        internal CustomizeCommandButtonsEventArgs(WizardControl wizard)
+        {
+            Page = wizard.SelectedPage;
+            PrevButton = wizard.BotonAtras;
+            NextButton = wizard.BotonSiguiente;
+            FinishButton = wizard.BotonSiguiente;
+            CancelButton = wizard.BotonCancelar;
+        }
+
+        public BaseWizardPage Page { get; private set; }
+
+        public WizardButton PrevButton { get; private set; }
+
+        public WizardButton NextButton { get; private set; }
+
+        public WizardButton FinishButton { get; private set; }
+
+        public WizardButton CancelButton { get; private set; }
+    }
+
+    public class WizardButton : SimpleButton
+    {
+        public WizardButton()
+        {
+            Size = new Size(75, 23);
+        }
+
+        public void SetText(string text)
+        {
+            Text = text;
+        }
+    }
+
+    public class BaseWizardPage : Panel
+    {
+        private bool allowNext = true;
+        private bool allowBack = true;
+        private bool allowCancel = true;
+
+        internal WizardControl Wizard { get; set; }
+
+        public bool AllowNext { get { return allowNext; } set { allowNext = value; Avisar(); } }
+
+        public bool AllowBack { get { return allowBack; } set { allowBack = value; Avisar(); } }
+
+        public bool AllowCancel { get { return allowCancel; } set { allowCancel = value; Avisar(); } }
+
+        // The heading shown above the page.
+        internal virtual string Encabezado { get { return Text; } }
+
+        private void Avisar()
+        {
+            if (Wizard != null) Wizard.ActualizarBotones();
+        }
+    }
+
+    public class WizardPage : BaseWizardPage
+    {
+        public string DescriptionText { get; set; }
+
+        internal override string Encabezado { get { return Text + Environment.NewLine + DescriptionText; } }
+    }
+
+    public class WelcomeWizardPage : BaseWizardPage
+    {
+        public string IntroductionText { get; set; }
+
+        public string ProceedText { get; set; }
+
+        internal override string Encabezado { get { return Text + Environment.NewLine + IntroductionText; } }
+    }
+
+    public class CompletionWizardPage : BaseWizardPage
+    {
+        public string FinishText { get; set; }
+
+        public string ProceedText { get; set; }
+
+        internal override string Encabezado { get { return Text + Environment.NewLine + FinishText; } }
+    }
+
+    public class WizardPageCollection : List<BaseWizardPage>
+    {
+    }
+
+    public class WizardControl : Control, ISupportInitialize
+    {
+        private readonly Label encabezado = new Label { Dock = DockStyle.Top, Height = 48, Padding = new Padding(8, 6, 8, 0) };
+        private int indice = -1;
+
+        public WizardControl()
+        {
+            Pages = new WizardPageCollection();
+            BotonAtras = new WizardButton { Text = "< Atrás" };
+            BotonSiguiente = new WizardButton { Text = "Siguiente >" };
+            BotonCancelar = new WizardButton { Text = "Cancelar" };
+            BotonAtras.Click += (s, e) => Mover(Direction.Backward);
+            BotonSiguiente.Click += (s, e) => Siguiente();
+            BotonCancelar.Click += (s, e) => Terminar(CancelClick);
+            Controls.Add(encabezado);
+            Controls.Add(BotonAtras);
+            Controls.Add(BotonSiguiente);
+            Controls.Add(BotonCancelar);
+            Padding = new Padding(0, 0, 0, 40);
+            Size = new Size(400, 300);
+        }
+
+        public event WizardPageChangingEventHandler SelectedPageChanging;
+
+        public event WizardPageChangedEventHandler SelectedPageChanged;
+
+        public event WizardCustomizeCommandButtonsEventHandler CustomizeCommandButtons;
+
+        public event CancelEventHandler CancelClick;
+
+        public event CancelEventHandler FinishClick;
+
+        public WizardPageCollection Pages { get; private set; }
+
+        internal WizardButton BotonAtras { get; private set; }
+
+        internal WizardButton BotonSiguiente { get; private set; }
+
+        internal WizardButton BotonCancelar { get; private set; }
+
+        public BaseWizardPage SelectedPage
+        {
+            get { return indice >= 0 && indice < Pages.Count ? Pages[indice] : null; }
+            set { SelectedPageIndex = Pages.IndexOf(value); }
+        }
+
+        public int SelectedPageIndex
+        {
+            get { return indice; }
+            set { Mostrar(value); }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            var pagina = e.Control as BaseWizardPage;
+            if (pagina == null) return;
+            pagina.Wizard = this;
+            pagina.Dock = DockStyle.Fill;
+            pagina.Visible = pagina == SelectedPage;
+            pagina.BringToFront();
+            // The buttons stay above the page, so that they take the clicks.
+            BotonAtras.BringToFront();
+            BotonSiguiente.BringToFront();
+            BotonCancelar.BringToFront();
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (indice < 0 && Pages.Count > 0) Mostrar(0);
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            var y = ClientSize.Height - 32;
+            BotonCancelar.Location = new Point(ClientSize.Width - BotonCancelar.Width - 10, y);
+            BotonSiguiente.Location = new Point(BotonCancelar.Left - BotonSiguiente.Width - 10, y);
+            BotonAtras.Location = new Point(BotonSiguiente.Left - BotonAtras.Width - 4, y);
+        }
+
+        internal void ActualizarBotones()
+        {
+            var pagina = SelectedPage;
+            if (pagina == null) return;
+            var ultima = indice == Pages.Count - 1;
+            BotonAtras.Enabled = indice > 0 && pagina.AllowBack;
+            BotonSiguiente.Enabled = pagina.AllowNext;
+            BotonSiguiente.Text = ultima ? "Finalizar" : "Siguiente >";
+            BotonCancelar.Visible = true;
+            BotonCancelar.Enabled = pagina.AllowCancel;
+            encabezado.Text = pagina.Encabezado;
+            CustomizeCommandButtons?.Invoke(this, new CustomizeCommandButtonsEventArgs(this));
+        }
+
+        private void Siguiente()
+        {
+            if (indice == Pages.Count - 1) Terminar(FinishClick);
+            else Mover(Direction.Forward);
+        }
+
+        private void Mover(Direction direccion)
+        {
+            var destino = indice + (direccion == Direction.Forward ? 1 : -1);
+            if (destino < 0 || destino >= Pages.Count) return;
+            var cambio = new WizardPageChangingEventArgs(SelectedPage, Pages[destino], direccion);
+            SelectedPageChanging?.Invoke(this, cambio);
+            if (cambio.Cancel || cambio.Page == null) return;
+            var anterior = SelectedPage;
+            Mostrar(Pages.IndexOf(cambio.Page));
+            SelectedPageChanged?.Invoke(this, new WizardPageChangedEventArgs(anterior, SelectedPage, direccion));
+        }
+
+        private void Mostrar(int nuevo)
+        {
+            if (nuevo < 0 || nuevo >= Pages.Count) return;
+            indice = nuevo;
+            foreach (var pagina in Pages)
+            {
+                pagina.Wizard = this;
+                pagina.Visible = pagina == Pages[nuevo];
+            }
+            ActualizarBotones();
+        }
+
+        private void Terminar(CancelEventHandler evento)
+        {
+            var args = new CancelEventArgs();
+            evento?.Invoke(this, args);
+            if (args.Cancel) return;
+            var forma = FindForm();
+            if (forma != null) forma.Close();
+        }
+    }
+}
