@@ -128,7 +128,7 @@ namespace RENTENOR.Manager
                 return;
             }
 
-            if (loginUsuario.UsuarioTipo != UsuarioTipo.All)
+            if (loginUsuario.UsuarioTipo == UsuarioTipo.Administrador)
             {
                 Application.Run(new FrmConfiguracion(startInSafeMode));
             }

@@ -124,7 +124,7 @@ namespace RENTENOR.Data
                             userSource = GetServerName();
                             dataBase = Path.Combine(installPath, @"Data\MiConsultorio.fdb");
                             cs.DataSource = userSource;
-                            cs.Database = $"{userSource}:{dataBase}";
+                            cs.Database = $"{userSource}:{dataBase.Replace('\\', Path.DirectorySeparatorChar)}";
                             break;
                         // Local mode uses a plain file path under the running assembly's folder,
                         // served by localhost.

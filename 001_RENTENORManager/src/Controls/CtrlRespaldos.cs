@@ -453,7 +453,7 @@ namespace RENTENOR.Manager.Controls
         /// Builds the layout: three group boxes stacked in layoutControl1, with the backup and
         /// restore groups held at 163 and 134 pixels so that only the history grid grows with the
         /// control. It also wires every click and worker handler used above and limits the restore
-        /// dialog to *.zRENTENOR files.
+        /// dialog to *.zip files, the backups that RespaldoService writes.
         /// </summary>
         private void InitializeComponent()
         {
@@ -771,7 +771,7 @@ namespace RENTENOR.Manager.Controls
             // 
             // openFileDialog_Restore
             // 
-            this.openFileDialog_Restore.Filter = "Archivos Zip|*.zRENTENOR";
+            this.openFileDialog_Restore.Filter = "Archivos Zip|*.zip";
             // 
             // bgWorker_Restore
             // 

@@ -1,7 +1,10 @@
 // Stand-in for DevExpress.XtraLayout.LayoutControl: a panel holding the controls where the designer placed
 // them. For every item of Root with a visible caption it shows the caption as a label beside its control
-// (left of it, or above it when the item's TextLocation is Top).
+// (left of it, or above it when the item's TextLocation is Top). Each item's control leaves its own dock and
+// follows its item: when the control is not of the size the designer gave Root, the difference is shared out
+// among the stretches of the layout that no item of fixed size (Custom, MinSize = MaxSize = Size) holds.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,6 +16,8 @@ namespace DevExpress.XtraLayout
     public class LayoutControl : Panel, IStyleController, ISupportInitialize
     {
         private bool captionsPuestos;
+        private readonly List<Tuple<Control, Rectangle, BaseLayoutItem>> sitios = new List<Tuple<Control, Rectangle, BaseLayoutItem>>();
+        private readonly List<BaseLayoutItem> elementos = new List<BaseLayoutItem>();
 
         public LayoutControl()
         {
@@ -37,12 +42,58 @@ namespace DevExpress.XtraLayout
             if (captionsPuestos || Root == null) return;
             captionsPuestos = true;
             PonerCaptions(Root);
+            Acomodar();
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            if (captionsPuestos) Acomodar();
+        }
+
+        private void Acomodar()
+        {
+            var x = Tramos(e => e.Location.X, s => s.Width, ClientSize.Width - Root.Size.Width);
+            var y = Tramos(e => e.Location.Y, s => s.Height, ClientSize.Height - Root.Size.Height);
+            foreach (var sitio in sitios)
+            {
+                var r = sitio.Item2;
+                var item = sitio.Item3;
+                int izq = x(item.Location.X), arr = y(item.Location.Y);
+                sitio.Item1.Bounds = sitio.Item1 != ((LayoutControlItem)item).Control
+                    ? new Rectangle(r.X + izq, r.Y + arr, r.Width, r.Height)
+                    : Rectangle.FromLTRB(r.Left + izq, r.Top + arr, r.Right + x(item.Location.X + item.Size.Width), r.Bottom + y(item.Location.Y + item.Size.Height));
+            }
+        }
+
+        // How far each border of the items moves: the stretches between borders that no item of fixed size holds share the difference.
+        private Func<int, int> Tramos(Func<BaseLayoutItem, int> inicio, Func<Size, int> medida, int diferencia)
+        {
+            var bordes = new SortedSet<int>();
+            elementos.ForEach(e => { bordes.Add(inicio(e)); bordes.Add(inicio(e) + medida(e.Size)); });
+            var libres = new List<Tuple<int, int>>();
+            int anterior = int.MinValue;
+            foreach (var borde in bordes)
+            {
+                if (anterior != int.MinValue && !elementos.Exists(e => e.SizeConstraintsType == SizeConstraintsType.Custom && medida(e.MinSize) == medida(e.MaxSize)
+                    && medida(e.MinSize) == medida(e.Size) && inicio(e) <= anterior && inicio(e) + medida(e.Size) >= borde)) libres.Add(Tuple.Create(anterior, borde));
+                anterior = borde;
+            }
+            double total = 0;
+            libres.ForEach(l => total += l.Item2 - l.Item1);
+            return b =>
+            {
+                double antes = 0;
+                libres.ForEach(l => antes += l.Item2 <= b ? l.Item2 - l.Item1 : 0);
+                return total == 0 ? 0 : (int)Math.Round(diferencia * antes / total);
+            };
         }
 
         private void PonerCaptions(LayoutControlGroup grupo)
         {
             foreach (var item in grupo.Items)
             {
+                elementos.Add(item);
                 var subgrupo = item as LayoutControlGroup;
                 if (subgrupo != null)
                 {
@@ -50,6 +101,11 @@ namespace DevExpress.XtraLayout
                     continue;
                 }
                 var controlItem = item as LayoutControlItem;
+                if (controlItem != null && controlItem.Control != null && controlItem.Control.Parent == this)
+                {
+                    controlItem.Control.Dock = DockStyle.None;
+                    sitios.Add(Tuple.Create(controlItem.Control, controlItem.Control.Bounds, item));
+                }
                 if (controlItem == null || controlItem.Control == null || !controlItem.TextVisible || string.IsNullOrEmpty(controlItem.Text)
                     || controlItem.Visibility == Utils.LayoutVisibility.Never || controlItem.Control.Parent != this)
                 {
@@ -62,6 +118,7 @@ namespace DevExpress.XtraLayout
                     ? new Point(control.Left, control.Top - caption.PreferredHeight - 2)
                     : new Point(control.Left - ancho - controlItem.TextToControlDistance, control.Top + 3);
                 Controls.Add(caption);
+                sitios.Add(Tuple.Create((Control)caption, caption.Bounds, item));
             }
         }
     }

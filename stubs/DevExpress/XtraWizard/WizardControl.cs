@@ -236,7 +236,8 @@ namespace DevExpress.XtraWizard
             if (pagina == null) return;
             var ultima = indice == Pages.Count - 1;
             BotonAtras.Enabled = indice > 0 && pagina.AllowBack;
-            BotonSiguiente.Enabled = pagina.AllowNext;
+            // On the last page the button is Finish, which AllowNext does not govern (AllowFinish, true by default, does).
+            BotonSiguiente.Enabled = ultima || pagina.AllowNext;
             BotonSiguiente.Text = ultima ? "Finalizar" : "Siguiente >";
             BotonCancelar.Visible = true;
             BotonCancelar.Enabled = pagina.AllowCancel;
