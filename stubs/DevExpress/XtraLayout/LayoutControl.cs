@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraLayout.LayoutControl: a panel holding the controls where the designer placed
 // them. For every item of Root with a visible caption it shows the caption as a label beside its control
 // (left of it, or above it when the item's TextLocation is Top). Each item's control leaves its own dock and
-// follows its item: when the control is not of the size the designer gave Root, the difference is shared out
+// follows its item: when the LayoutControl is not of the size the designer gave Root (scaled), the difference is shared out
 // among the stretches of the layout that no item of fixed size (Custom, MinSize = MaxSize = Size) holds.
 using System;
 using System.Collections.Generic;
@@ -16,6 +16,7 @@ namespace DevExpress.XtraLayout
     public class LayoutControl : Panel, IStyleController, ISupportInitialize
     {
         private bool captionsPuestos;
+        private SizeF escala = new SizeF(1, 1);
         private readonly List<Tuple<Control, Rectangle, BaseLayoutItem>> sitios = new List<Tuple<Control, Rectangle, BaseLayoutItem>>();
         private readonly List<BaseLayoutItem> elementos = new List<BaseLayoutItem>();
 
@@ -34,6 +35,13 @@ namespace DevExpress.XtraLayout
 
         public void EndInit()
         {
+            if (Root != null) Recoger(Root);
+        }
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            escala = new SizeF(escala.Width * factor.Width, escala.Height * factor.Height);
+            base.ScaleControl(factor, specified);
         }
 
         protected override void OnCreateControl()
@@ -41,8 +49,8 @@ namespace DevExpress.XtraLayout
             base.OnCreateControl();
             if (captionsPuestos || Root == null) return;
             captionsPuestos = true;
-            PonerCaptions(Root);
             Acomodar();
+            PonerCaptions(Root);
         }
 
         protected override void OnResize(EventArgs e)
@@ -51,23 +59,44 @@ namespace DevExpress.XtraLayout
             if (captionsPuestos) Acomodar();
         }
 
+        // Takes each item's control out of its dock and keeps the place the designer gave it.
+        private void Recoger(LayoutControlGroup grupo)
+        {
+            foreach (var item in grupo.Items)
+            {
+                elementos.Add(item);
+                var subgrupo = item as LayoutControlGroup;
+                var controlItem = item as LayoutControlItem;
+                if (subgrupo != null) Recoger(subgrupo);
+                else if (controlItem != null && controlItem.Control != null && controlItem.Control.Parent == this)
+                {
+                    controlItem.Control.Dock = DockStyle.None;
+                    sitios.Add(Tuple.Create(controlItem.Control, controlItem.Control.Bounds, item));
+                }
+            }
+        }
+
         private void Acomodar()
         {
-            var x = Tramos(e => e.Location.X, s => s.Width, ClientSize.Width - Root.Size.Width);
-            var y = Tramos(e => e.Location.Y, s => s.Height, ClientSize.Height - Root.Size.Height);
+            var x = Tramos(e => e.Location.X, s => s.Width, ClientSize.Width - Root.Size.Width * escala.Width);
+            var y = Tramos(e => e.Location.Y, s => s.Height, ClientSize.Height - Root.Size.Height * escala.Height);
             foreach (var sitio in sitios)
             {
                 var r = sitio.Item2;
                 var item = sitio.Item3;
-                int izq = x(item.Location.X), arr = y(item.Location.Y);
-                sitio.Item1.Bounds = sitio.Item1 != ((LayoutControlItem)item).Control
-                    ? new Rectangle(r.X + izq, r.Y + arr, r.Width, r.Height)
-                    : Rectangle.FromLTRB(r.Left + izq, r.Top + arr, r.Right + x(item.Location.X + item.Size.Width), r.Bottom + y(item.Location.Y + item.Size.Height));
+                var control = ((LayoutControlItem)item).Control;
+                if (sitio.Item1 != control)
+                {
+                    sitio.Item1.Location = control.Location + (Size)r.Location;
+                    continue;
+                }
+                control.Bounds = Rectangle.FromLTRB((int)(r.Left * escala.Width) + x(item.Location.X), (int)(r.Top * escala.Height) + y(item.Location.Y),
+                    (int)(r.Right * escala.Width) + x(item.Location.X + item.Size.Width), (int)(r.Bottom * escala.Height) + y(item.Location.Y + item.Size.Height));
             }
         }
 
         // How far each border of the items moves: the stretches between borders that no item of fixed size holds share the difference.
-        private Func<int, int> Tramos(Func<BaseLayoutItem, int> inicio, Func<Size, int> medida, int diferencia)
+        private Func<int, int> Tramos(Func<BaseLayoutItem, int> inicio, Func<Size, int> medida, double diferencia)
         {
             var bordes = new SortedSet<int>();
             elementos.ForEach(e => { bordes.Add(inicio(e)); bordes.Add(inicio(e) + medida(e.Size)); });
@@ -93,7 +122,6 @@ namespace DevExpress.XtraLayout
         {
             foreach (var item in grupo.Items)
             {
-                elementos.Add(item);
                 var subgrupo = item as LayoutControlGroup;
                 if (subgrupo != null)
                 {
@@ -101,11 +129,6 @@ namespace DevExpress.XtraLayout
                     continue;
                 }
                 var controlItem = item as LayoutControlItem;
-                if (controlItem != null && controlItem.Control != null && controlItem.Control.Parent == this)
-                {
-                    controlItem.Control.Dock = DockStyle.None;
-                    sitios.Add(Tuple.Create(controlItem.Control, controlItem.Control.Bounds, item));
-                }
                 if (controlItem == null || controlItem.Control == null || !controlItem.TextVisible || string.IsNullOrEmpty(controlItem.Text)
                     || controlItem.Visibility == Utils.LayoutVisibility.Never || controlItem.Control.Parent != this)
                 {
@@ -118,7 +141,7 @@ namespace DevExpress.XtraLayout
                     ? new Point(control.Left, control.Top - caption.PreferredHeight - 2)
                     : new Point(control.Left - ancho - controlItem.TextToControlDistance, control.Top + 3);
                 Controls.Add(caption);
-                sitios.Add(Tuple.Create((Control)caption, caption.Bounds, item));
+                sitios.Add(Tuple.Create((Control)caption, new Rectangle(caption.Location - (Size)control.Location, caption.Size), item));
             }
         }
     }
