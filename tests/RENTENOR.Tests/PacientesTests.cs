@@ -279,15 +279,15 @@ namespace RENTENOR.Tests
             var ledgers = GenericSingleton<LedgerDataProvider>.GetInstance();
 
             // Como CtrlPacienteLedger: un cargo (DEBITO) y un pago (CREDITO).
-            var cargo = new Ledger { PacienteId = id, ConceptoId = 1, Fecha = new DateTime(2026, 3, 1), Debito = 500m };
-            cargo.CargoLineas.Add(new CargoLinea { NoLinea = 1, ConceptoId = 1, BaseAmount = 500m, Total = 500m });
+            var cargo = new Ledger { PacienteId = id, ConceptoId = 1, Fecha = new DateTime(2026, 3, 1), Debito = 500.50m };
+            cargo.CargoLineas.Add(new CargoLinea { NoLinea = 1, ConceptoId = 1, BaseAmount = 500.50m, Total = 500.50m });
             ledgers.Save(ledgers.Add(cargo));
-            var pago = new Ledger { PacienteId = id, FormaPagoId = 1, Fecha = new DateTime(2026, 3, 2), Credito = 200m };
+            var pago = new Ledger { PacienteId = id, FormaPagoId = 1, Fecha = new DateTime(2026, 3, 2), Credito = 200.25m };
             ledgers.Save(ledgers.Add(pago));
 
             var movimientos = ledgers.GetByPacienteId(id);
             Assert.Equal(2, movimientos.Count);
-            Assert.Equal(-300m, movimientos.Sum(l => l.Credito) - movimientos.Sum(l => l.Debito));
+            Assert.Equal(-300.25m, movimientos.Sum(l => l.Credito) - movimientos.Sum(l => l.Debito));
         }
     }
 }
