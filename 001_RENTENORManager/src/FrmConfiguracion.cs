@@ -241,6 +241,10 @@ namespace RENTENOR.Manager
     //--------------------------------------------------------------------------
     private void FrmConfiguracion_FormClosing(object sender, FormClosingEventArgs e)
     {
+      // Application.Exit, at the end of the exit path, raises FormClosing again: that path has run.
+      if (e.CloseReason == CloseReason.ApplicationExitCall)
+        return;
+
       // Closing the window by any means runs the same exit path as the Salir button.
       Exit();
     }

@@ -143,6 +143,62 @@ namespace RENTENOR.Tests
             Assert.False(abrioConfiguracion);
         }
 
+        // Issue 23: "Salir" y cerrar la ventana recorren la salida una vez, con una sola pregunta
+        // cuando quedan cambios sin guardar, y el programa termina.
+        [Fact]
+        public void SalirYCerrarLaVentanaTerminanConUnaSolaPregunta()
+        {
+            foreach (var porElBoton in new[] { true, false })
+            {
+                var preguntas = 0;
+                var termino = false;
+                // En su propio hilo: Application.Exit deja su mensaje de salida en la cola de ese hilo.
+                var hilo = new System.Threading.Thread(() =>
+                {
+                    var frm = new FrmConfiguracion(false);
+                    var cerrados = new System.Collections.Generic.HashSet<Form>();
+                    var salio = false;
+                    EventHandler alEsperar = (s, e) =>
+                    {
+                        // La pregunta se contesta con "No" (cerrarla no es "Sí"); los avisos se cierran.
+                        var otros = Application.OpenForms.Cast<Form>().Where(f => f != frm).ToList();
+                        foreach (var form in otros.Where(cerrados.Add))
+                        {
+                            preguntas += form.Text == "Mensaje del Sistema" ? 1 : 0;
+                            form.Close();
+                        }
+
+                        if (otros.Count == 0 && !salio && frm.Visible)
+                        {
+                            // Un guardado fallido deja cambios sin guardar.
+                            salio = true;
+                            frm.GetType().GetField("_changesSaved", Privado).SetValue(frm, false);
+                            if (porElBoton)
+                                Llamar(frm, "BtnSalirClick", frm, EventArgs.Empty);
+                            else
+                                frm.Close();
+                        }
+                    };
+                    Application.Idle += alEsperar;
+                    try
+                    {
+                        Application.Run(frm);
+                        termino = frm.IsDisposed || !frm.Visible;
+                    }
+                    finally
+                    {
+                        Application.Idle -= alEsperar;
+                    }
+                });
+                hilo.SetApartmentState(System.Threading.ApartmentState.STA);
+                hilo.Start();
+
+                Assert.True(hilo.Join(TimeSpan.FromMinutes(1)));
+                Assert.True(termino);
+                Assert.Equal(1, preguntas);
+            }
+        }
+
         [Fact]
         public void ElModoDeTrabajoSeGuardaEnElArchivoDeConfiguracion()
         {
