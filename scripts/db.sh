@@ -2,6 +2,7 @@
 # Starts the Firebird server when it isn't running (as root, on localhost:3050), sets SYSDBA's
 # password to the one CvSecurity.Connect uses, and creates <application folder>/Data/MiConsultorio.fdb
 # from the schema that ships with the Data part when the file is missing. It installs nothing.
+# When it starts the server it writes the server's process id to /tmp/firebird.pid.
 # Use: scripts/db.sh [application folder]   (default: app/ at the root of the checkout)
 set -euo pipefail
 ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
@@ -19,6 +20,7 @@ if ! { port_open && login_ok; }; then
   echo "create or alter user SYSDBA password '$DB_PASSWORD'; commit;" \
     | isql-fb -q -b -user SYSDBA /var/lib/firebird/3.0/system/security3.fdb
   setsid /usr/sbin/firebird >/tmp/firebird.log 2>&1 < /dev/null &
+  echo $! > /tmp/firebird.pid   # who started it can stop it by this id
   for _ in $(seq 1 100); do port_open && break; sleep 0.1; done
   login_ok || { echo "Firebird no arranco"; cat /tmp/firebird.log; exit 1; }
 fi
