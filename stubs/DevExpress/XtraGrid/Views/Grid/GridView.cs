@@ -3,10 +3,13 @@
 // per field of the source), through a BindingSource that applies ActiveFilterString and the sort orders.
 // Row handles are the positions of the rows shown.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -27,7 +30,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private GridControl enlazado;
         private string filtro = string.Empty;
         private int filaAnterior = InvalidRowHandle;
-        // Columns made from the data source itself are made again when the source or its member changes.
+        // Columns made from the data source itself are made again when the source or its member changes; the
+        // column of a field the source still has keeps what was set on it.
         private bool columnasDeLaFuente;
 
         public GridView()
@@ -157,20 +161,24 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (GridControl == null) return;
             Conectar();
+            // The DataGridView lets go of the rows while the source changes: it would keep its position past the end
+            // of a shorter list.
+            ((DataGridView)GridControl).DataSource = null;
             fuente.DataSource = GridControl.DataSource;
             fuente.DataMember = GridControl.DataMember;
-            if (columnasDeLaFuente)
+            if ((columnasDeLaFuente || Columns.Count == 0) && GridControl.DataSource != null)
             {
+                var anteriores = Columns.ToList();
                 Columns.Clear();
-                columnasDeLaFuente = false;
-            }
-            if (Columns.Count == 0 && GridControl.DataSource != null)
-            {
                 columnasDeLaFuente = true;
                 foreach (System.ComponentModel.PropertyDescriptor propiedad in fuente.GetItemProperties(null))
                 {
-                    var columna = new GridColumn { FieldName = propiedad.Name, Name = "col" + propiedad.Name, View = this };
-                    columna.VisibleIndex = Columns.Count;
+                    var columna = anteriores.Find(c => c.FieldName == propiedad.Name);
+                    if (columna == null)
+                    {
+                        columna = new GridColumn { FieldName = propiedad.Name, Name = "col" + propiedad.Name, View = this };
+                        columna.VisibleIndex = Columns.Count;
+                    }
                     Columns.Add(columna);
                 }
             }
@@ -186,17 +194,33 @@ namespace DevExpress.XtraGrid.Views.Grid
             columnasDeLaFuente = false;
         }
 
-        // A filter that can't be evaluated on the rows (a text compared with a number column) matches no row.
+        // A comparison that can't be made on the rows (a text compared with a number column) is false, and the
+        // other terms still apply; a filter that can't be evaluated at all matches no row.
         private void Filtrar()
         {
             if (!fuente.SupportsFiltering) return;
             try
             {
-                fuente.Filter = filtro.Length == 0 ? null : filtro;
+                fuente.Filter = filtro.Length == 0 ? null : Regex.Replace(filtro, @"\[(\w+)\]\s*(=|<>|<=|>=|<|>|LIKE)\s*'((?:[^']|'')*)'", Comparacion, RegexOptions.IgnoreCase);
             }
             catch (System.Data.EvaluateException)
             {
                 fuente.Filter = "1 = 0";
+            }
+        }
+
+        private string Comparacion(Match comparacion)
+        {
+            var propiedad = fuente.GetItemProperties(null).Find(comparacion.Groups[1].Value, true);
+            if (propiedad == null || propiedad.PropertyType == typeof(string)) return comparacion.Value;
+            try
+            {
+                Convert.ChangeType(comparacion.Groups[3].Value.Replace("''", "'"), Nullable.GetUnderlyingType(propiedad.PropertyType) ?? propiedad.PropertyType, CultureInfo.InvariantCulture);
+                return comparacion.Value;
+            }
+            catch (SystemException)
+            {
+                return "1 = 0";
             }
         }
 
@@ -238,17 +262,32 @@ namespace DevExpress.XtraGrid.Views.Grid
             c.Visible = columna.Visible;
             c.Width = Math.Max(columna.Width, 5);
             c.ReadOnly = !columna.OptionsColumn.AllowEdit;
-            c.DefaultCellStyle.Format = columna.DisplayFormat.FormatString;
             if (!columna.AppearanceCell.BackColor.IsEmpty) c.DefaultCellStyle.BackColor = columna.AppearanceCell.BackColor;
         }
 
-        // Sorts the rows by the columns that have a sort order.
+        // Sorts the rows by the columns that have a sort order. A list of objects, that doesn't sort itself, is shown
+        // through a sorted copy.
         internal void Ordenar(GridColumn columna)
         {
-            if (!fuente.SupportsSorting || fuente.DataSource == null) return;
-            var orden = string.Join(", ", Columns
+            if (fuente.DataSource == null) return;
+            var columnas = Columns
                 .Where(c => c.SortOrder != ColumnSortOrder.None && c.UnboundType == UnboundColumnType.Bound && c.Columna != null && c.Columna.DataPropertyName.Length > 0)
-                .Select(c => c.FieldName + (c.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC")));
+                .ToList();
+            var lista = GridControl.DataSource as IList;
+            if (!fuente.SupportsSorting && lista != null && columnas.Count > 0)
+            {
+                var filas = lista.Cast<object>();
+                foreach (var c in Enumerable.Reverse(columnas))
+                {
+                    var propiedad = fuente.GetItemProperties(null).Find(c.FieldName, true);
+                    filas = c.SortOrder == ColumnSortOrder.Descending ? filas.OrderByDescending(propiedad.GetValue) : filas.OrderBy(propiedad.GetValue);
+                }
+                var copia = Array.CreateInstance(ListBindingHelper.GetListItemType(lista), lista.Count);
+                filas.ToArray().CopyTo(copia, 0);
+                fuente.DataSource = copia;
+            }
+            if (!fuente.SupportsSorting) return;
+            var orden = string.Join(", ", columnas.Select(c => c.FieldName + (c.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC")));
             fuente.Sort = orden.Length == 0 ? null : orden;
         }
 
@@ -285,6 +324,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var columna = Columns.FirstOrDefault(c => c.Columna == Grid.Columns[e.ColumnIndex]);
             if (columna == null) return;
+            e.CellStyle.Format = columna.DisplayFormat.FormatString;
             if (columna.UnboundType != UnboundColumnType.Bound && CustomUnboundColumnData != null)
             {
                 var datos = new CustomColumnDataEventArgs(columna, e.RowIndex, fuente.IndexOf(GetRow(e.RowIndex)), GetRow(e.RowIndex), true);
