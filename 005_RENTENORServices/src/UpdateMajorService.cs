@@ -58,6 +58,8 @@ namespace RENTENOR.Services
                 });
             }
 
+            // Como la restauración de respaldos: se cierran las conexiones antes de reemplazar la base.
+            new CvSecurity().CloseAllConnections();
             var success = true;
             foreach (var upgradeObject in upgradeObjects)
             {

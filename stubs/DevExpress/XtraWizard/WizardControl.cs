@@ -1,13 +1,15 @@
 // Stand-in for DevExpress.XtraWizard (WizardControl, BaseWizardPage, WizardPage, WelcomeWizardPage,
 // CompletionWizardPage, WizardButton, Direction, the page-changing and command-button event arguments and
 // handlers): shows one page at a time with a heading and Back/Next/Finish/Cancel buttons. Moving to another
-// page raises SelectedPageChanging (the handler may cancel or pick another page) and then
-// CustomizeCommandButtons; Finish and Cancel raise FinishClick/CancelClick and, unless cancelled, close the
-// form.
+// page, with the buttons or by setting SelectedPage/SelectedPageIndex, raises SelectedPageChanging (the
+// handler may cancel or pick another page), SelectedPageChanged and CustomizeCommandButtons; Finish and
+// Cancel raise FinishClick/CancelClick and, unless cancelled, close the form. Controls the form puts on the
+// wizard outside its pages stay above the pages.
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -129,6 +131,13 @@ namespace DevExpress.XtraWizard
 
     public class CompletionWizardPage : BaseWizardPage
     {
+        // The page's own texts until the form sets its own.
+        public CompletionWizardPage()
+        {
+            Text = "Asistente completado";
+            FinishText = "El asistente se completó correctamente.";
+        }
+
         public string FinishText { get; set; }
 
         public string ProceedText { get; set; }
@@ -189,7 +198,7 @@ namespace DevExpress.XtraWizard
         public int SelectedPageIndex
         {
             get { return indice; }
-            set { Mostrar(value); }
+            set { Cambiar(value, value < indice ? Direction.Backward : Direction.Forward); }
         }
 
         public void BeginInit()
@@ -204,15 +213,19 @@ namespace DevExpress.XtraWizard
         {
             base.OnControlAdded(e);
             var pagina = e.Control as BaseWizardPage;
-            if (pagina == null) return;
-            pagina.Wizard = this;
-            pagina.Dock = DockStyle.Fill;
-            pagina.Visible = pagina == SelectedPage;
-            pagina.BringToFront();
-            // The buttons stay above the page, so that they take the clicks.
-            BotonAtras.BringToFront();
-            BotonSiguiente.BringToFront();
-            BotonCancelar.BringToFront();
+            if (pagina != null)
+            {
+                pagina.Wizard = this;
+                pagina.Dock = DockStyle.Fill;
+                pagina.Visible = pagina == SelectedPage;
+                pagina.BringToFront();
+            }
+            // The buttons, and the controls the form puts on the wizard outside its pages, stay above the
+            // pages, so that they show and take the clicks.
+            foreach (var control in Controls.OfType<Control>().Where(c => !(c is BaseWizardPage) && c.Dock == DockStyle.None).ToList())
+            {
+                control.BringToFront();
+            }
         }
 
         protected override void OnCreateControl()
@@ -253,8 +266,12 @@ namespace DevExpress.XtraWizard
 
         private void Mover(Direction direccion)
         {
-            var destino = indice + (direccion == Direction.Forward ? 1 : -1);
-            if (destino < 0 || destino >= Pages.Count) return;
+            Cambiar(indice + (direccion == Direction.Forward ? 1 : -1), direccion);
+        }
+
+        private void Cambiar(int destino, Direction direccion)
+        {
+            if (destino < 0 || destino >= Pages.Count || destino == indice) return;
             var cambio = new WizardPageChangingEventArgs(SelectedPage, Pages[destino], direccion);
             SelectedPageChanging?.Invoke(this, cambio);
             if (cambio.Cancel || cambio.Page == null) return;
