@@ -24,6 +24,8 @@ namespace RENTENOR.Interface.Controls.Consultas
             this.calcEdit_Importe = new DevExpress.XtraEditors.CalcEdit();
             this.lbl_Observaciones = new DevExpress.XtraEditors.LabelControl();
             this.txtEdit_Observaciones = new DevExpress.XtraEditors.TextEdit();
+            this.lbl_TipoDeCargo = new DevExpress.XtraEditors.LabelControl();
+            this.lue_TipoDeCargo = new DevExpress.XtraEditors.LookUpEdit();
             this.lbl_Concepto = new DevExpress.XtraEditors.LabelControl();
             this.lue_Concepto = new DevExpress.XtraEditors.LookUpEdit();
             this.btn_AgregarCargo = new DevExpress.XtraEditors.SimpleButton();
@@ -51,6 +53,8 @@ namespace RENTENOR.Interface.Controls.Consultas
             this.gc_Movimiento.Controls.Add(this.calcEdit_Importe);
             this.gc_Movimiento.Controls.Add(this.lbl_Observaciones);
             this.gc_Movimiento.Controls.Add(this.txtEdit_Observaciones);
+            this.gc_Movimiento.Controls.Add(this.lbl_TipoDeCargo);
+            this.gc_Movimiento.Controls.Add(this.lue_TipoDeCargo);
             this.gc_Movimiento.Controls.Add(this.lbl_Concepto);
             this.gc_Movimiento.Controls.Add(this.lue_Concepto);
             this.gc_Movimiento.Controls.Add(this.btn_AgregarCargo);
@@ -105,25 +109,38 @@ namespace RENTENOR.Interface.Controls.Consultas
             this.txtEdit_Observaciones.Size = new System.Drawing.Size(340, 20);
             this.txtEdit_Observaciones.TabIndex = 2;
             // 
+            // lbl_TipoDeCargo
+            // 
+            this.lbl_TipoDeCargo.Location = new System.Drawing.Point(8, 62);
+            this.lbl_TipoDeCargo.Name = "lbl_TipoDeCargo";
+            this.lbl_TipoDeCargo.Text = "Tipo de Cargo:";
+            // 
+            // lue_TipoDeCargo
+            // 
+            this.lue_TipoDeCargo.Location = new System.Drawing.Point(100, 59);
+            this.lue_TipoDeCargo.Name = "lue_TipoDeCargo";
+            this.lue_TipoDeCargo.Size = new System.Drawing.Size(200, 20);
+            this.lue_TipoDeCargo.TabIndex = 3;
+            // 
             // lbl_Concepto
             // 
-            this.lbl_Concepto.Location = new System.Drawing.Point(8, 62);
+            this.lbl_Concepto.Location = new System.Drawing.Point(310, 62);
             this.lbl_Concepto.Name = "lbl_Concepto";
             this.lbl_Concepto.Text = "Concepto:";
             // 
             // lue_Concepto
             // 
-            this.lue_Concepto.Location = new System.Drawing.Point(100, 59);
+            this.lue_Concepto.Location = new System.Drawing.Point(370, 59);
             this.lue_Concepto.Name = "lue_Concepto";
             this.lue_Concepto.Size = new System.Drawing.Size(200, 20);
-            this.lue_Concepto.TabIndex = 3;
+            this.lue_Concepto.TabIndex = 4;
             // 
             // btn_AgregarCargo
             // 
-            this.btn_AgregarCargo.Location = new System.Drawing.Point(310, 57);
+            this.btn_AgregarCargo.Location = new System.Drawing.Point(580, 57);
             this.btn_AgregarCargo.Name = "btn_AgregarCargo";
             this.btn_AgregarCargo.Size = new System.Drawing.Size(110, 23);
-            this.btn_AgregarCargo.TabIndex = 4;
+            this.btn_AgregarCargo.TabIndex = 5;
             this.btn_AgregarCargo.Text = "Agregar Cargo";
             this.btn_AgregarCargo.Click += new System.EventHandler(this.BtnAgregarCargoClick);
             // 
@@ -138,14 +155,14 @@ namespace RENTENOR.Interface.Controls.Consultas
             this.lue_FormaDePago.Location = new System.Drawing.Point(100, 89);
             this.lue_FormaDePago.Name = "lue_FormaDePago";
             this.lue_FormaDePago.Size = new System.Drawing.Size(200, 20);
-            this.lue_FormaDePago.TabIndex = 5;
+            this.lue_FormaDePago.TabIndex = 6;
             // 
             // btn_AgregarPago
             // 
             this.btn_AgregarPago.Location = new System.Drawing.Point(310, 87);
             this.btn_AgregarPago.Name = "btn_AgregarPago";
             this.btn_AgregarPago.Size = new System.Drawing.Size(110, 23);
-            this.btn_AgregarPago.TabIndex = 6;
+            this.btn_AgregarPago.TabIndex = 7;
             this.btn_AgregarPago.Text = "Agregar Pago";
             this.btn_AgregarPago.Click += new System.EventHandler(this.BtnAgregarPagoClick);
             // 
@@ -154,7 +171,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             this.btn_Eliminar.Location = new System.Drawing.Point(695, 87);
             this.btn_Eliminar.Name = "btn_Eliminar";
             this.btn_Eliminar.Size = new System.Drawing.Size(130, 23);
-            this.btn_Eliminar.TabIndex = 7;
+            this.btn_Eliminar.TabIndex = 8;
             this.btn_Eliminar.Text = "Eliminar Movimiento";
             this.btn_Eliminar.Click += new System.EventHandler(this.BtnEliminarClick);
             // 
@@ -236,6 +253,8 @@ namespace RENTENOR.Interface.Controls.Consultas
         private DevExpress.XtraEditors.CalcEdit calcEdit_Importe;
         private DevExpress.XtraEditors.LabelControl lbl_Observaciones;
         private DevExpress.XtraEditors.TextEdit txtEdit_Observaciones;
+        private DevExpress.XtraEditors.LabelControl lbl_TipoDeCargo;
+        private DevExpress.XtraEditors.LookUpEdit lue_TipoDeCargo;
         private DevExpress.XtraEditors.LabelControl lbl_Concepto;
         private DevExpress.XtraEditors.LookUpEdit lue_Concepto;
         private DevExpress.XtraEditors.SimpleButton btn_AgregarCargo;

@@ -1,9 +1,9 @@
 /*
  * Pestaña "Cargos por Consulta": los cargos y pagos de esta consulta (TBL_LEDGER con su CONSULTAID).
- * Un cargo lleva su concepto (LK_CARGO_TIPO) y su importe en DEBITO, con una línea de cargo por el
- * mismo importe; un pago lleva su forma de pago (LK_FORMA_PAGO) y su importe en CREDITO, como en el
- * estado de cuenta del expediente. Los movimientos agregados o quitados quedan pendientes hasta
- * Save, que los escribe con LedgerDataProvider.
+ * Un cargo lleva su tipo (LK_CARGO_TIPO) y su importe en DEBITO, con una línea de cargo por el
+ * mismo importe y su concepto (LK_CARGO_CONCEPTO); un pago lleva su forma de pago (LK_FORMA_PAGO)
+ * y su importe en CREDITO, como en el estado de cuenta del expediente. Los movimientos agregados o
+ * quitados quedan pendientes hasta Save, que los escribe con LedgerDataProvider.
  */
 using System;
 using System.Collections.Generic;
@@ -20,7 +20,8 @@ namespace RENTENOR.Interface.Controls.Consultas
     public partial class CtrlConsultaLedger : XtraUserControl
     {
         private Consulta _consulta;
-        private IList<CargoCategoria> _conceptos;
+        private IList<CargoCategoria> _tiposDeCargo;
+        private IList<CargoConcepto> _conceptos;
         private IList<FormaDePago> _formasDePago;
         private List<Ledger> _ledgers;
         private readonly List<Ledger> _eliminados = new List<Ledger>();
@@ -36,9 +37,11 @@ namespace RENTENOR.Interface.Controls.Consultas
         {
             _consulta = consulta;
 
-            _conceptos = new CargoCategoriaService().Get();
+            _tiposDeCargo = new CargoCategoriaService().Get();
+            _conceptos = GenericSingleton<CargoConceptoDataProvider>.GetInstance().Get();
             _formasDePago = new FormaDePagoService().Get();
 
+            LoadLookUp(lue_TipoDeCargo, _tiposDeCargo);
             LoadLookUp(lue_Concepto, _conceptos);
             LoadLookUp(lue_FormaDePago, _formasDePago);
             dateEdit_Fecha.EditValue = DateTime.Today;
@@ -96,7 +99,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             {
                 Ledger ledger = _ledgers[i];
                 string concepto = ledger.Debito > 0
-                    ? _conceptos.Where(c => c.Id == ledger.ConceptoId).Select(c => c.Descripcion).FirstOrDefault()
+                    ? _tiposDeCargo.Where(c => c.Id == ledger.ConceptoId).Select(c => c.Descripcion).FirstOrDefault()
                     : _formasDePago.Where(f => f.Id == ledger.FormaPagoId).Select(f => f.Descripcion).FirstOrDefault();
                 dt.Rows.Add(i, ledger.Fecha, concepto, ledger.Debito, ledger.Credito, ledger.Observaciones);
             }
@@ -145,6 +148,12 @@ namespace RENTENOR.Interface.Controls.Consultas
 
         private void BtnAgregarCargoClick(object sender, EventArgs e)
         {
+            if (lue_TipoDeCargo.EditValue == null)
+            {
+                MessageBox.Show("Seleccione el tipo de cargo.", RENTENOR.Interface.Properties.Resources.MensajeDelSistema, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
             if (lue_Concepto.EditValue == null)
             {
                 MessageBox.Show("Seleccione el concepto del cargo.", RENTENOR.Interface.Properties.Resources.MensajeDelSistema, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -159,7 +168,7 @@ namespace RENTENOR.Interface.Controls.Consultas
             var ledger = new Ledger
             {
                 PacienteId = _consulta.PacienteId,
-                ConceptoId = conceptoId,
+                ConceptoId = Convert.ToInt32(lue_TipoDeCargo.EditValue),
                 Fecha = GetFecha(),
                 Debito = importe,
                 Observaciones = txtEdit_Observaciones.Text

@@ -1,10 +1,11 @@
 /*
  * Pestaña "Estado de Cuenta" del expediente: los cargos y los pagos del paciente (TBL_LEDGER).
- * Un cargo lleva su concepto (LK_CARGO_TIPO) y su importe en DEBITO, con una línea de cargo por el
- * mismo importe; un pago lleva su forma de pago (LK_FORMA_PAGO) y su importe en CREDITO. El saldo
- * es la suma de los pagos menos la suma de los cargos, como en el reporte de pacientes con
- * adeudos: un saldo negativo es lo que el paciente debe. Cada movimiento se guarda al momento con
- * su botón; Save, que llama el "Guardar" del expediente, sólo limpia la marca de cambios.
+ * Un cargo lleva su tipo (LK_CARGO_TIPO) y su importe en DEBITO, con una línea de cargo por el
+ * mismo importe y su concepto (LK_CARGO_CONCEPTO); un pago lleva su forma de pago (LK_FORMA_PAGO)
+ * y su importe en CREDITO. El saldo es la suma de los pagos menos la suma de los cargos, como en el
+ * reporte de pacientes con adeudos: un saldo negativo es lo que el paciente debe. Cada movimiento se
+ * guarda al momento con su botón; Save, que llama el "Guardar" del expediente, sólo limpia la marca
+ * de cambios.
  */
 using System;
 using System.Collections.Generic;
@@ -21,7 +22,8 @@ namespace RENTENOR.Interface.Controls.Pacientes
     public partial class CtrlPacienteLedger : XtraUserControl
     {
         private Paciente _paciente;
-        private IList<CargoCategoria> _conceptos;
+        private IList<CargoCategoria> _tiposDeCargo;
+        private IList<CargoConcepto> _conceptos;
         private IList<FormaDePago> _formasDePago;
 
         public bool GlobalModifiedData { get; private set; }
@@ -35,9 +37,11 @@ namespace RENTENOR.Interface.Controls.Pacientes
         {
             _paciente = paciente;
 
-            _conceptos = new CargoCategoriaService().Get();
+            _tiposDeCargo = new CargoCategoriaService().Get();
+            _conceptos = GenericSingleton<CargoConceptoDataProvider>.GetInstance().Get();
             _formasDePago = new FormaDePagoService().Get();
 
+            LoadLookUp(lue_TipoDeCargo, _tiposDeCargo);
             LoadLookUp(lue_Concepto, _conceptos);
             LoadLookUp(lue_FormaDePago, _formasDePago);
             dateEdit_Fecha.EditValue = DateTime.Today;
@@ -74,7 +78,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
 
             foreach (var ledger in ledgers.OrderBy(l => l.Fecha))
             {
-                var concepto = ledger.Debito > 0 ? GetDescripcion(_conceptos, ledger.ConceptoId) : GetDescripcion(_formasDePago, ledger.FormaPagoId);
+                var concepto = ledger.Debito > 0 ? GetDescripcion(_tiposDeCargo, ledger.ConceptoId) : GetDescripcion(_formasDePago, ledger.FormaPagoId);
                 dt.Rows.Add(ledger.Id, ledger.Fecha, concepto, ledger.Debito, ledger.Credito, ledger.Observaciones);
             }
 
@@ -141,6 +145,12 @@ namespace RENTENOR.Interface.Controls.Pacientes
 
         private void BtnAgregarCargoClick(object sender, EventArgs e)
         {
+            if (lue_TipoDeCargo.EditValue == null)
+            {
+                MessageBox.Show("Seleccione el tipo de cargo.", "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
             if (lue_Concepto.EditValue == null)
             {
                 MessageBox.Show("Seleccione el concepto del cargo.", "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -154,7 +164,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             var ledger = new Ledger
             {
                 PacienteId = _paciente.Id,
-                ConceptoId = conceptoId,
+                ConceptoId = Convert.ToInt32(lue_TipoDeCargo.EditValue),
                 Fecha = GetFecha(),
                 Debito = importe,
                 Observaciones = txtEdit_Observaciones.Text
