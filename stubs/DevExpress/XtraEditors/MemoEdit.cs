@@ -26,5 +26,13 @@ namespace DevExpress.XtraEditors
             base.AplicarPropiedades();
             Caja.ScrollBars = Properties.ScrollBars;
         }
+
+        // Mono's multi-line text box goes back, when its window is made, to the last height it was given by hand (one
+        // line), not to the one its dock gives it: the memo gives it its height by hand.
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            Caja.Height = ClientSize.Height;
+        }
     }
 }
