@@ -156,6 +156,11 @@ namespace RENTENOR.Tests
                 var hilo = new System.Threading.Thread(() =>
                 {
                     var frm = new FrmConfiguracion(false);
+                    // La búsqueda de servidores termina en el primer hilo de ventanas del proceso (Mono envía ahí lo
+                    // que termina un BackgroundWorker), que puede ser el de otra prueba: su aviso no debe salir ahí.
+                    var red = Campo<CtrlSoporteParaRed>(frm, "ctrlSoporteParaRed1");
+                    Campo<BackgroundWorker>(red, "backgroundWorker_NetworkComputers").RunWorkerCompleted -= (RunWorkerCompletedEventHandler)
+                        Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), red, "BackgroundWorkerNetworkComputersRunWorkerCompleted");
                     var cerrados = new System.Collections.Generic.HashSet<Form>();
                     var salio = false;
                     EventHandler alEsperar = (s, e) =>
