@@ -172,6 +172,20 @@ namespace RENTENOR.Tests
         }
 
         [Fact]
+        public void ExpedienteSinNumeroSeGuardaDesdeSuPestana()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var id = Registrar(medicoId, string.Empty, "Irma", "Salas").Id;
+
+            using (var ctrl = new CtrlPacientes())
+            {
+                ctrl.CtrlPacientesInit(_pacienteService.Get(id));
+                Assert.Equal(id, ctrl.Save().Id);
+            }
+        }
+
+        [Fact]
         public void AntecedentesDelControlSeGuardanYSeLeenDeNuevo()
         {
             int usuarioId;

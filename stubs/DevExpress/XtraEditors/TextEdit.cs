@@ -31,7 +31,12 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get { return Caja.Text; }
-            set { Caja.Text = value; }
+            set
+            {
+                Caja.Text = value;
+                // As in the control, a text set from code is the editor's value even when the box already shows it.
+                if (EditValue == null && value != null) CambioDelUsuario(Interpretar(Caja.Text));
+            }
         }
 
         protected virtual RepositoryItemTextEdit CrearPropiedades()
