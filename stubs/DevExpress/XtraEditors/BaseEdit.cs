@@ -3,6 +3,7 @@
 // step with it, raising EditValueChanged when the value changes.
 using System.ComponentModel;
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -28,9 +29,21 @@ namespace DevExpress.XtraEditors
         private string textoDeAyuda;
         private bool desdeInterno;
 
+        // The editors' default font (the control's WindowsFormsSettings.DefaultFont).
+        internal static readonly Font FuentePredeterminada = new Font("Tahoma", 8.25F);
+
+        private Font fuente;
+
         public BaseEdit()
         {
             SetStyle(ControlStyles.Selectable, false);
+        }
+
+        // An editor's font is its own or the default one, not the font of the control it stands in (as a bold group box's).
+        public override Font Font
+        {
+            get { return fuente ?? FuentePredeterminada; }
+            set { fuente = value; base.Font = value; }
         }
 
         public event EventHandler EditValueChanged;

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.CheckEdit: a check box whose caption is Properties.Caption and whose
-// EditValue is its checked state (bool).
+// EditValue is its checked state (bool). The caption is drawn on one line beside the box, as the control does:
+// Mono's CheckBox would wrap a caption a little wider than the room its padding leaves, and hide the second line.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -11,13 +12,14 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : BaseEdit
     {
         private readonly RepositoryItemCheckEdit propiedades = new RepositoryItemCheckEdit();
-        private readonly CheckBox casilla = new CheckBox();
+        private readonly Casilla casilla = new Casilla();
 
         public CheckEdit()
         {
             propiedades.Cambio += () =>
             {
-                casilla.Text = propiedades.Caption;
+                casilla.Caption = propiedades.Caption;
+                casilla.Invalidate();
                 casilla.Enabled = !propiedades.ReadOnly;
                 casilla.CheckAlign = propiedades.GlyphAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
                 casilla.TextAlign = propiedades.GlyphAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
@@ -58,6 +60,24 @@ namespace DevExpress.XtraEditors
         protected virtual void OnCheckedChanged(EventArgs e)
         {
             CheckedChanged?.Invoke(this, e);
+        }
+
+        // The check box without text of its own; its caption is drawn in the rest of its width, on one line.
+        private class Casilla : CheckBox
+        {
+            public string Caption { get; set; }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                var caja = SystemInformation.MenuCheckSize.Width + 3;
+                var area = CheckAlign == ContentAlignment.MiddleRight ? new Rectangle(0, 0, Width - caja, Height) : new Rectangle(caja, 0, Width - caja, Height);
+                var formato = TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding | TextFormatFlags.NoClipping;
+                // A caption that fills its room starts at its beginning.
+                if (TextAlign == ContentAlignment.MiddleRight && TextRenderer.MeasureText(Caption, Font, area.Size, formato).Width < area.Width)
+                    formato |= TextFormatFlags.Right;
+                TextRenderer.DrawText(e.Graphics, Caption, Font, area, Enabled ? ForeColor : SystemColors.GrayText, formato);
+            }
         }
     }
 }

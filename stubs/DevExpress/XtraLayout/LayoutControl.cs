@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraLayout.LayoutControl: a panel holding the controls where the designer placed
 // them. For every item of Root with a visible caption it shows the caption as a label beside its control
-// (left of it, or above it when the item's TextLocation is Top). Each item's control leaves its own dock and
-// follows its item: when the LayoutControl is not of the size the designer gave Root (scaled), the difference is shared out
+// (in the item's text size left of it, or above it when the item's TextLocation is Top). Each item's control leaves its own
+// dock and follows its item: when the LayoutControl is not of the size the designer gave Root (scaled), the difference is shared out
 // among the stretches of the layout that no item of fixed size (Custom, MinSize = MaxSize = Size) holds; a group box keeps
 // room for the controls in it, and a layout that can't shrink enough scrolls.
 using System;
@@ -181,11 +181,14 @@ namespace DevExpress.XtraLayout
                     continue;
                 }
                 var control = controlItem.Control;
-                var caption = new Label { Text = controlItem.Text, AutoSize = true, BackColor = Color.Transparent };
-                var ancho = Math.Max(controlItem.TextSize.Width, TextRenderer.MeasureText(controlItem.Text, Font).Width);
+                // A caption takes the editors' default font, not the font of the control that holds the layout. Its room is the item's
+                // text size (scaled) before its control: it starts there, and what Mono measures wider than the designer did runs on
+                // behind the control, not over the item before it.
+                var caption = new Label { Text = controlItem.Text, AutoSize = true, BackColor = Color.Transparent, Font = BaseEdit.FuentePredeterminada };
+                var ancho = controlItem.TextSize.Width > 0 ? (int)Math.Round(controlItem.TextSize.Width * escala.Width) : TextRenderer.MeasureText(controlItem.Text, BaseEdit.FuentePredeterminada).Width;
                 caption.Location = controlItem.TextLocation == Locations.Top
                     ? new Point(control.Left, control.Top - caption.PreferredHeight - 2)
-                    : new Point(control.Left - ancho - controlItem.TextToControlDistance, control.Top + 3);
+                    : new Point(control.Left - ancho - (int)Math.Round(controlItem.TextToControlDistance * escala.Width), control.Top + 3);
                 Controls.Add(caption);
                 sitios.Add(Tuple.Create((Control)caption, new Rectangle(caption.Location - (Size)control.Location, caption.Size), item));
             }
