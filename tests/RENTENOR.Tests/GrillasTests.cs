@@ -108,6 +108,26 @@ namespace RENTENOR.Tests
         }
 
         [Fact]
+        public void ConUnaAsistenteLasColumnasDeLaBusquedaLlenanLaGrilla()
+        {
+            var medico = new MedicoService().Save(new Medico { Nombre = "Nora", Apellido = "Anchos", NombreDeUsuario = Unico("med"), Contrasena = "clave123", UsuarioTipo = UsuarioTipo.Medico, Status = 1, ConsultorioId = 1 });
+            using (var agregar = new FrmRecepcionistaAgregar(medico))
+                agregar.AgregarNueva("Laura", "Ramirez", Unico("asis"), "clave123", "clave123");
+
+            using (var form = new FrmBuscarRecepcionista(medico))
+            {
+                form.Show();
+                Application.DoEvents();
+
+                // Como con ColumnAutoWidth: las columnas visibles se reparten el ancho de la grilla según sus anchos.
+                var grilla = Campo<GridControl>(form, "gridControl_Buscar");
+                var columnas = grilla.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
+                Assert.InRange(grilla.RowHeadersWidth + columnas.Sum(c => c.Width), grilla.ClientSize.Width - 4, grilla.ClientSize.Width);
+                Assert.True(grilla.Columns["TELEFONODOMICILIO"].Width < grilla.Columns["NOMBRE"].Width);
+            }
+        }
+
+        [Fact]
         public void LosDocumentosMuestranNombreExtensionYFechaDelMasReciente()
         {
             var paciente = new PacienteDataProvider().Add(new Paciente { Nombre = "Dora", Apellido = "Documentos", MedicoId = 1 });

@@ -1,7 +1,8 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView (with its option and appearance classes and
 // DrawFocusRectStyle): shows the GridControl's data source in the columns defined (or, when none are, one
 // per field of the source), through a BindingSource that applies ActiveFilterString and the sort orders.
-// Row handles are the positions of the rows shown.
+// Row handles are the positions of the rows shown. With ColumnAutoWidth the visible columns share the grid's width by their
+// widths (after BestFitColumns, by the widths their contents need).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -126,7 +127,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void BestFitColumns()
         {
-            if (Grid != null) Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+            if (Grid == null) return;
+            Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+            // The widths the contents need become the columns' widths: all are read before the first one shares the grid anew.
+            var medidas = Columns.Where(c => c.Columna != null && c.Columna.DataGridView != null).Select(c => Tuple.Create(c, c.Columna.Width)).ToList();
+            foreach (var medida in medidas) medida.Item1.Width = medida.Item2;
         }
 
         public void MoveFirst()
@@ -261,8 +266,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             c.HeaderText = columna.Caption;
             c.Visible = columna.Visible;
             c.Width = Math.Max(columna.Width, 5);
+            c.FillWeight = c.Width;
             c.ReadOnly = !columna.OptionsColumn.AllowEdit;
             if (!columna.AppearanceCell.BackColor.IsEmpty) c.DefaultCellStyle.BackColor = columna.AppearanceCell.BackColor;
+            Repartir();
+        }
+
+        // Mono's DataGridView shares its width among its Fill columns (by FillWeight) only when it lays itself out: a width
+        // set on a column, or a column shown or hidden, stays as it is until the grid's size or scroll bars change.
+        private void Repartir()
+        {
+            if (Grid != null && Grid.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill) Grid.PerformLayout();
         }
 
         // Sorts the rows by the columns that have a sort order. A list of objects, that doesn't sort itself, is shown
@@ -316,7 +330,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (OptionsView.EnableAppearanceOddRow && !Appearance.OddRow.BackColor.IsEmpty)
                 Grid.AlternatingRowsDefaultCellStyle.BackColor = Appearance.OddRow.BackColor;
             if (RowHeight > 0) Grid.RowTemplate.Height = RowHeight;
-            if (OptionsView.ColumnAutoWidth) Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            Grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            Repartir();
         }
 
         private void Formatear(object sender, DataGridViewCellFormattingEventArgs e)
