@@ -236,6 +236,38 @@ namespace RENTENOR.Tests
         }
 
         [Fact]
+        public void ElSoporteDeRedApagadoSeLeeApagado()
+        {
+            var cvSecurity = new CvSecurity();
+            cvSecurity.SetWorkMode(CvSecurity.WorkMode.Network);
+            cvSecurity.SetServerName("OTRO");
+            try
+            {
+                using (var ctrl = new CtrlSoporteParaRed())
+                {
+                    Campo<DevExpress.XtraEditors.CheckEdit>(ctrl, "chk_SetNetwork_WorkMode").Checked = false;
+                    Assert.True(ctrl.SaveControl());
+                }
+
+                // Al abrir Configuracion.exe de nuevo la pestaña muestra el soporte para red apagado (sin el aviso de la
+                // búsqueda de servidores, que terminaría en el hilo de otra prueba).
+                using (var ctrl = new CtrlSoporteParaRed())
+                {
+                    Campo<BackgroundWorker>(ctrl, "backgroundWorker_NetworkComputers").RunWorkerCompleted -= (RunWorkerCompletedEventHandler)
+                        Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), ctrl, "BackgroundWorkerNetworkComputersRunWorkerCompleted");
+                    ctrl.LoadControl(false);
+                    Assert.False(Campo<DevExpress.XtraEditors.CheckEdit>(ctrl, "chk_SetNetwork_WorkMode").Checked);
+                }
+                Assert.Equal(CvSecurity.WorkMode.Local, new CvSecurity().GetWorkMode());
+            }
+            finally
+            {
+                cvSecurity.SetWorkMode(CvSecurity.WorkMode.Local);
+                cvSecurity.SetServerName("LOCALHOST");
+            }
+        }
+
+        [Fact]
         public void LaLicenciaBasicaSeDetieneEn150Expedientes()
         {
             var proveedor = new ActivacionDataProvider();

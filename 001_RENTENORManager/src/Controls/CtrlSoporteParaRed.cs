@@ -185,9 +185,10 @@ namespace RENTENOR.Manager.Controls
       }
       else
       {
-        // With network support off the program is always saved as standalone against LOCALHOST.
+        // With network support off the program is always saved as standalone under the server name LOCAL,
+        // which LoadControl reads as network support off.
         this._cvSecurity.SetWorkMode(CvSecurity.WorkMode.Local);
-        this._cvSecurity.SetServerName("LOCALHOST");
+        this._cvSecurity.SetServerName("LOCAL");
         this.TestDbConnection(CvSecurity.WorkMode.Local);
       }
       return flag1;
