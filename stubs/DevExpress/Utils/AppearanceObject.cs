@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.Utils.AppearanceObject (with its Options and TextOptions): colours, font and
-// text options that the code sets. The controls read the colours and the font where they apply them.
+// text options that the code sets. The controls read the colours and the font where they apply them; a control
+// whose Appearance sets no font shows the default one (Tahoma 8.25), not its parent's.
 using System.Drawing;
 
 namespace DevExpress.Utils
@@ -9,6 +10,9 @@ namespace DevExpress.Utils
         private Color backColor = Color.Empty;
         private Color foreColor = Color.Empty;
         private Font font;
+
+        // The font of the controls whose Appearance sets none (DefaultFont), whatever their parent's font.
+        internal static readonly Font FuentePorOmision = new Font("Tahoma", 8.25F);
 
         public AppearanceObject()
         {

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraEditors.SimpleButton: a button that takes its font and colours from Appearance
-// and places its image after ImageLocation.
+// Stand-in for DevExpress.XtraEditors.SimpleButton: a button that takes its font and colours from Appearance (the
+// default font when Appearance sets none, not its parent's) and places its image after ImageLocation.
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -14,6 +14,7 @@ namespace DevExpress.XtraEditors
 
         public SimpleButton()
         {
+            Font = AppearanceObject.FuentePorOmision;
             Appearance = new AppearanceObject();
             Appearance.Cambio = () => Appearance.Aplicar(this);
             TextImageRelation = TextImageRelation.ImageBeforeText;
