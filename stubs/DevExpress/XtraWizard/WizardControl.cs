@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraWizard (WizardControl, BaseWizardPage, WizardPage, WelcomeWizardPage,
 // CompletionWizardPage, WizardButton, Direction, the page-changing and command-button event arguments and
-// handlers): shows one page at a time with a heading and Back/Next/Finish/Cancel buttons. Moving to another
+// handlers): shows one page at a time with Back/Next/Finish/Cancel buttons: a page under its heading, a welcome
+// page (no heading) with its title, IntroductionText and ProceedText in its body. Moving to another
 // page, with the buttons or by setting SelectedPage/SelectedPageIndex, raises SelectedPageChanging (the
 // handler may cancel or pick another page), SelectedPageChanged and CustomizeCommandButtons; Finish and
 // Cancel raise FinishClick/CancelClick and, unless cancelled, close the form. Controls the form puts on the
@@ -122,11 +123,43 @@ namespace DevExpress.XtraWizard
 
     public class WelcomeWizardPage : BaseWizardPage
     {
+        private readonly Label titulo = new Label();
+        private readonly Label introduccion = new Label();
+        private readonly Label continuar = new Label();
+
         public string IntroductionText { get; set; }
 
         public string ProceedText { get; set; }
 
-        internal override string Encabezado { get { return Text + Environment.NewLine + IntroductionText; } }
+        // No heading above the page: its texts are in its body.
+        internal override string Encabezado { get { return null; } }
+
+        // The title at the top, IntroductionText under it and ProceedText at the bottom, above the wizard's buttons, each as
+        // high as its text takes at the page's width; behind the controls the form puts on the page.
+        internal void Acomodar()
+        {
+            if (titulo.Parent == null)
+            {
+                titulo.Font = new Font(Font.FontFamily, 12F, FontStyle.Bold);
+                Controls.AddRange(new Control[] { titulo, introduccion, continuar });
+            }
+            var ancho = ClientSize.Width - 16;
+            titulo.Text = Text;
+            titulo.Bounds = new Rectangle(8, 8, ancho, Alto(titulo, ancho));
+            introduccion.Text = IntroductionText;
+            introduccion.Bounds = new Rectangle(8, titulo.Bottom + 8, ancho, Alto(introduccion, ancho));
+            continuar.Text = ProceedText;
+            var alto = Alto(continuar, ancho);
+            var abajo = Wizard != null ? Math.Min(ClientSize.Height, Wizard.BotonSiguiente.Top - Top) : ClientSize.Height;
+            continuar.Bounds = new Rectangle(8, Math.Max(introduccion.Bottom + 8, abajo - alto - 8), ancho, alto);
+            foreach (var etiqueta in new[] { titulo, introduccion, continuar }) etiqueta.SendToBack();
+        }
+
+        private static int Alto(Label etiqueta, int ancho)
+        {
+            return string.IsNullOrEmpty(etiqueta.Text) ? 0
+                : TextRenderer.MeasureText(etiqueta.Text, etiqueta.Font, new Size(ancho, int.MaxValue), TextFormatFlags.WordBreak).Height;
+        }
     }
 
     public class CompletionWizardPage : BaseWizardPage
@@ -241,6 +274,8 @@ namespace DevExpress.XtraWizard
             BotonCancelar.Location = new Point(ClientSize.Width - BotonCancelar.Width - 10, y);
             BotonSiguiente.Location = new Point(BotonCancelar.Left - BotonSiguiente.Width - 10, y);
             BotonAtras.Location = new Point(BotonSiguiente.Left - BotonAtras.Width - 4, y);
+            var bienvenida = SelectedPage as WelcomeWizardPage;
+            if (bienvenida != null) bienvenida.Acomodar();
         }
 
         internal void ActualizarBotones()
@@ -255,6 +290,9 @@ namespace DevExpress.XtraWizard
             BotonCancelar.Visible = true;
             BotonCancelar.Enabled = pagina.AllowCancel;
             encabezado.Text = pagina.Encabezado;
+            encabezado.Visible = pagina.Encabezado != null;
+            var bienvenida = pagina as WelcomeWizardPage;
+            if (bienvenida != null) bienvenida.Acomodar();
             CustomizeCommandButtons?.Invoke(this, new CustomizeCommandButtonsEventArgs(this));
         }
 
