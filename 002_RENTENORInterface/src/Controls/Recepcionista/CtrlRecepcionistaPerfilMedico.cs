@@ -128,7 +128,7 @@ namespace RENTENOR.Interface.Controls.Recepcionista
             this.lbl_Modulos.Location = new Point(8, 20);
             this.lbl_Modulos.Name = "lbl_Modulos";
             this.lbl_Modulos.Size = new Size(195, 28);
-            this.lbl_Modulos.Text = "Módulos que puede usar con mis expedientes:";
+            this.lbl_Modulos.Text = "Módulos que puede usar con mis\r\nexpedientes:";
             // 
             // checkedList_Modulos
             // 
