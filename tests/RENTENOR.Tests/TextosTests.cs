@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraWizard;
+using RENTENOR.Core.Entities;
+using RENTENOR.Core.Enums;
+using RENTENOR.Interface.Medicos;
+using RENTENOR.Interface.Wizards;
+using RENTENOR.Services;
+using Xunit;
+
+namespace RENTENOR.Tests
+{
+    // Issue 31: los textos que el usuario debe leer se ven enteros.
+    public class TextosTests
+    {
+        public TextosTests()
+        {
+            BaseDeDatos.Preparar();
+        }
+
+        // Una ventana termina de mostrarse con los mensajes que siguen.
+        private static void Esperar()
+        {
+            for (var fin = DateTime.Now.AddSeconds(1); DateTime.Now < fin; System.Threading.Thread.Sleep(20))
+                Application.DoEvents();
+        }
+
+        private static T Control<T>(Control padre, string nombre) where T : Control
+        {
+            return (T)padre.Controls.Find(nombre, true).Single();
+        }
+
+        // Número de Expediente está en un grupo con letra negrita; su texto y su botón la tienen normal, como en el diseñador.
+        [Fact]
+        public void NumeroDeExpedienteMuestraSuTextoYSuBotonEnteros()
+        {
+            var nombreDeUsuario = "text" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            new MedicoService().Save(new Medico
+            {
+                Nombre = "Ines",
+                Apellido = "Textos",
+                NombreDeUsuario = nombreDeUsuario,
+                Contrasena = "clave123",
+                UsuarioTipo = UsuarioTipo.Medico,
+                Status = 1,
+                ConsultorioId = 1
+            });
+            using (var form = new FrmMedicoConfiguracion(new UsuarioService().Get(nombreDeUsuario, "clave123")))
+            {
+                form.Show();
+                Esperar();
+
+                var grupo = Control<GroupBox>(form, "groupBox1");
+                var texto = Control<LabelControl>(form, "labelControl3");
+                Assert.True(texto.Left + texto.PreferredWidth <= grupo.DisplayRectangle.Right,
+                    "El texto mide " + texto.PreferredWidth + " desde " + texto.Left + " en un grupo que termina en " + grupo.DisplayRectangle.Right);
+                var boton = Control<SimpleButton>(form, "btn_AutoGenerateExpedienteNo");
+                var ancho = TextRenderer.MeasureText(boton.Text, boton.Font).Width;
+                Assert.True(ancho <= boton.Width, "El botón mide " + boton.Width + " y su texto " + ancho);
+                form.Close();
+            }
+        }
+
+        // La bienvenida de la actualización no tiene encabezado: su introducción y "Presione siguiente para continuar"
+        // se ven enteras en la página, sobre los botones.
+        [Fact]
+        public void BienvenidaDeLaActualizacionMuestraSusTextosEnteros()
+        {
+            using (var form = new FrmUpgradeWizard(FrmUpgradeWizard.ActionWhenFinishEnum.GoToLogin))
+            {
+                form.Show();
+                Esperar();
+
+                var asistente = Control<WizardControl>(form, "wc_Upgrade");
+                var botones = asistente.Controls.OfType<WizardButton>().Where(b => b.Visible).Min(b => b.Top);
+                var enteros = Etiquetas(asistente).Where(e => e.Visible
+                    && TextRenderer.MeasureText(e.Text, e.Font, new Size(e.Width, int.MaxValue), TextFormatFlags.WordBreak).Height <= e.Height
+                    && asistente.RectangleToClient(e.RectangleToScreen(e.ClientRectangle)).Bottom <= botones).Select(e => e.Text).ToList();
+                Assert.Contains(enteros, t => t.Contains("contar con un respaldo de su información."));
+                Assert.Contains(enteros, t => t.Contains(Control<WelcomeWizardPage>(form, "wp_Welcome").ProceedText));
+                form.Close();
+            }
+        }
+
+        private static IEnumerable<Label> Etiquetas(Control padre)
+        {
+            return padre.Controls.Cast<Control>().SelectMany(c => Etiquetas(c).Concat(c is Label ? new[] { (Label)c } : new Label[0]));
+        }
+    }
+}
