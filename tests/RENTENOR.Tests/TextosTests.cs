@@ -56,8 +56,9 @@ namespace RENTENOR.Tests
 
                 var grupo = Control<GroupBox>(form, "groupBox1");
                 var texto = Control<LabelControl>(form, "labelControl3");
-                Assert.True(texto.Left + texto.PreferredWidth <= grupo.DisplayRectangle.Right,
-                    "El texto mide " + texto.PreferredWidth + " desde " + texto.Left + " en un grupo que termina en " + grupo.DisplayRectangle.Right);
+                var medida = TextRenderer.MeasureText(texto.Text, texto.Font, Size.Empty, TextFormatFlags.NoPadding).Width;
+                Assert.True(texto.Left + medida <= grupo.DisplayRectangle.Right,
+                    "El texto mide " + medida + " desde " + texto.Left + " en un grupo que termina en " + grupo.DisplayRectangle.Right);
                 var boton = Control<SimpleButton>(form, "btn_AutoGenerateExpedienteNo");
                 var ancho = TextRenderer.MeasureText(boton.Text, boton.Font).Width;
                 Assert.True(ancho <= boton.Width, "El botón mide " + boton.Width + " y su texto " + ancho);

@@ -29,9 +29,6 @@ namespace DevExpress.XtraEditors
         private string textoDeAyuda;
         private bool desdeInterno;
 
-        // The editors' default font (the control's WindowsFormsSettings.DefaultFont).
-        internal static readonly Font FuentePredeterminada = new Font("Tahoma", 8.25F);
-
         private Font fuente;
 
         public BaseEdit()
@@ -42,7 +39,7 @@ namespace DevExpress.XtraEditors
         // An editor's font is its own or the default one, not the font of the control it stands in (as a bold group box's).
         public override Font Font
         {
-            get { return fuente ?? FuentePredeterminada; }
+            get { return fuente ?? AppearanceObject.FuentePorOmision; }
             set { fuente = value; base.Font = value; }
         }
 

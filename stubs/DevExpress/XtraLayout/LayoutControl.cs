@@ -181,11 +181,11 @@ namespace DevExpress.XtraLayout
                     continue;
                 }
                 var control = controlItem.Control;
-                // A caption takes the editors' default font, not the font of the control that holds the layout. Its room is the item's
+                // A caption takes the default font, not the font of the control that holds the layout. Its room is the item's
                 // text size (scaled) before its control: it starts there, and what Mono measures wider than the designer did runs on
                 // behind the control, not over the item before it.
-                var caption = new Label { Text = controlItem.Text, AutoSize = true, BackColor = Color.Transparent, Font = BaseEdit.FuentePredeterminada };
-                var ancho = controlItem.TextSize.Width > 0 ? (int)Math.Round(controlItem.TextSize.Width * escala.Width) : TextRenderer.MeasureText(controlItem.Text, BaseEdit.FuentePredeterminada).Width;
+                var caption = new Label { Text = controlItem.Text, AutoSize = true, BackColor = Color.Transparent, Font = AppearanceObject.FuentePorOmision };
+                var ancho = controlItem.TextSize.Width > 0 ? (int)Math.Round(controlItem.TextSize.Width * escala.Width) : TextRenderer.MeasureText(controlItem.Text, AppearanceObject.FuentePorOmision).Width;
                 caption.Location = controlItem.TextLocation == Locations.Top
                     ? new Point(control.Left, control.Top - caption.PreferredHeight - 2)
                     : new Point(control.Left - ancho - (int)Math.Round(controlItem.TextToControlDistance * escala.Width), control.Top + 3);
