@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraWizard;
 using RENTENOR.Core.Entities;
 using RENTENOR.Core.Enums;
+using RENTENOR.Interface.Controls.Pacientes;
 using RENTENOR.Interface.Medicos;
 using RENTENOR.Interface.Wizards;
 using RENTENOR.Services;
@@ -34,9 +35,27 @@ namespace RENTENOR.Tests
             return (T)padre.Controls.Find(nombre, true).Single();
         }
 
-        // Número de Expediente está en un grupo con letra negrita; su texto y su botón la tienen normal, como en el diseñador.
+        // La leyenda "No. de Seguridad Social" empieza en el lugar de su elemento, no bajo el campo Sexo.
         [Fact]
-        public void NumeroDeExpedienteMuestraSuTextoYSuBotonEnteros()
+        public void LaLeyendaDelLayoutEmpiezaDespuesDelCampoAnterior()
+        {
+            using (var forma = new Form { ClientSize = new Size(1000, 700) })
+            {
+                var control = new CtrlPacientes { Dock = DockStyle.Fill };
+                forma.Controls.Add(control);
+                forma.Show();
+                Application.DoEvents();
+
+                var sexo = control.Controls.Find("lue_Genero", true).Single();
+                var leyenda = sexo.Parent.Controls.OfType<Label>().Single(l => l.Text == "No. de Seguridad Social");
+                Assert.True(leyenda.Left >= sexo.Right, "La leyenda empieza en " + leyenda.Left + ", el campo Sexo termina en " + sexo.Right);
+            }
+        }
+
+        // Número de Expediente y Receta están en grupos con letra negrita; sus textos, su botón y su casilla la tienen normal,
+        // como en el diseñador, y la casilla muestra su leyenda en una línea.
+        [Fact]
+        public void ConfiguracionPersonalMuestraSusTextosEnteros()
         {
             var nombreDeUsuario = "text" + Guid.NewGuid().ToString("N").Substring(0, 8);
             new MedicoService().Save(new Medico
@@ -62,6 +81,18 @@ namespace RENTENOR.Tests
                 var boton = Control<SimpleButton>(form, "btn_AutoGenerateExpedienteNo");
                 var ancho = TextRenderer.MeasureText(boton.Text, boton.Font).Width;
                 Assert.True(ancho <= boton.Width, "El botón mide " + boton.Width + " y su texto " + ancho);
+
+                var casilla = Control<CheckEdit>(form, "checkEdit_Receta");
+                Assert.False(casilla.Font.Bold);
+                // La leyenda se ve de un extremo al otro: la tinta ocupa casi todo lo que mide el texto en una línea.
+                var leyenda = TextRenderer.MeasureText(casilla.Text, casilla.Font, Size.Empty, TextFormatFlags.NoPadding).Width;
+                using (var imagen = new Bitmap(casilla.Width, casilla.Height))
+                {
+                    casilla.Controls[0].DrawToBitmap(imagen, new Rectangle(Point.Empty, casilla.Size));
+                    var columnas = Enumerable.Range(20, casilla.Width - 20)
+                        .Where(x => Enumerable.Range(0, casilla.Height).Any(y => imagen.GetPixel(x, y).GetBrightness() < 0.4f)).ToList();
+                    Assert.True(columnas.Count > 0 && columnas.Last() - 16 >= leyenda * 0.9, "La leyenda termina en " + columnas.LastOrDefault() + " de un texto de " + leyenda);
+                }
                 form.Close();
             }
         }

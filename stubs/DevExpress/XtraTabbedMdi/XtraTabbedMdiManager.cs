@@ -54,8 +54,7 @@ namespace DevExpress.XtraTabbedMdi
 
         private void HijoAgregado(object sender, ControlEventArgs e)
         {
-            var hijo = e.Control as Form;
-            if (hijo != null && hijo.WindowState != FormWindowState.Maximized) hijo.WindowState = FormWindowState.Maximized;
+            Maximizar(e.Control as Form);
         }
 
         public void BeginInit()
@@ -68,7 +67,11 @@ namespace DevExpress.XtraTabbedMdi
 
         private void Maximizar(object sender, EventArgs e)
         {
-            var hijo = mdiParent.ActiveMdiChild;
+            Maximizar(mdiParent.ActiveMdiChild);
+        }
+
+        private static void Maximizar(Form hijo)
+        {
             if (hijo != null && hijo.WindowState != FormWindowState.Maximized) hijo.WindowState = FormWindowState.Maximized;
         }
     }
