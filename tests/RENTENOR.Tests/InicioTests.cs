@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraWizard;
 using FirebirdSql.Data.FirebirdClient;
 using RENTENOR.Core.Entities;
 using RENTENOR.Core.Enums;
 using RENTENOR.Data;
 using RENTENOR.Data.DataProvider;
 using RENTENOR.Interface.PopUps;
+using RENTENOR.Interface.Wizards;
 using RENTENOR.Services;
 using Xunit;
 
@@ -100,6 +103,34 @@ namespace RENTENOR.Tests
                     cvs.Disconnect();
                 }
             }
+        }
+
+        // El asistente de primer uso guarda al medico con todos los campos de su pagina, el segundo
+        // nombre tambien, y el medico entra con el usuario que el asistente le arma.
+        [Fact]
+        public void AsistenteDePrimerUsoGuardaElSegundoNombre()
+        {
+            var apellido = NombreUnico("Navarro");
+            using (var forma = new FrmUsuarioNew())
+            {
+                forma.Show();
+                Application.DoEvents();
+                var asistente = (WizardControl)forma.Controls.Find("wizardControl1", true)[0];
+                asistente.SelectedPageIndex = 1;
+                forma.Controls.Find("txt_Nombre", true)[0].Text = "Sofia";
+                forma.Controls.Find("txt_SegundoNombre", true)[0].Text = "Elena";
+                forma.Controls.Find("txt_ApellidoPaterno", true)[0].Text = apellido;
+                forma.Controls.Find("txt_ApellidoMaterno", true)[0].Text = "Ruiz";
+                forma.Controls.Find("txt_Contrasena", true)[0].Text = "abc1234";
+                forma.Controls.Find("txt_Contrasena2", true)[0].Text = "abc1234";
+                asistente.SelectedPageIndex = 2;
+                asistente.SelectedPageIndex = 3;
+                Assert.Equal(3, asistente.SelectedPageIndex);
+                forma.Close();
+            }
+
+            var medico = Assert.IsType<Medico>(FrmLogin.Autenticar("Sofia " + apellido + " Ruiz", "abc1234"));
+            Assert.Equal("Elena", medico.SegundoNombre);
         }
 
         [Fact]

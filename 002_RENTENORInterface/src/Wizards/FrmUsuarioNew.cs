@@ -120,6 +120,7 @@ namespace RENTENOR.Interface.Wizards
                         {
                             MedicoNo = txt_MedicoNo.Text,
                             Nombre = txt_Nombre.Text,
+                            SegundoNombre = txt_SegundoNombre.Text,
                             Apellido = txt_ApellidoPaterno.Text,
                             SegundoApellido = txt_ApellidoMaterno.Text,
                             NombreDeUsuario = UserNameBuild(),
