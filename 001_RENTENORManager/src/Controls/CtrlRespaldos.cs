@@ -157,7 +157,7 @@ namespace RENTENOR.Manager.Controls
         private void RespaldoExecute()
         {
             string path = lbl_RespaldoPath.Text + "\\";
-            path = path.Replace("\\\\", "\\");
+            path = path.Substring(0, 1) + path.Substring(1).Replace("\\\\", "\\");
             lbl_RespaldoPath.Text = path == string.Empty ? "Guardar en directorio por omisión" : path;
 
             this.mProgressControl_BackUp.Properties.Stopped = false;
@@ -299,7 +299,7 @@ namespace RENTENOR.Manager.Controls
         {
             this.mProgressControl_BackUp.Properties.Stopped = true;
             this.btn_RestoreBrowse.Enabled = true;
-            this.btn_RestoreExecute.Enabled = true;
+            this.btn_RestoreExecute.Enabled = this.lbl_RestorePath.Text != string.Empty;
             this.btn_RespaldoBrowse.Enabled = true;
             this.btn_RespaldoExecute.Enabled = true;
             this.mProgressControl_BackUp.Visible = false;
@@ -380,11 +380,19 @@ namespace RENTENOR.Manager.Controls
                     var applicationPath = CvSecurity.GetApplicationPath(security.GetWorkMode());
                     var destinationDirectory = new DirectoryInfo(applicationPath);
 
-                    this._respaldoService.DeleteCurrentFilesForRestore();
-                    this._respaldoService.CopyAllForRestore(sourceDirectory, destinationDirectory, true, string.Empty, true);
-                    updateSrv.ResetUpdateFiles(applicationPath);
-                    updateSrv.EncryptUpdateFiles();
-                    updateSrv.ProcessUpdateNoInterface();
+                    try
+                    {
+                        this._respaldoService.DeleteCurrentFilesForRestore();
+                        this._respaldoService.CopyAllForRestore(sourceDirectory, destinationDirectory, true, string.Empty, true);
+                        updateSrv.ResetUpdateFiles(applicationPath);
+                        updateSrv.EncryptUpdateFiles();
+                        updateSrv.ProcessUpdateNoInterface();
+                    }
+                    catch (Exception ex)
+                    {
+                        restoreResult.Result = false;
+                        restoreResult.Message = ex.Message;
+                    }
                 }
             }
             e.Result = restoreResult;
