@@ -178,7 +178,7 @@ namespace RENTENOR.Manager.Controls
               this.TestDbConnection(workMode);
               break;
             }
-            this.dxErrorProvider.SetError((Control) this.lue_NetworkComputers, "Seleccione el nombre del SERVIDOR al que desea conectarse.");
+            this.dxErrorProvider.SetError(control, "Seleccione el nombre del SERVIDOR al que desea conectarse.");
             flag1 = false;
             break;
         }
@@ -268,6 +268,8 @@ namespace RENTENOR.Manager.Controls
 
     private void LoadNetworkComputersAsync()
     {
+      if (this.backgroundWorker_NetworkComputers.IsBusy)
+        return;
       // Placeholder text shown while the scan runs.
       this.lue_NetworkComputers.Text = "Cargando lista de servidores...";
       this.backgroundWorker_NetworkComputers.RunWorkerAsync();
