@@ -82,8 +82,9 @@ namespace RENTENOR.Manager
     //--------------------------------------------------------------------------
     public void RemoveTreeNodes()
     {
-      foreach (TreeNode node in treeView_Configuracion.Nodes)
+      for (int i = treeView_Configuracion.Nodes.Count - 1; i >= 0; i--)
       {
+        TreeNode node = treeView_Configuracion.Nodes[i];
         // Nodes are matched by their designer Name (node_Usuarios and so on), not by the text
         // shown in the tree.
         switch (node.Name)
