@@ -82,6 +82,8 @@ namespace RENTENOR.Interface.Consultas
                         string.Format( "Un error se ha producido al cargar la informacion de la Consulta del expediente de {0}.\n\n{1}", _paciente.NombreApellido, ex.Message ),
                         RENTENOR.Interface.Properties.Resources.MensajeDelSistema, MessageBoxButtons.OK, MessageBoxIcon.Error
                     );
+
+                Load += ( s, a ) => Close();
             }
         }
 
@@ -247,8 +249,6 @@ namespace RENTENOR.Interface.Consultas
         {
             bool continueProcess = false;
 
-            SaveConsulta( false );
-
             if( CheckModifiedData() )
             {
                 DialogResult result = MessageBox.Show
@@ -282,8 +282,6 @@ namespace RENTENOR.Interface.Consultas
         private void BtnConsultaSummaryClick( object sender, EventArgs e )
         {
             bool continueProcess = false;
-
-            SaveConsulta( false );
 
             if( CheckModifiedData() )
             {
