@@ -222,7 +222,8 @@ namespace RENTENOR.Interface.Controls.Dashboard
 			var custom = new AppointmentCustomFieldMapping("PACIENTEID", "PACIENTEID");
 
 			// Add mappings to custom fields.
-			ss_Agenda.Appointments.CustomFieldMappings.Add(custom);
+			if (ss_Agenda.Appointments.CustomFieldMappings.Count == 0)
+				ss_Agenda.Appointments.CustomFieldMappings.Add(custom);
 
 			ss_Agenda.Appointments.Mappings.AllDay = "ALLDAY";
 			ss_Agenda.Appointments.Mappings.Description = "DESCRIPTION";
@@ -282,10 +283,13 @@ namespace RENTENOR.Interface.Controls.Dashboard
 
 		private void BackgroundWorkerAppointmentsRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			var dataset = (DataSet)e.Result;
-			_appointmentsDataSet = dataset;
+			if (e.Error == null)
+			{
+				var dataset = (DataSet)e.Result;
+				_appointmentsDataSet = dataset;
 
-			BindAppointments();
+				BindAppointments();
+			}
 
 			btnRefresh.Text = "Actualizar Listado";
 			btnRefresh.Enabled = true;
@@ -372,6 +376,12 @@ namespace RENTENOR.Interface.Controls.Dashboard
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && RefreshAppointmentsTimer != null)
+			{
+				RefreshAppointmentsTimer.Stop();
+				RefreshAppointmentsTimer.Tick -= AppointmentsTimerTick;
+				RefreshAppointmentsTimer.Dispose();
+			}
 			if (disposing && components != null)
 			{
 				components.Dispose();
