@@ -562,7 +562,7 @@ namespace RENTENOR.Interface.Controls.Pacientes.Antecedentes
             // 
             textEdit_FormulaMenstrual.Location = new System.Drawing.Point(93, 26);
             textEdit_FormulaMenstrual.Name = "textEdit_FormulaMenstrual";
-            textEdit_FormulaMenstrual.Properties.Mask.EditMask = "[0-9]-[0-9]/[0-9]-[0-9]";
+            textEdit_FormulaMenstrual.Properties.Mask.EditMask = "[0-9]{1,2}-[0-9]{1,2}/[0-9]{1,2}-[0-9]{1,2}";
             textEdit_FormulaMenstrual.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             textEdit_FormulaMenstrual.Properties.MaxLength = 11;
             textEdit_FormulaMenstrual.Size = new System.Drawing.Size(132, 20);
