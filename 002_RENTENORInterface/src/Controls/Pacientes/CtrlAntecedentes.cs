@@ -319,6 +319,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             // reason.
             checkEdit_Anestesia.Checked = antPerinatales.Anestesia;
             textBox_RazonAnestesia.Text = antPerinatales.RazonAnestesia;
+            _anesteciaRazon = string.Empty;
             DateTime hora;
             // The stored hour goes through its text form and back through DateTime.TryParse, both
             // in the current culture. When the hour is missing or does not parse, the time editor
