@@ -127,9 +127,8 @@ namespace RENTENOR.Interface.Controls.Pacientes
                 {
                     _userFileService.Remove(userFile);
                     LoadGrid();
+                    _globalModifiedData = true;
                 }
-
-                _globalModifiedData = true;                
             }
             catch (Exception ex)
             {
@@ -294,6 +293,9 @@ namespace RENTENOR.Interface.Controls.Pacientes
                     break;
             }        
 
+            if (imageIndex < 0)
+                imageIndex = imageCollectionTypeIcons.Images.Keys.IndexOf("other.jpg");
+
             pictureUserFileType.Image = imageCollectionTypeIcons.Images[imageIndex];
             pictureUserFileType.Properties.SizeMode = PictureSizeMode.Zoom;
         }
@@ -357,6 +359,8 @@ namespace RENTENOR.Interface.Controls.Pacientes
         private void BtnAddClick(object sender, EventArgs e)
         {
             var sourceFilePath = lblUserFileOriginalFullPath.Text;
+            var previousModifiedData = _globalModifiedData;
+            _globalModifiedData = false;
             
             try
             {
@@ -364,6 +368,13 @@ namespace RENTENOR.Interface.Controls.Pacientes
             }
             catch (Exception)
             {
+                _globalModifiedData = previousModifiedData;
+                return;
+            }
+
+            if (!_globalModifiedData)
+            {
+                _globalModifiedData = previousModifiedData;
                 return;
             }
 
