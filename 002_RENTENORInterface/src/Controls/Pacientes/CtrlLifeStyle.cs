@@ -188,6 +188,8 @@ namespace RENTENOR.Interface.Controls.Pacientes
 
             List<string> items = new List<string> { "Duelo", "Embarazos", "Divorcios" };
 
+            checkedComboBoxEdit_SituacionesPersonales.Properties.Items.Clear();
+
             items.ForEach(item => {
                 checkedComboBoxEdit_SituacionesPersonales.Properties.Items.Add(item, 
                     values.Any(x => item.Trim().Equals(x.Trim())) ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked, true);
@@ -399,22 +401,24 @@ namespace RENTENOR.Interface.Controls.Pacientes
 
         private void BtnAgregarDrogaClick(object sender, EventArgs e)
         {
-            FrmDrug frmDrug = new FrmDrug(_usuario.Id);
-            DialogResult dialogResult = frmDrug.ShowDialog();
-            if (dialogResult != DialogResult.OK) return;
+            using (FrmDrug frmDrug = new FrmDrug(_usuario.Id))
+            {
+                DialogResult dialogResult = frmDrug.ShowDialog();
+                if (dialogResult != DialogResult.OK) return;
 
             
-            FrmDrug.ActionType type = frmDrug.Type;
+                FrmDrug.ActionType type = frmDrug.Type;
 
-            if(type == FrmDrug.ActionType.Save)
-            {
-                Drug drug = frmDrug.Drug;
-                drug.PacienteId = _paciente.Id;
-                _drugService.Save(drug);
-            }
+                if(type == FrmDrug.ActionType.Save)
+                {
+                    Drug drug = frmDrug.Drug;
+                    drug.PacienteId = _paciente.Id;
+                    _drugService.Save(drug);
+                }
 
                 IList<Drug> drugs = _drugService.GetByPacienteId(_paciente.Id);
                 LoadDrugGrid(drugs);
+            }
 
             
         }
