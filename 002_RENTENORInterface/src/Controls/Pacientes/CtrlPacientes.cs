@@ -174,7 +174,7 @@ namespace RENTENOR.Interface.Controls.Pacientes {
             {
                 var age = txtEdit_Edad.Text;
                 var index = age.IndexOf(' ');
-                if (index <= 0) index = 3;
+                if (index <= 0) index = Math.Min(3, age.Length);
 
                 if (age.Length > 0) { 
 
@@ -268,10 +268,14 @@ namespace RENTENOR.Interface.Controls.Pacientes {
             var pictureFullPath = _pacienteService.GetPictureFullPath(_paciente);
             link_Eliminar.Enabled = false;
             if (pictureFullPath != string.Empty) {
-                var streamFile = System.IO.File.Open(pictureFullPath, System.IO.FileMode.Open,
-                System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
-                var image = System.Drawing.Image.FromStream(streamFile);
-                streamFile.Close();
+                System.Drawing.Image image;
+                using (var streamFile = System.IO.File.Open(pictureFullPath, System.IO.FileMode.Open,
+                System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite)) {
+                    var memoryStream = new System.IO.MemoryStream();
+                    streamFile.CopyTo(memoryStream);
+                    memoryStream.Position = 0;
+                    image = System.Drawing.Image.FromStream(memoryStream);
+                }
                 picEdit_Paciente.Image = image;
 
                 if (pictureFullPath.IndexOf("Foto_NotFound") == -1) {
@@ -678,9 +682,10 @@ namespace RENTENOR.Interface.Controls.Pacientes {
 
             //Process Image
             var image = webCamera.Picture;
-            if (image == null) return;
+            if (image == null) { webCamera.Dispose(); return; }
 
             var cloneImage = new System.Drawing.Bitmap(image);
+            webCamera.Dispose();
 
             var securityService = new SecurityService();
             var workDir = securityService.GetApplicationPath(WorkMode.Local);
@@ -694,6 +699,7 @@ namespace RENTENOR.Interface.Controls.Pacientes {
             catch (Exception exception) {
                 MessageBox.Show($"Un error se ha producido al guardar la fotografia.\n\r\n\r{exception.Message}", @"Mesaje del Sistema");
             }
+            cloneImage.Dispose();
 
             //Delete Image
             if (System.IO.File.Exists(tempFileName))
@@ -707,13 +713,13 @@ namespace RENTENOR.Interface.Controls.Pacientes {
         private void lue_Vivienda_EditValueChanged(object sender, EventArgs e)
         {
             GlobalModifiedData = true;
-            OnViviendaChange(lue_Vivienda.EditValue.ToString());
+            OnViviendaChange(lue_Vivienda.EditValue?.ToString());
         }
 
         private void lue_ViviendaTipo_EditValueChanged(object sender, EventArgs e)
         {
             GlobalModifiedData = true;
-            OnViviendaTipoChange(lue_ViviendaTipo.EditValue.ToString());
+            OnViviendaTipoChange(lue_ViviendaTipo.EditValue?.ToString());
         }
 
         private void OnViviendaChange(string vivienda)
