@@ -521,6 +521,7 @@ namespace RENTENOR.Interface
                     if (result != DialogResult.OK) return;
 
                     var medicoId = frmBuscarRecepcionistaMedico.SelectedRecordId;
+                    if (!CheckAccessByModule(medicoId, AccessControlModule.AccessControlModulesEnum.Agenda)) return;
 
                     if (medicoId > 0)
                     {
