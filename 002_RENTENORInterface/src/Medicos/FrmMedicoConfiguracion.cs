@@ -116,6 +116,7 @@ namespace RENTENOR.Interface.Medicos
 
 				if (!saved)
 				{
+					this._globalModifiedData = true;
 					return;
 				}
 
@@ -128,6 +129,7 @@ namespace RENTENOR.Interface.Medicos
 			}
 			catch (Exception e)
 			{
+				this._globalModifiedData = true;
 				MessageBox.Show(
 					string.Concat(
 						"Un error se ha producido al guardar la configuración.\n\n",
@@ -179,7 +181,10 @@ namespace RENTENOR.Interface.Medicos
 			this._globalModifiedData = false;
 			e.Cancel = true;
 			this.Save();
-			this.Close();
+			if (!this._globalModifiedData)
+			{
+				this.Close();
+			}
 		}
 
 		#endregion
@@ -387,8 +392,10 @@ namespace RENTENOR.Interface.Medicos
         #region ButtonsClickMethods
         private void BtnAutoGenerateExpedienteNoClick(object sender, EventArgs e)
         {
-            var frm = new FrmGenerarExpedientes(_medico);
-            frm.ShowDialog();
+            using (var frm = new FrmGenerarExpedientes(_medico))
+            {
+                frm.ShowDialog();
+            }
         }
 		#endregion
 
