@@ -198,8 +198,10 @@ namespace RENTENOR.Interface.Medicos
             }
             else
             {
-                var form = new FrmRecepcionistaEliminar(_recepcionista, ds);
-                form.ShowDialog();
+                using (var form = new FrmRecepcionistaEliminar(_recepcionista, ds))
+                {
+                    form.ShowDialog();
+                }
             }
         }
 
