@@ -58,6 +58,7 @@ namespace RENTENOR.Interface.Pacientes
             progressBar_Delete.Location = new Point(227, 98);
             btn_Aceptar.Enabled = false;
             btn_Cerrar.Enabled = false;
+            btn_Cancelar.Enabled = false;
             bgWorker_deletePaciente.RunWorkerAsync(new WorkInfo(_paciente));
             btn_Cerrar.Focus();
             btn_Aceptar.Focus();
