@@ -445,6 +445,15 @@ namespace RENTENOR.Interface.Pacientes
         /// </summary>
         private void BwPacienteRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                CloseWaitForm();
+                MessageBox.Show("Un error se ha producido al cargar la información del paciente.\n\n" + e.Error.Message,
+                                "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
+                return;
+            }
+
             _paciente = (Paciente)e.Result;
 
             SetAccessByModule(_usuario.UsuarioTipo);
@@ -478,21 +487,25 @@ namespace RENTENOR.Interface.Pacientes
             var consulta = _consultaBasicaService.GetFirst(pacienteId);
             var consultaId = consulta == null ? 0 : consulta.Id;
 
-            var reportViewer = new PacienteHistoriaClinica(1);
-            var dataSource1 = _devExpressReportProvider.ReporteHistoriaClinica(pacienteId);
-            var dataSource2 = _devExpressReportProvider.GetConsulta(consultaId);
-            var dataSource3 = _devExpressReportProvider.ReportePacientes(pacienteId, usuarioId);
+            using (var reportViewer = new PacienteHistoriaClinica(1))
+            {
+                var dataSource1 = _devExpressReportProvider.ReporteHistoriaClinica(pacienteId);
+                var dataSource2 = _devExpressReportProvider.GetConsulta(consultaId);
+                var dataSource3 = _devExpressReportProvider.ReportePacientes(pacienteId, usuarioId);
 
-            // The three separate datasets are merged into one ds_reporte so the report binds to a
-            // single source: patient data first, then the clinical history, then the consulta.
-            var dataSource = new ds_reporte();
-            dataSource.Merge(dataSource3);
-            dataSource.Merge(dataSource1);
-            dataSource.Merge(dataSource2);
+                // The three separate datasets are merged into one ds_reporte so the report binds to a
+                // single source: patient data first, then the clinical history, then the consulta.
+                using (var dataSource = new ds_reporte())
+                {
+                    dataSource.Merge(dataSource3);
+                    dataSource.Merge(dataSource1);
+                    dataSource.Merge(dataSource2);
 
-            reportViewer.DataSource = dataSource;
-            // Opens the report's preview as a modal dialog.
-            reportViewer.ShowPreviewDialog();
+                    reportViewer.DataSource = dataSource;
+                    // Opens the report's preview as a modal dialog.
+                    reportViewer.ShowPreviewDialog();
+                }
+            }
 
         }
 
