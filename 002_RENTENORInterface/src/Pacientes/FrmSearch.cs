@@ -165,11 +165,11 @@ namespace RENTENOR.Interface.Pacientes
 
         private void LoadFoto2(string fullPath)
         {
-            var fs = File.Open(fullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-            var img = Image.FromStream(fs);
-            fs.Close();
-            fs.Dispose();
-            picEdit_Paciente.Image = img;
+            using (var fs = File.Open(fullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (var img = Image.FromStream(fs))
+            {
+                picEdit_Paciente.Image = new Bitmap(img);
+            }
         }
 
         private void SetFilter()
@@ -296,6 +296,13 @@ namespace RENTENOR.Interface.Pacientes
 
         private void BackgroundWorkerSearchPacienteRunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show("Un error se ha producido al cargar la lista de pacientes.\n\n" + e.Error.Message,
+                                "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             var dataset = (ds_paciente)e.Result;
             LoadPacientesAsyncCompleted(dataset);
         }
