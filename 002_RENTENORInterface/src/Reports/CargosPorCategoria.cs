@@ -282,7 +282,7 @@ namespace RENTENOR.Interface.Reports
             xrLabel_TotalValor1.LocationFloat = new PointFloat(500f, 5f);
             xrLabel_TotalValor1.Name = "xrLabel_TotalValor1";
             xrLabel_TotalValor1.SizeF = new SizeF(150f, 25f);
-            xrLabel_TotalValor1.Summary = new XRSummary { FormatString = "{0:c2}", Running = SummaryRunning.Page };
+            xrLabel_TotalValor1.Summary = new XRSummary { FormatString = "{0:c2}", Running = SummaryRunning.Report };
             xrLabel_TotalValor1.TextAlignment = TextAlignment.MiddleRight;
 
             // xrChart_Report

@@ -429,7 +429,7 @@ namespace RENTENOR.Interface.Reports
             xrTableCell6.StylePriority.UsePadding = false;
             xrTableCell6.StylePriority.UseTextAlignment = false;
             xrSummary1.FormatString = "{0:c}";
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrTableCell6.Summary = xrSummary1;
             xrTableCell6.Text = "xrTableCell6";
             xrTableCell6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;

@@ -383,7 +383,7 @@ namespace RENTENOR.Interface.Reports
             xrLabel_TotalValor1.LocationFloat = new PointFloat(500f, 5f);
             xrLabel_TotalValor1.Name = "xrLabel_TotalValor1";
             xrLabel_TotalValor1.SizeF = new SizeF(150f, 25f);
-            xrLabel_TotalValor1.Summary = new XRSummary { FormatString = "{0:c2}", Running = SummaryRunning.Page };
+            xrLabel_TotalValor1.Summary = new XRSummary { FormatString = "{0:c2}", Running = SummaryRunning.Report };
             xrLabel_TotalValor1.TextAlignment = TextAlignment.MiddleRight;
 
             // xrLabel_Total2
@@ -400,7 +400,7 @@ namespace RENTENOR.Interface.Reports
             xrLabel_TotalValor2.LocationFloat = new PointFloat(500f, 30f);
             xrLabel_TotalValor2.Name = "xrLabel_TotalValor2";
             xrLabel_TotalValor2.SizeF = new SizeF(150f, 25f);
-            xrLabel_TotalValor2.Summary = new XRSummary { FormatString = "{0:c2}", Running = SummaryRunning.Page };
+            xrLabel_TotalValor2.Summary = new XRSummary { FormatString = "{0:c2}", Running = SummaryRunning.Report };
             xrLabel_TotalValor2.TextAlignment = TextAlignment.MiddleRight;
 
             // PageFooter

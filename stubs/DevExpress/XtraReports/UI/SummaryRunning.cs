@@ -4,6 +4,7 @@ namespace DevExpress.XtraReports.UI
     public enum SummaryRunning
     {
         None,
-        Page
+        Page,
+        Report
     }
 }
