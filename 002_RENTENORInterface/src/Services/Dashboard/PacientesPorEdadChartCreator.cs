@@ -30,7 +30,7 @@ namespace RENTENOR.Interface.Services.Dashboard
             var series = new Series(medico.NombreApellidos, ViewType.Doughnut);
             series.LegendPointOptions.PointView = PointView.ArgumentAndValues;
 
-            series.PointOptions.ArgumentNumericOptions.Precision = 2;
+            series.PointOptions.ValueNumericOptions.Precision = 2;
             series.PointOptions.ValueNumericOptions.Format = NumericFormat.Percent;
             
             var reportSourceProvider = new PacientesPorEdadDataSourceProvider();
