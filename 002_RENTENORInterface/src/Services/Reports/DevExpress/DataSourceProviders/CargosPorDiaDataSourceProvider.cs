@@ -39,7 +39,7 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress.DataSourceProviders
                                  M) || ' ' || D as ""DAY""
                                 , Amount AS AMOUNT
                     from		Total   
-                    order by    M, D ASC";
+                    order by    Y, M, D ASC";
         }
     }
 }

@@ -13,9 +13,11 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress.DataSourceProviders
                     where		c.ISDELETED = 0
                                 AND c.MEDICOID = @MEDICOID
                                 AND c.FECHADECONSULTA >= @STARTDATE AND c.FECHADECONSULTA <= @ENDDATE
-                    group by 	EXTRACT(MONTH FROM c.FECHADECONSULTA)
+                    group by 	EXTRACT(YEAR FROM c.FECHADECONSULTA)
+			                    , EXTRACT(MONTH FROM c.FECHADECONSULTA)
 			                    , EXTRACT(DAY FROM c.FECHADECONSULTA)
-                    order by 	EXTRACT(MONTH FROM c.FECHADECONSULTA)
+                    order by 	EXTRACT(YEAR FROM c.FECHADECONSULTA)
+			                    , EXTRACT(MONTH FROM c.FECHADECONSULTA)
 			                    , EXTRACT(DAY FROM c.FECHADECONSULTA))            
                     select		decode(M,
                                     '1', 'Ene.',
