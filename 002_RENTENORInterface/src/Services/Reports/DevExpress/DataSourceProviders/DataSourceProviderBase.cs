@@ -16,16 +16,20 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress.DataSourceProviders
             {
                 cvSecurity.Connect(CvSecurity.Database.MiConsultorio);
 
-                var adoCommand = new FbCommand(sql, cvSecurity.Connection);
-                adoCommand.CommandType = System.Data.CommandType.Text;
-
-                if (parameters.Length > 0)
+                using (var adoCommand = new FbCommand(sql, cvSecurity.Connection))
                 {
-                    adoCommand.Parameters.AddRange(parameters);
-                }
+                    adoCommand.CommandType = System.Data.CommandType.Text;
 
-                var da = new FbDataAdapter(adoCommand);
-                da.Fill(ds, "TABLE");
+                    if (parameters.Length > 0)
+                    {
+                        adoCommand.Parameters.AddRange(parameters);
+                    }
+
+                    using (var da = new FbDataAdapter(adoCommand))
+                    {
+                        da.Fill(ds, "TABLE");
+                    }
+                }
             }
             finally
             {
