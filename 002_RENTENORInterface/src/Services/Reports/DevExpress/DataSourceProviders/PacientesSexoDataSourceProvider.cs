@@ -12,7 +12,7 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress.DataSourceProviders
         {
             // Format Sql
             const string sql =
-                    "SELECT\t\tDECODE(GENERO\r\n\t\t\t                    , 'M', 'MASCULINO'\r\n                                , 'F', 'FEMENINO'\r\n                                , 'DESCONOCIDO') as \"GENERO\"\r\n\t\t\t                    , COUNT(GENERO) as \"COUNT\"\t\t\r\n                    FROM\t\tTBL_PACIENTE\r\n                    WHERE \t\tFECHADECREACION >= @STARTDATE AND FECHADECREACION <= @ENDDATE\r\n\t\t\t                    AND MEDICOID = @MEDICOID      \r\n                                AND ISDELETED = 0                          \r\n                    GROUP BY\tGENERO;";
+                    "SELECT\t\tDECODE(GENERO\r\n\t\t\t                    , 'M', 'MASCULINO'\r\n                                , 'F', 'FEMENINO'\r\n                                , 'DESCONOCIDO') as \"GENERO\"\r\n\t\t\t                    , COUNT(*) as \"COUNT\"\t\t\r\n                    FROM\t\tTBL_PACIENTE\r\n                    WHERE \t\tFECHADECREACION >= @STARTDATE AND FECHADECREACION <= @ENDDATE\r\n\t\t\t                    AND MEDICOID = @MEDICOID      \r\n                                AND ISDELETED = 0                          \r\n                    GROUP BY\tGENERO;";
 
             // Create parameters
             var StartDate = new FbParameter
