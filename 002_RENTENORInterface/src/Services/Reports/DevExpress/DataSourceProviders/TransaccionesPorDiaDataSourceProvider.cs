@@ -53,7 +53,7 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress.DataSourceProviders
                     WHERE TBL_LEDGER.ISDELETED = 0
                     AND PACIENTEID in (select pacienteId from PacientesDelMedico)
                     AND (CAST(TBL_LEDGER.FECHA AS DATE) BETWEEN @STARTDATE AND @ENDDATE)
-                    GROUP BY --TBL_LEDGER.LEDGERID,
+                    GROUP BY TBL_LEDGER.LEDGERID,
                              PACIENTEID,
                              --CONSULTAID,
                              CONCEPTO,
@@ -64,7 +64,7 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress.DataSourceProviders
                     )
                     select		p.PACIENTEID,
 			                    p.EXPEDIENTENO,
-                                REPLACE(p.NOMBRE || ' ' || p.Apellido || ' ' || p.SEGUNDOAPELLIDO, '  ','') AS PACIENTE,            
+                                TRIM(REPLACE(COALESCE(p.NOMBRE,'') || ' ' || COALESCE(p.Apellido,'') || ' ' || COALESCE(p.SEGUNDOAPELLIDO,''), '  ',' ')) AS PACIENTE,            
                                 FECHA,
                                 CONCEPTO,
 	                            FECHA,
