@@ -89,7 +89,7 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress
 
             if (selectedReportDataProvider == null)
             {
-                throw new ArgumentNullException("Report Provider not found.");
+                throw new ArgumentException("Report Provider not found.", "request");
             }
 
             return selectedReportDataProvider.Create(request);
