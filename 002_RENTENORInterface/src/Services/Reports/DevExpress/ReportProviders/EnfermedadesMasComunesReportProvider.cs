@@ -71,7 +71,8 @@ public class EnfermedadesMasComunesReportProvider : ReportDataProviderBase
         if (top.HasValue && all.Any() && all.Count() > 1)
         {
             var otros = all.Where(x => !main.Any(a => a.Enfermedad == x.Enfermedad)).ToList();
-            list.Add(new EnfermedadComun { Enfermedad = "Otros", Count = otros.Sum(s => s.Count) });
+            if (otros.Any())
+                list.Add(new EnfermedadComun { Enfermedad = "Otros", Count = otros.Sum(s => s.Count) });
         }
 
         var points = CollectionToSeriesPoint(list.OrderByDescending(x => x.Count));
