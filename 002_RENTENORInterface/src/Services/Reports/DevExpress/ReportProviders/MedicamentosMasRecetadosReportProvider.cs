@@ -71,7 +71,8 @@ public class MedicamentosMasRecetadosReportProvider : ReportDataProviderBase
         if (top.HasValue && all.Any() && all.Count() > 1)
         {
             var otros = all.Where(x => !main.Any(a => a.Medicamento == x.Medicamento)).ToList();
-            list.Add(new MedicamentoRecetado { Medicamento = "Otros", Count = otros.Sum(s => s.Count) });
+            if (otros.Any())
+                list.Add(new MedicamentoRecetado { Medicamento = "Otros", Count = otros.Sum(s => s.Count) });
         }
 
         var points = CollectionToSeriesPoint(list.OrderByDescending(x => x.Count));
