@@ -97,7 +97,7 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress.ReportProviders
                                 ct.DESCRIPCION	        
                     )
                     select		p.EXPEDIENTENO,
-                                REPLACE(p.NOMBRE || ' ' || p.Apellido || ' ' || p.SEGUNDOAPELLIDO, '  ','') AS PACIENTE,
+                                TRIM(REPLACE(COALESCE(p.NOMBRE,'') || ' ' || COALESCE(p.Apellido,'') || ' ' || COALESCE(p.SEGUNDOAPELLIDO,''), '  ',' ')) AS PACIENTE,
                                 TIPODECARGO,
                                 FECHA,
 			                    CREDITO - DEBITO AS ADEUDO
