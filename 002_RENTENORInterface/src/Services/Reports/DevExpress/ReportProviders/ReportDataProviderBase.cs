@@ -47,15 +47,17 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress.ReportProviders
             {
                 cvSecurity.Connect(CvSecurity.Database.MiConsultorio);
 
-                FbCommand command = new FbCommand(sql, cvSecurity.Connection)
+                using (FbCommand command = new FbCommand(sql, cvSecurity.Connection)
                 {
                     CommandType = CommandType.Text
-                };
-                if (parameters.Length > 0)
-                    command.Parameters.AddRange(parameters);
+                })
+                {
+                    if (parameters.Length > 0)
+                        command.Parameters.AddRange(parameters);
 
-                FbDataAdapter adapter = new FbDataAdapter(command);
-                adapter.Fill(data, "TABLE");              
+                    using (FbDataAdapter adapter = new FbDataAdapter(command))
+                        adapter.Fill(data, "TABLE");
+                }
             }
             finally
             {
