@@ -142,6 +142,7 @@ namespace RENTENOR.Interface.Wizards
                 }
                 catch (Exception ex)
                 {
+                    e.Cancel = true;
                     MessageBox.Show(
                         String.Format("Un error se ha producido al agregar al usuario {0}{1}{2}.\n\n{3}",
                                       _medico.Nombre, (char) 32, _medico.Apellido, ex.Message), "Mensaje del Sistema",
@@ -160,6 +161,7 @@ namespace RENTENOR.Interface.Wizards
                 lue_TipoDeUsuario.Properties.ValueMember = "USUARIOTIPOID";
                 lue_TipoDeUsuario.Properties.DisplayMember = "DESCRIPCION";
 
+                lue_TipoDeUsuario.Properties.Columns.Clear();
                 lue_TipoDeUsuario.Properties.Columns.Add(new LookUpColumnInfo("USUARIOTIPOID", 16, "USUARIOTIPOID"));
                 lue_TipoDeUsuario.Properties.Columns.Add(new LookUpColumnInfo("DESCRIPCION", 100, "DESCRIPCION"));
 
@@ -282,7 +284,10 @@ namespace RENTENOR.Interface.Wizards
 
             var themeValue = "Caramel";
 
-            lue_Theme.EditValue = themeValue;
+            if (lue_Theme.EditValue == null)
+            {
+                lue_Theme.EditValue = themeValue;
+            }
 
             lue_Theme.Properties.BestFit();
 
@@ -319,6 +324,7 @@ namespace RENTENOR.Interface.Wizards
             lue_Culture.Properties.ValueMember = "Culture";
             lue_Culture.Properties.DisplayMember = "Name";
 
+            lue_Culture.Properties.Columns.Clear();
             lue_Culture.Properties.Columns.Add(new LookUpColumnInfo("Culture", 100, "Culture"));
             lue_Culture.Properties.Columns.Add(new LookUpColumnInfo("Name", 100, "Name"));
 
@@ -326,7 +332,10 @@ namespace RENTENOR.Interface.Wizards
 
             var culture = _configurationManager.Get(CvConfigurationKey.Culture);
 
-            lue_Culture.EditValue = culture;
+            if (lue_Culture.EditValue == null)
+            {
+                lue_Culture.EditValue = culture;
+            }
 
             lue_Culture.Properties.BestFit();
             lue_Culture.Properties.AutoSearchColumnIndex = 1;
