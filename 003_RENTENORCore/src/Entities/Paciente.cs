@@ -80,7 +80,7 @@ namespace RENTENOR.Core.Entities
         {
             get
             {
-                var str = string.Format("{0} {1} {2}", Nombre.Trim(), Apellido.Trim(), SegundoApellido.Trim());
+                var str = string.Format("{0} {1} {2}", (Nombre ?? string.Empty).Trim(), (Apellido ?? string.Empty).Trim(), (SegundoApellido ?? string.Empty).Trim());
                 str = str.Trim();
                 str = str.Replace("  ", " ");
                 return str;
