@@ -34,13 +34,15 @@ namespace RENTENOR.Data.Classes
 					Directory.CreateDirectory(zipFileStoragePath);
 				}
 
-				ICSharpCode.SharpZipLib.Zip.ZipFile zipFile = ICSharpCode.SharpZipLib.Zip.ZipFile.Create(zipFileStoragePath + zipFileName);
+				using (ICSharpCode.SharpZipLib.Zip.ZipFile zipFile = ICSharpCode.SharpZipLib.Zip.ZipFile.Create(zipFileStoragePath + zipFileName))
+				{
 				zipFile.BeginUpdate();
 
 				GetFilesToZip(fileSystemInfosToZip, zipFile, patternToIgnore);
 
 				zipFile.CommitUpdate();
 				zipFile.Close();
+				}
 
 				return true;
 			}
@@ -56,7 +58,8 @@ namespace RENTENOR.Data.Classes
 			bool result = false;
 
 			string outputPath = outputFolder;
-			ICSharpCode.SharpZipLib.Zip.ZipInputStream zipInputStream = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(File.OpenRead(zipPathAndFile));
+			using (ICSharpCode.SharpZipLib.Zip.ZipInputStream zipInputStream = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(File.OpenRead(zipPathAndFile)))
+			{
 
 			if (!string.IsNullOrEmpty(password))
 			{
@@ -101,7 +104,8 @@ namespace RENTENOR.Data.Classes
 							Directory.CreateDirectory(directoryName);
 						}
 
-						FileStream writer = File.Create(fullZipToPath);
+						using (FileStream writer = File.Create(fullZipToPath))
+						{
 						int size = 2048;
 						byte[] data = new byte[2048];
 						while (true)
@@ -118,10 +122,12 @@ namespace RENTENOR.Data.Classes
 							}
 						}
 						writer.Close();
+						}
 					}
 				}
 			}
 			zipInputStream.Close();
+			}
 
 			if (deleteZipFile)
 			{
@@ -138,7 +144,8 @@ namespace RENTENOR.Data.Classes
 
 			bool keepLooking = true;
 
-			ZipInputStream zipInputStream = new ZipInputStream(File.OpenRead(zipPathAndFile));
+			using (ZipInputStream zipInputStream = new ZipInputStream(File.OpenRead(zipPathAndFile)))
+			{
 
 			while (true)
 			{
@@ -166,6 +173,7 @@ namespace RENTENOR.Data.Classes
 			}
 
 			zipInputStream.Close();
+			}
 
 			return identifierExists;
 		}
@@ -173,8 +181,10 @@ namespace RENTENOR.Data.Classes
 
 		public bool IsValidArchive(string zipPathAndFile)
 		{
-			ICSharpCode.SharpZipLib.Zip.ZipFile zipFile = new ICSharpCode.SharpZipLib.Zip.ZipFile(zipPathAndFile);
+			using (ICSharpCode.SharpZipLib.Zip.ZipFile zipFile = new ICSharpCode.SharpZipLib.Zip.ZipFile(zipPathAndFile))
+			{
 			return zipFile.TestArchive(true);
+			}
 		}
 
 		#endregion
@@ -205,7 +215,7 @@ namespace RENTENOR.Data.Classes
 				}
 				else
 				{
-					if (patternToIgnore.IndexOf(fileOrDir.Extension, System.StringComparison.InvariantCultureIgnoreCase) == -1)
+					if (fileOrDir.Extension.Length == 0 || patternToIgnore.IndexOf(fileOrDir.Extension, System.StringComparison.InvariantCultureIgnoreCase) == -1)
 					{
 						z.Add(fileOrDir.FullName);
 					}
@@ -221,7 +231,8 @@ namespace RENTENOR.Data.Classes
 		{
 			string path = string.Empty;
 
-			ZipInputStream zipInputStream = new ZipInputStream(File.OpenRead(zipPathAndFile));
+			using (ZipInputStream zipInputStream = new ZipInputStream(File.OpenRead(zipPathAndFile)))
+			{
 
 			if (!string.IsNullOrEmpty(password))
 			{
@@ -246,6 +257,7 @@ namespace RENTENOR.Data.Classes
 			}
 
 			zipInputStream.Close();
+			}
 
 			return path;
 		}
