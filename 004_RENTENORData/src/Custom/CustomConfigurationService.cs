@@ -24,6 +24,10 @@ namespace RENTENOR.Data.Custom
         public string Get(string key, string defaultValue)
         {
             var value = _cvConfigurationManager.Get(UserCustomSectionName, key);
+            if (string.IsNullOrEmpty(value))
+            {
+                value = defaultValue;
+            }
 
             // A repeated key is overwritten here rather than passed to Add, which throws on
             // duplicate keys.
