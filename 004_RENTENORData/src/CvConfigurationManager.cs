@@ -84,6 +84,9 @@ namespace RENTENOR.Data
                         case CvConfigurationKey.LANGUAGE_OVERRIDE:
                             value = "es-MX";
                             break;
+                        case CvConfigurationKey.SMS_NOTIFY:
+                            value = "False";
+                            break;
                         case CvConfigurationKey.ENABLE_SMS_PACIENT_AUTO_REGISTER:
                             value = "True";
                             break;
