@@ -496,7 +496,14 @@ namespace RENTENOR.Data
                     {
                         return dir;
                     }
-                    GetDirectoryPath(subdir.FullName, directorytoSearch);
+                }
+                foreach (DirectoryInfo subdir in subdirs)
+                {
+                    DirectoryInfo found = GetDirectoryPath(subdir.FullName, directorytoSearch);
+                    if (Directory.Exists(Path.Combine(found.FullName, directorytoSearch)))
+                    {
+                        return found;
+                    }
                 }
             }
 
@@ -578,6 +585,7 @@ namespace RENTENOR.Data
             }
             finally
             {
+                transaction.Dispose();
                 this.Disconnect();
             }
 
