@@ -291,7 +291,8 @@ namespace RENTENOR.Data.DataProvider
                                     MEDICACIONGESTACIONAL = @MEDICACIONGESTACIONAL,
                                     EXAMENESCOMPLEMENTARIOS = @EXAMENESCOMPLEMENTARIOS,
                                     OBSERVACIONESOBSTETRICAS = @OBSERVACIONESOBSTETRICAS,
-                                    ENFERMEDADESHEREDOFAMILIARES = @ENFERMEDADESHEREDOFAMILIARES
+                                    ENFERMEDADESHEREDOFAMILIARES = @ENFERMEDADESHEREDOFAMILIARES,
+                                    ISDELETED = {60}
                 WHERE       HISTORIABASICAID = {0};";
 
             int HistoriaBasicaId = antecedente.HistoriaBasicaId;
@@ -369,7 +370,7 @@ namespace RENTENOR.Data.DataProvider
                 ObservacionesGinecologicas, FPP, Gestaciones, Abortos, Partos, Cesarias, NacidosVivos, NacidosMuertos,
                 Viven, Muertos1raSemana, MuertosDespues1raSemana, Intergenesia, PartoPrematuro, Malformaciones,
                 Isoinmunizacion, AtencionPrenatal, NoConsultasPrenatales, MedicacionGestacional, ExamenesComplementarios,
-                ObservacionesObstetricas, EnfermedadesHeredoFamiliares
+                ObservacionesObstetricas, EnfermedadesHeredoFamiliares, antecedente.IsDeleted
                 );
             #endregion
 
@@ -398,10 +399,16 @@ namespace RENTENOR.Data.DataProvider
             {
                 cmd.ExecuteNonQuery();
                 trans.Commit();
-                trans.Dispose();
+            }
+            catch
+            {
+                trans.Rollback();
+                throw;
             }
             finally
             {
+                trans.Dispose();
+                cmd.Dispose();
                 q.Disconnect();
             }
             return antecedente;
@@ -421,11 +428,11 @@ namespace RENTENOR.Data.DataProvider
             cmd.CommandType = CommandType.Text;
             try
             {
-                FbDataReader reader = cmd.ExecuteReader();
-
+                using (FbDataReader reader = cmd.ExecuteReader())
                 if (reader.Read())
                 {
                     int newId = Convert.ToInt32(reader["ID"]);
+                    reader.Close();
                     string sql = @"INSERT INTO TBL_ANTECEDENTES (ANTECEDENTEID, HISTORIABASICAID) 
                                         VALUES ({0}, {1});";
                     sql = string.Format(sql, newId, antecedente.HistoriaBasicaId);
