@@ -121,7 +121,7 @@ namespace RENTENOR.Data.DataProvider
         {
             if (nullableDecimal.HasValue)
             {
-                return nullableDecimal.Value.ToString();
+                return nullableDecimal.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
 
             return NullStringValue;
