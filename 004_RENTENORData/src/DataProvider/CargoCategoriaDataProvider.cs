@@ -113,7 +113,7 @@ namespace RENTENOR.Data.DataProvider
             FbCommand cmd = new FbCommand(sql, cvSecurity.Connection) { CommandType = CommandType.Text };
             try
             {
-                var reader = cmd.ExecuteReader();
+                using (var reader = cmd.ExecuteReader())
                 if (reader.Read())
                 {
                     var newId = Convert.ToInt32(reader["ID"]);
@@ -136,6 +136,7 @@ namespace RENTENOR.Data.DataProvider
             }
             finally
             {
+                cmd.Dispose();
                 cvSecurity.Disconnect();  
             }
 
