@@ -113,10 +113,11 @@ namespace RENTENOR.Data.DataProvider
             FbCommand cmd = new FbCommand(sql, cvSecurity.Connection) { CommandType = CommandType.Text };
             try
             {
-                var reader = cmd.ExecuteReader();
+                using (var reader = cmd.ExecuteReader())
                 if (reader.Read())
                 {
                     var newId = Convert.ToInt32(reader["ID"]);
+                    reader.Close();
                     
                     sql = "INSERT INTO LK_CARGO_CONCEPTO (CONCEPTOID, DESCRIPCION) VALUES ({0},@DESCRIPCION);";
 
