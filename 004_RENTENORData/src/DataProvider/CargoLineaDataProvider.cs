@@ -16,6 +16,16 @@ namespace RENTENOR.Data.DataProvider
             };
 
 
+            if (!Convert.IsDBNull(row["CARGOID"]))
+            {
+                cargoLinea.CargoId = Convert.ToInt32(row["CARGOID"]);
+            }
+
+            if (!Convert.IsDBNull(row["LEDGERID"]))
+            {
+                cargoLinea.LedgerId = Convert.ToInt32(row["LEDGERID"]);
+            }
+
             if (!Convert.IsDBNull(row["CONCEPTOID"]))
             {
                 cargoLinea.ConceptoId = (int)row["CONCEPTOID"];
@@ -65,7 +75,7 @@ namespace RENTENOR.Data.DataProvider
 
         public override CargoLinea Get(int id)
         {
-            string sql = string.Format("SELECT FIRST 1 * FROM TBL_CARGOLINEA WHERE LINEA_CARGOID = {0} AND ISDELETED = 0;", id);
+            string sql = string.Format("SELECT FIRST 1 * FROM TBL_CARGO_LINEA WHERE LINEA_CARGOID = {0} AND ISDELETED = 0;", id);
             var dataSet = GetDataSet(sql);
             var linea = new CargoLinea();
             if (dataSet.Tables[0].Rows.Count > 0)
@@ -78,7 +88,7 @@ namespace RENTENOR.Data.DataProvider
 
         public override IList<CargoLinea> Get()
         {
-            string sql = "SELECT * FROM TBL_CARGOLINEA WHERE ISDELETED = 0;";
+            string sql = "SELECT * FROM TBL_CARGO_LINEA WHERE ISDELETED = 0;";
             var dataSet = GetDataSet(sql);
             var lineas = new List<CargoLinea>();
             if (dataSet.Tables[0].Rows.Count > 0)
