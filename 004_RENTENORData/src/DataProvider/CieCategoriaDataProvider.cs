@@ -106,13 +106,14 @@ namespace RENTENOR.Data.DataProvider
                 if (!generatorReader.Read()) return cieCategoria;
                 
                 var cieId = generatorReader["ID"].ToString();
-                var query = @"INSERT INTO LK_CIE_CAT (CATEGORIAID, CATEGORIA) VALUES (@CATEGORIAID, @CATEGORIA);";
+                var query = @"INSERT INTO LK_CIE_CAT (CATEGORIAID, PARENTCATEGORIAID, CATEGORIA) VALUES (@CATEGORIAID, @PARENTCATEGORIAID, @CATEGORIA);";
                 string sCategoriaId = Functions.RemoveSpecialCharacters(cieId);
                 string sCategoria = Functions.RemoveSpecialCharacters(cieCategoria.Categoria);
 
                 var fbTransaction = cvs.Connection.BeginTransaction();
                 var cmd = new FbCommand(query, cvs.Connection, fbTransaction) { CommandType = CommandType.Text };
                 cmd.Parameters.AddWithValue("@CATEGORIAID", sCategoriaId ?? string.Empty);
+                cmd.Parameters.AddWithValue("@PARENTCATEGORIAID", Functions.RemoveSpecialCharacters(cieCategoria.ParentCategoriaId) ?? string.Empty);
                 cmd.Parameters.AddWithValue("@CATEGORIA", sCategoria ?? string.Empty);
 
                 cmd.ExecuteNonQuery();
@@ -155,12 +156,12 @@ namespace RENTENOR.Data.DataProvider
             if (includeSubCategorias)
             {
                 parentCategoriaId = Functions.RemoveSpecialCharacters(parentCategoriaId ?? string.Empty);
-                query = "SELECT FIRST 1 * FROM LK_CIE_CAT WHERE PARENTCATEGORIAID = @PARENTCATEGORIAID AND ISDELETED = 0;";
+                query = "SELECT * FROM LK_CIE_CAT WHERE PARENTCATEGORIAID = @PARENTCATEGORIAID AND ISDELETED = 0;";
                 dataSet = GetDataSetByParameter(query, "@PARENTCATEGORIAID", parentCategoriaId ?? string.Empty);
             }
             else
             {
-                query = "SELECT FIRST 1 * FROM LK_CIE_CAT WHERE PARENTCATEGORIAID = '' OR PARENTCATEGORIAID IS NULL AND ISDELETED = 0;";
+                query = "SELECT * FROM LK_CIE_CAT WHERE (PARENTCATEGORIAID = '' OR PARENTCATEGORIAID IS NULL) AND ISDELETED = 0;";
                 dataSet = GetDataSet(query);
             }
             var list = new List<CieCategoria>();
