@@ -138,7 +138,7 @@ namespace RENTENOR.Data.DataProvider
             {
                 sec.Connect(CvSecurity.Database.MiConsultorio);
 
-                string query = @"DELETE FROM TBL_CONFIG_CV WHERE PKID = {0};";
+                string query = @"DELETE FROM TBL_CONFIG_CV WHERE CATEGORIAID = {0};";
 
                 query = string.Format(query, configCv.Id);
 
