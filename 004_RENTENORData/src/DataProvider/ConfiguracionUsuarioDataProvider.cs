@@ -165,10 +165,11 @@ namespace RENTENOR.Data.DataProvider
 
             try
             {
-                var dr = cmd.ExecuteReader();
+                using (var dr = cmd.ExecuteReader())
                 if (dr.Read())
                 {
                     var id = Convert.ToInt32(dr["ID"]);
+                    dr.Close();
                     var sql = @"INSERT INTO TBL_CONFIG_USUARIO (PKID, USUARIOID, CATEGORIAID) VALUES ({0},{1},{2});";
 
                     sql = string.Format(sql, id, configUsuario.UsuarioId, (int)configUsuario.CategoriaId);
