@@ -121,6 +121,8 @@ namespace RENTENOR.Data.DataProvider
             }
             finally
             {
+                cmd.Dispose();
+                tran.Dispose();
                 sec.Disconnect();
             }
 
