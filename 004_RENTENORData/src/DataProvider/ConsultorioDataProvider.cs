@@ -160,9 +160,10 @@ namespace RENTENOR.Data.DataProvider
 
             const string generatorSql = "SELECT GEN_ID(TBL_CONSULTORIO_ID_GEN,1) AS ID FROM rdb$database; ";
             var generatorCmd = new FbCommand(generatorSql, cvs.Connection) { CommandType = CommandType.Text };
+            FbDataReader generatorReader = null;
             try
             {
-                var generatorReader = generatorCmd.ExecuteReader();
+                generatorReader = generatorCmd.ExecuteReader();
                 if (!generatorReader.Read()) return consultorio;
                 
                 var consultorioId = System.Convert.ToInt32(generatorReader["ID"]);
@@ -183,6 +184,8 @@ namespace RENTENOR.Data.DataProvider
             }
             finally
             {
+                generatorReader?.Dispose();
+                generatorCmd.Dispose();
                 cvs.Disconnect();
             }
             return consultorio;
