@@ -401,6 +401,7 @@ namespace RENTENOR.Data.DataProvider
                 if (dr.Read())
                 {
                     var id = Convert.ToInt32(dr["ID"]);
+                    dr.Close();
 
                     string query = "INSERT INTO TBL_ENFERMEDAD (ENFERMEDADID,CONSULTAID,PACIENTEID,CIEID,FECHADEDIAGNOSTICO,CURADA,INICIOTRATAMIENTO,FINALTRATAMIENTO) ";
                     query += " VALUES (" + id;
