@@ -110,6 +110,7 @@ namespace RENTENOR.Data.DataProvider
                 if (reader.Read())
                 {
                     int id = Convert.ToInt32(reader["ID"]);
+                    reader.Close();
 
                     string query = @"INSERT INTO LK_FORMA_PAGO (FORMAPAGOID, DESCRIPCION) VALUES (@FORMAPAGOID, @DESCRIPCION);";
                     //Se limpia el string de caracteres no permitidos
