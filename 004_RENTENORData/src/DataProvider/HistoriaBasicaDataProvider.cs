@@ -533,8 +533,15 @@ namespace RENTENOR.Data.DataProvider
                 transaction.Commit();
                 transaction.Dispose();
             }
+            catch
+            {
+                transaction.Rollback();
+                transaction.Dispose();
+                throw;
+            }
             finally
             {
+                command.Dispose();
                 cvSecurity.Disconnect();
             }
 
@@ -561,7 +568,7 @@ namespace RENTENOR.Data.DataProvider
 
             try
             {
-                var reader = command.ExecuteReader();
+                using (var reader = command.ExecuteReader())
 
                 if (reader.Read())
                 {
