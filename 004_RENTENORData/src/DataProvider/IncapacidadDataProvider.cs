@@ -158,6 +158,8 @@ namespace RENTENOR.Data.DataProvider
             }
             finally
             {
+                dataCommand.Dispose();
+                dataTransaction.Dispose();
                 cvSecurity.Disconnect();
             }
             return incapacidad;
@@ -177,13 +179,15 @@ namespace RENTENOR.Data.DataProvider
             var cmd = "SELECT GEN_ID(TBL_INCAPACIDAD_GENID,1) AS ID FROM rdb$database; ";
             FbCommand dataCommand = new FbCommand(cmd, cvSecurity.Connection);
             dataCommand.CommandType = CommandType.Text;
+            FbDataReader dataReader = null;
 
             try
             {
-                var dataReader = dataCommand.ExecuteReader();
+                dataReader = dataCommand.ExecuteReader();
                 if (dataReader.Read())
                 {
                     var id = Convert.ToInt32(dataReader["ID"]);
+                    dataReader.Dispose();
                     string baseCommand = @"INSERT INTO TBL_INCAPACIDAD (INCAPACIDADID, PACIENTEID) 
                                         VALUES ({0}, {1});";
                     baseCommand = String.Format(baseCommand, id, incapacidad.PacienteId);
@@ -199,6 +203,10 @@ namespace RENTENOR.Data.DataProvider
             }
             finally
             {
+                if (dataReader != null)
+                {
+                    dataReader.Dispose();
+                }
                 cvSecurity.Disconnect();
             }
             return incapacidad;
