@@ -116,7 +116,7 @@ namespace RENTENOR.Data.DataProvider
             cvSecurity.Connect(CvSecurity.Database.MiConsultorio);
 
             FbTransaction dataTransaction = cvSecurity.Connection.BeginTransaction();
-            FbCommand dataCommand = new FbCommand("SP_EDL_INS_CATEGORIA", cvSecurity.Connection);           
+            FbCommand dataCommand = new FbCommand("SP_EDL_INS_CATEGORIA", cvSecurity.Connection, dataTransaction);           
             dataCommand.CommandType = CommandType.StoredProcedure;
 
             string categoria = laboratorioCategoria.Categoria;
