@@ -110,7 +110,7 @@ namespace RENTENOR.Data.DataProvider
             cvSecurity.Connect(CvSecurity.Database.MiConsultorio);
 
             FbTransaction dataTransaction = cvSecurity.Connection.BeginTransaction();
-            var dataCommand = new FbCommand("SP_EDL_INS_LISTA", cvSecurity.Connection);
+            var dataCommand = new FbCommand("SP_EDL_INS_LISTA", cvSecurity.Connection, dataTransaction);
             dataCommand.CommandType = CommandType.StoredProcedure;
 
             var param1 = new FbParameter
@@ -123,7 +123,7 @@ namespace RENTENOR.Data.DataProvider
 
             var param2 = new FbParameter
             {
-                ParameterName = "@PKID",
+                ParameterName = "@EDLID",
                 FbDbType = FbDbType.Integer,
                 Value = laboratorioLista.Laboratorio.Id,
                 Direction = ParameterDirection.Input
