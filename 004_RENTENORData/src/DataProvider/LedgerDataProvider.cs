@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using RENTENOR.Core.Entities;
 using RENTENOR.Data.Extensions;
 using FirebirdSql.Data.FirebirdClient;
@@ -133,7 +134,7 @@ namespace RENTENOR.Data.DataProvider
             var fechaPar                        = new FbParameter
             {
                 ParameterName                   = "@FECHA",
-                FbDbType                        = FbDbType.Integer,
+                FbDbType                        = FbDbType.TimeStamp,
                 Value                           = Functions.IsDefaultDate(ledger.Fecha) ? DBNull.Value : (object) ledger.Fecha,
                 Direction                       = ParameterDirection.Input
             };
@@ -147,21 +148,21 @@ namespace RENTENOR.Data.DataProvider
             var creditoPar                      = new FbParameter
             {
                 ParameterName                   = "@CREDITO",
-                FbDbType                        = FbDbType.Integer,
+                FbDbType                        = FbDbType.Decimal,
                 Value                           = ledger.Credito,
                 Direction                       = ParameterDirection.Input
             };
             var debitoPar                       = new FbParameter
             {
                 ParameterName                   = "@DEBITO",
-                FbDbType                        = FbDbType.Integer,
+                FbDbType                        = FbDbType.Decimal,
                 Value                           = ledger.Debito,
                 Direction                       = ParameterDirection.Input
             };
             var observacionesPar                = new FbParameter
             {
                 ParameterName                   = "@OBSERVACIONES",
-                FbDbType                        = FbDbType.Integer,
+                FbDbType                        = FbDbType.VarChar,
                 Value                           = ledger.Observaciones,
                 Direction                       = ParameterDirection.Input
             };
@@ -248,6 +249,7 @@ namespace RENTENOR.Data.DataProvider
                 if(reader.Read())
                 {
                     var id = Convert.ToInt32(reader["ID"]);
+                    reader.Close();
                     // Create string for command sql
                     var sql = "INSERT INTO TBL_LEDGER (LEDGERID, PACIENTEID) VALUES ({0},{1});";
                     sql = string.Format(sql, id, ledger.PacienteId);
@@ -322,7 +324,7 @@ namespace RENTENOR.Data.DataProvider
             var observacionesSql = observaciones?.Replace("'", "''");
             var sql = $"SELECT FIRST 1 * FROM TBL_LEDGER " +
                       $"WHERE CONCEPTOID = '{conceptoId}' " +
-                      $"AND DEBITO = '{debitAmount}' " +
+                      $"AND DEBITO = '{debitAmount.ToString(CultureInfo.InvariantCulture)}' " +
                       $"AND FECHA = '{date.ToFirebirdCompatible()}' " +
                       $"AND OBSERVACIONES = '{observacionesSql}' " +
                       $"AND PACIENTEID = '{pacienteId}' " +
@@ -343,7 +345,7 @@ namespace RENTENOR.Data.DataProvider
         {
             var observacionesSql = observaciones?.Replace("'", "''");
             var sql = $"SELECT FIRST 1 * FROM TBL_LEDGER " +
-                      $"WHERE CREDITO = '{creditAmount}' " +
+                      $"WHERE CREDITO = '{creditAmount.ToString(CultureInfo.InvariantCulture)}' " +
                       $"AND FECHA = '{date.ToFirebirdCompatible()}' " +
                       $"AND OBSERVACIONES = '{observacionesSql}' " +
                       $"AND PACIENTEID = '{pacienteId}' " +
