@@ -105,12 +105,13 @@ namespace RENTENOR.Data.DataProvider
                 if (rs.Read())
                 {
                     var id = Convert.ToInt32(rs["ID"]);
-                    var insertLog = @"INSERT INTO TBL_LOG (LOGID, LOGCATID, USUARIOID) VALUES ({0},{1},{2});";
+                    var insertLog = @"INSERT INTO TBL_LOG (LOGID, LOGCATID, USUARIOID, DESCRIPCION) VALUES ({0},{1},{2},@DESCRIPCION);";
                     insertLog = string.Format(insertLog, id, log.LogCatId, log.UsuarioId);
 
                     FbTransaction transaction = cs.Connection.BeginTransaction();
                     cmd = new FbCommand(insertLog, cs.Connection, transaction);
                     cmd.CommandType = CommandType.Text;
+                    cmd.Parameters.AddWithValue("@DESCRIPCION", Functions.RemoveSpecialCharacters(log.Descripcion) ?? string.Empty);
                     cmd.ExecuteNonQuery(); transaction.Commit(); transaction.Dispose();
 
                     log.Id = id;
