@@ -67,10 +67,10 @@ namespace RENTENOR.Data.DataProvider
                  SET        MEDICAMENTO     = @MEDICAMENTO,
                             PRESENTACION    = @PRESENTACION,
                             DOSISRECOMENDADA= @DOSISRECOMENDADA,
-                            CV3_MEDICAMENTOID = {0},
+                            CV3_MEDICAMENTOID = @CV3_MEDICAMENTOID,
                             NOMBRECOMERCIAL = @NOMBRECOMERCIAL,
-                            ISDELETED       = {1}
-                WHERE       MEDICAMENTOID    = {2};";
+                            ISDELETED       = {0}
+                WHERE       MEDICAMENTOID    = {1};";
 
             string medicamentoDb = Functions.RemoveSpecialCharacters(medicamento.MedicamentoNombre);
             string presentacionDb = Functions.RemoveSpecialCharacters(medicamento.Presentacion);
@@ -78,7 +78,7 @@ namespace RENTENOR.Data.DataProvider
             string nombreComercialDb = Functions.RemoveSpecialCharacters(medicamento.NombreComercial);
 
 
-            string insert = string.Format(update, medicamento.Cv3MedicamentoId, medicamento.IsDeleted, medicamento.Id);
+            string insert = string.Format(update, medicamento.IsDeleted, medicamento.Id);
 
             var cs = new CvSecurity();
             cs.Connect(CvSecurity.Database.MiConsultorio);
@@ -91,6 +91,7 @@ namespace RENTENOR.Data.DataProvider
             resCmd.Parameters.AddWithValue("@PRESENTACION", presentacionDb ?? string.Empty);
             resCmd.Parameters.AddWithValue("@DOSISRECOMENDADA", dosisRecomendadaDb ?? string.Empty);
             resCmd.Parameters.AddWithValue("@NOMBRECOMERCIAL", nombreComercialDb ?? string.Empty);
+            resCmd.Parameters.AddWithValue("@CV3_MEDICAMENTOID", Convert.ToInt32(medicamento.Cv3MedicamentoId) == 0 ? (object)DBNull.Value : Convert.ToInt32(medicamento.Cv3MedicamentoId));
 
             try { resCmd.ExecuteNonQuery(); transaction.Commit(); transaction.Dispose(); }
             finally { cs.Disconnect(); }
