@@ -105,10 +105,16 @@ namespace RENTENOR.Data.DataProvider
             {
                 command.ExecuteNonQuery();
                 fbTran.Commit();
-                fbTran.Dispose();
+            }
+            catch
+            {
+                fbTran.Rollback();
+                throw;
             }
             finally
             {
+                command.Dispose();
+                fbTran.Dispose();
                 cvs.Disconnect();
             }
 
