@@ -155,6 +155,8 @@ namespace RENTENOR.Data.DataProvider
 							"                            SEGUNDOAPELLIDO = @SegundoApellido,\r\n" +
 							"                            DIRECCION       = @Direccion,\r\n" +
 							"                            CIUDAD          = @Ciudad,\r\n" +
+							"                            COLONIA         = @Colonia,\r\n" +
+							"                            DELEGACION      = @Delegacion,\r\n" +
 							"                            ESTADO          = @Estado,\r\n" +
 							"                            CODIGOPOSTAL    = @CodigoPostal,\r\n" +
 							"                            TELEFONOOFICINA = @TelefonoOficina,\r\n" +
@@ -164,6 +166,9 @@ namespace RENTENOR.Data.DataProvider
 							"                            EMAIL           = @Email,\r\n" +
 							"                            ESPECIALIDAD    = @Especialidad,\r\n" +
 							"                            CEDULAPROFESIONAL = @CedulaProfesional,\r\n" +
+							"                            EXTRA1          = @Extra1,\r\n" +
+							"                            EXTRA2          = @Extra2,\r\n" +
+							"                            EXTRA3          = @Extra3,\r\n" +
                             "                            NOTAS           = @Notas,\r\n" +
 							"                            CONSULTORIOID   = '{0}',\r\n" +
                             "                            CV3_MEDICOID    = {1},\r\n" +
@@ -212,6 +217,8 @@ namespace RENTENOR.Data.DataProvider
 			command.Parameters.AddWithValue("@SegundoApellido", apellido2 ?? string.Empty);
 			command.Parameters.AddWithValue("@Direccion", direccion ?? string.Empty);
 			command.Parameters.AddWithValue("@Ciudad", ciudad ?? string.Empty);
+			command.Parameters.AddWithValue("@Colonia", Functions.RemoveSpecialCharacters(medico.Colonia) ?? string.Empty);
+			command.Parameters.AddWithValue("@Delegacion", Functions.RemoveSpecialCharacters(medico.Delegacion) ?? string.Empty);
 			command.Parameters.AddWithValue("@Estado", estado ?? string.Empty);
 			command.Parameters.AddWithValue("@CodigoPostal", codigopostal ?? string.Empty);
 			command.Parameters.AddWithValue("@TelefonoOficina", telefonooficina ?? string.Empty);
@@ -221,6 +228,9 @@ namespace RENTENOR.Data.DataProvider
 			command.Parameters.AddWithValue("@Email", email ?? string.Empty);
 			command.Parameters.AddWithValue("@Especialidad", especialidad ?? string.Empty);
 			command.Parameters.AddWithValue("@CedulaProfesional", cedulaProf ?? string.Empty);
+			command.Parameters.AddWithValue("@Extra1", Functions.RemoveSpecialCharacters(medico.Extra1) ?? string.Empty);
+			command.Parameters.AddWithValue("@Extra2", Functions.RemoveSpecialCharacters(medico.Extra2) ?? string.Empty);
+			command.Parameters.AddWithValue("@Extra3", Functions.RemoveSpecialCharacters(medico.Extra3) ?? string.Empty);
 			command.Parameters.AddWithValue("@Notas", notas ?? string.Empty);
 			try
 			{
@@ -266,6 +276,7 @@ namespace RENTENOR.Data.DataProvider
 				if (dataReader.Read())
 				{
 					var newId = Convert.ToInt32(dataReader["ID"]);
+					dataReader.Close();
 					var insertQuery = "INSERT INTO TBL_MEDICO (MEDICOID, USUARIOID, NOMBRE, APELLIDO) \r\n" +
 					                  "                                        VALUES ({0}, {1}, @Nombre, @Apellido);";
 
@@ -292,6 +303,10 @@ namespace RENTENOR.Data.DataProvider
 
 
 					medico.MedicoId = newId;
+				}
+				else
+				{
+					dataReader.Close();
 				}
 			}
 			finally
