@@ -108,8 +108,14 @@ namespace RENTENOR.Data.DataProvider
 				tran.Dispose();
 				
 			}
+			catch
+			{
+				tran.Rollback();
+				throw;
+			}
 			finally
 			{
+				tran.Dispose();
 				cvSecurity.Disconnect();
 			}
 			
@@ -144,6 +150,8 @@ namespace RENTENOR.Data.DataProvider
 				if (dataReader.Read())
 				{
 					var newId = Convert.ToInt32(dataReader["ID"]);
+					dataReader.Close();
+					command.Dispose();
 					var insertQuery = "INSERT INTO TBL_MODULO_ACCESO (ACCESOID, USUARIOID, MODULOID, MEDICOID) VALUES ({0},{1},{2},{3});";
 
 					insertQuery = string.Format(insertQuery,
