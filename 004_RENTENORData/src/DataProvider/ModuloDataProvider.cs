@@ -30,6 +30,9 @@ namespace RENTENOR.Data.DataProvider
 			if (!Convert.IsDBNull(row["ISDELETED"]))
 				modulo.IsDeleted = (short)row["ISDELETED"];
 
+			if (!Convert.IsDBNull(row["ORDENARPOR"]))
+				modulo.OrdernarPor = Convert.ToInt32(row["ORDENARPOR"]);
+
 			return modulo;
 		}
 
@@ -130,9 +133,10 @@ namespace RENTENOR.Data.DataProvider
                 {
                     int id = Convert.ToInt32(readerID["ID"]);
 
-                    var sql = @"INSERT INTO LK_MODULO (MODULOID, MODULO) VALUES ({0},@MODULO);";
+                    var sql = @"INSERT INTO LK_MODULO (MODULOID, MODULO, DESCRIPCION) VALUES ({0},@MODULO,@DESCRIPCION);";
 
                     var z1 = Functions.RemoveSpecialCharacters(modulo.Nombre);
+                    var z2 = Functions.RemoveSpecialCharacters(modulo.Descripcion);
 
                     sql = string.Format(sql, id);
 
@@ -142,6 +146,7 @@ namespace RENTENOR.Data.DataProvider
                 
                     command.CommandType = CommandType.Text;
                     command.Parameters.AddWithValue("@MODULO", z1);
+                    command.Parameters.AddWithValue("@DESCRIPCION", z2);
 
                     command.ExecuteNonQuery();
 
