@@ -324,6 +324,7 @@ namespace RENTENOR.Data.DataProvider
                 if (dataReader.Read())
                 {
                     var id = Convert.ToInt32(dataReader["ID"]);
+                    dataReader.Close();
 
                     var query = @"INSERT INTO TBL_PACIENTE (PACIENTEID, MEDICOID, NOMBRE, APELLIDO, FECHADENACIMIENTO) 
                                         VALUES ({0}, {1}, @NOMBRE, @APELLIDO, '{2}');";
@@ -383,7 +384,15 @@ namespace RENTENOR.Data.DataProvider
 
             var dataSet = new DataSet();
             var fbDataAdapter = new FbDataAdapter(fbCommand);
-            fbDataAdapter.Fill(dataSet);
+            try
+            {
+                fbDataAdapter.Fill(dataSet);
+            }
+            catch
+            {
+                security.Disconnect();
+                throw;
+            }
 
             long expedienteNo;
             if (dataSet.Tables["Table"].Rows.Count > 0)
@@ -404,6 +413,7 @@ namespace RENTENOR.Data.DataProvider
             }
             else
             {
+                security.Disconnect();
                 expedienteNo = 1;
             }
 
