@@ -134,10 +134,11 @@ namespace RENTENOR.Data.DataProvider
             };
             try
             {
-                var reader = cmd.ExecuteReader();
+                using (var reader = cmd.ExecuteReader())
                 if(reader.Read())
                 {
                     var id = Convert.ToInt16(reader["ID"]);
+                    reader.Close();
                     // Create string for command sql
                     var sql = "INSERT INTO LK_PARAMETRO (PARAMETROID, PARAMETRO) VALUES ({0},'{1}');";
                     var nombre = Functions.RemoveSpecialCharacters(parametro.Nombre);
