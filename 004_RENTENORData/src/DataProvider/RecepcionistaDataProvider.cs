@@ -190,6 +190,12 @@ namespace RENTENOR.Data.DataProvider
                 myTrans.Commit();
                 myTrans.Dispose();
             }
+            catch
+            {
+                myTrans.Rollback();
+                myTrans.Dispose();
+                throw;
+            }
             finally
             {
                 security.Disconnect();
@@ -216,6 +222,7 @@ namespace RENTENOR.Data.DataProvider
                 if (reader.Read())
                 {
                     int newid = Convert.ToInt32(reader["ID"]);
+                    reader.Close();
 
                     string sql = @"INSERT INTO TBL_RECEPCIONISTA (RECEPCIONISTAID, USUARIOID, NOMBRE, APELLIDO, CONSULTORIOID) 
                                         VALUES (@RECEPCIONISTAID, @USUARIOID, @NOMBRE, @APELLIDO, @CONSULTORIOID);";
@@ -239,6 +246,7 @@ namespace RENTENOR.Data.DataProvider
 
                     recepcionista.RecepcionistaId = newid;
                 }
+                reader.Dispose();
             }
             finally
             {
