@@ -85,6 +85,7 @@ namespace RENTENOR.Data.DataProvider
             }
             finally
             {
+                internalTransaction.Dispose();
                 cvSecurity.Disconnect();
             }
 
@@ -106,11 +107,12 @@ namespace RENTENOR.Data.DataProvider
             fbCommand.CommandType = CommandType.Text;
             try
             {
-                FbDataReader reader = fbCommand.ExecuteReader();
+                using (FbDataReader reader = fbCommand.ExecuteReader())
 
                 if (reader.Read())
                 {
                     int id = Convert.ToInt32(reader["ID"]);
+                    reader.Close();
 
                     string query = @"INSERT INTO LK_REPORTE_CAT (REPORTECATID, CATEGORIA) 
                                         VALUES (@REPORTECATID, @CATEGORIA);";
