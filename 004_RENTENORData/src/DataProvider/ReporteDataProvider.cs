@@ -36,7 +36,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["REPORTEDESISTEMA"]))
             {
-                reporte.IsDeleted = (int)(short)row["REPORTEDESISTEMA"];
+                reporte.ReporteDeSistema = (short)row["REPORTEDESISTEMA"] != 0;
             }
 
             //Fecha de creacion
@@ -122,7 +122,7 @@ namespace RENTENOR.Data.DataProvider
                             ISDELETED           = {2}
                 WHERE       REPORTEID           = '{3}';";
 
-            query = string.Format(query, reporte.Categoria.Id, reporte.ReporteDeSistema, reporte.IsDeleted, reporte.Id);
+            query = string.Format(query, reporte.Categoria.Id, reporte.ReporteDeSistema ? 1 : 0, reporte.IsDeleted, reporte.Id);
 
             //Guarda los cambios en la DB
             CvSecurity conn = new CvSecurity();
@@ -184,10 +184,11 @@ namespace RENTENOR.Data.DataProvider
                 {
                     int id = Convert.ToInt32(reader["ID"]);
 
-                    string query = @"INSERT INTO LK_REPORTE (REPORTEID, REPORTECATID, REPORTE) 
-                                        VALUES ({0}, {1}, @REPORTE);";
+                    string query = @"INSERT INTO LK_REPORTE (REPORTEID, REPORTECATID, REPORTE, DESCRIPCION) 
+                                        VALUES ({0}, {1}, @REPORTE, @DESCRIPCION);";
 
                     String nombre = Functions.RemoveSpecialCharacters(reporte.Nombre);
+                    String descripcion = Functions.RemoveSpecialCharacters(reporte.Descripcion);
 
                     query = string.Format(query, id, reporte.Categoria.Id);
 
@@ -196,6 +197,7 @@ namespace RENTENOR.Data.DataProvider
                     fbComando = new FbCommand(query, conn.Connection, fbTran);
                     fbComando.CommandType = CommandType.Text;
                     fbComando.Parameters.AddWithValue("@REPORTE", nombre ?? string.Empty);
+                    fbComando.Parameters.AddWithValue("@DESCRIPCION", descripcion ?? string.Empty);
 
                     //Funcion sql
                     fbComando.ExecuteNonQuery();
@@ -357,7 +359,7 @@ namespace RENTENOR.Data.DataProvider
             query += ";";
 
 
-            string query2 = "SELECT NOMBRE || ' ' || SEGUNDONOMBRE || ' ' || SEGUNDOAPELLIDO AS NOMBREAPELLIDOS , TBL_PACIENTE.* FROM TBL_PACIENTE WHERE PACIENTEID IN (SELECT PACIENTEID FROM TBL_INCAPACIDAD WHERE ISDELETED = 0) AND ISDELETED = 0 ";
+            string query2 = "SELECT TRIM(REPLACE(COALESCE(NOMBRE,'') || ' ' || COALESCE(SEGUNDONOMBRE,'') || ' ' || COALESCE(APELLIDO,'') || ' ' || COALESCE(SEGUNDOAPELLIDO,''), '  ',' ')) AS NOMBREAPELLIDOS , TBL_PACIENTE.* FROM TBL_PACIENTE WHERE PACIENTEID IN (SELECT PACIENTEID FROM TBL_INCAPACIDAD WHERE ISDELETED = 0) AND ISDELETED = 0 ";
 
             if (pacienteId > 0)
             {
@@ -419,7 +421,7 @@ namespace RENTENOR.Data.DataProvider
                 FbParameter param2 = new FbParameter
                 {
                     ParameterName = "STARTDATE",
-                    FbDbType = FbDbType.Integer,
+                    FbDbType = FbDbType.TimeStamp,
                     Direction = ParameterDirection.Input,
                     Value = startDate
                 };
@@ -427,7 +429,7 @@ namespace RENTENOR.Data.DataProvider
                 FbParameter param3 = new FbParameter
                 {
                     ParameterName = "ENDDATE",
-                    FbDbType = FbDbType.Integer,
+                    FbDbType = FbDbType.TimeStamp,
                     Direction = ParameterDirection.Input,
                     Value = endDate
                 };
@@ -477,7 +479,7 @@ namespace RENTENOR.Data.DataProvider
 				                                    INNER JOIN TBL_CONSULTA 		                	
 					                                    ON TBL_PACIENTE.PACIENTEID = TBL_CONSULTA.PACIENTEID 	
                                                     INNER JOIN TBL_MEDICO 		                	
-					                                    ON TBL_PACIENTE.MEDICOID = TBL_MEDICO.MEDICOID 		                    					
+					                                    ON TBL_CONSULTA.MEDICOID = TBL_MEDICO.MEDICOID 		                    					
                                     WHERE TBL_PACIENTE.ISDELETED = 0  		  
 		                                    AND	CAST(TBL_CONSULTA.FECHADECONSULTA AS DATE) >= @STARTDATE AND CAST(TBL_CONSULTA.FECHADECONSULTA AS DATE) <= @ENDDATE
 		                                    AND TBL_CONSULTA.ISDELETED = 0
