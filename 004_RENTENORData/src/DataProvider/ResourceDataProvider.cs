@@ -136,6 +136,12 @@ namespace RENTENOR.Data.DataProvider
                 fbTran.Commit();
                 fbTran.Dispose();
             }
+            catch
+            {
+                fbTran.Rollback();
+                fbTran.Dispose();
+                throw;
+            }
             finally
             {
                 conn.Disconnect();
@@ -160,11 +166,12 @@ namespace RENTENOR.Data.DataProvider
 
             try
             {
-                FbDataReader reader = fbComando.ExecuteReader();
+                using (FbDataReader reader = fbComando.ExecuteReader())
 
                 if (reader.Read())
                 {
                     int id = Convert.ToInt32(reader["ID"]);
+                    reader.Close();
 
                     string query = @"INSERT INTO TBL_RESOURCE (UNIQUEID, USUARIOID) 
                                         VALUES ({0}, {1});";
@@ -220,10 +227,12 @@ namespace RENTENOR.Data.DataProvider
 
                 if (resource != null)
                 {
+                    int ultimoId = Convert.ToInt32(GetDataSet("SELECT MAX(UNIQUEID) FROM TBL_RESOURCE;").Tables[0].Rows[0][0]);
+
                     CvSecurity conn = new CvSecurity();
                     conn.Connect(CvSecurity.Database.MiConsultorio);
 
-                    string query = string.Format("ALTER SEQUENCE TBL_RESOURCE_ID_GEN RESTART WITH {0};", resource.Id);
+                    string query = string.Format("ALTER SEQUENCE TBL_RESOURCE_ID_GEN RESTART WITH {0};", ultimoId);
 
                     FbCommand fbComando = new FbCommand(query, conn.Connection);
                     fbComando.CommandType = CommandType.Text;
