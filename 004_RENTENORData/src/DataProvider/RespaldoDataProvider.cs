@@ -108,7 +108,7 @@ namespace RENTENOR.Data.DataProvider
 
         public override void Remove(Respaldo respaldo)
         {
-            var query = $"DELETE TBL_RESPALDO WHERE PKID = {respaldo.Id};";
+            var query = $"DELETE FROM TBL_RESPALDO WHERE PKID = {respaldo.Id};";
 
             var sec = new CvSecurity();
             sec.Connect(CvSecurity.Database.MiConsultorio);
@@ -142,6 +142,7 @@ namespace RENTENOR.Data.DataProvider
                 if (dr.Read())
                 {
                     int id = Convert.ToInt32(dr["ID"]);
+                    dr.Close();
                     string sql = "INSERT INTO TBL_RESPALDO (PKID) VALUES ({0});";
 
                     sql = string.Format(sql, id);
