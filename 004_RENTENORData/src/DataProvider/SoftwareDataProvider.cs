@@ -128,7 +128,7 @@ namespace RENTENOR.Data.DataProvider
             }
                      
             var announcements = software.Announcements;
-            Functions.RemoveSpecialCharacters (announcements);
+            announcements = Functions.RemoveSpecialCharacters (announcements);
 
             query = string.Format (query, software.UserId, 
                 supportExpirationDateString,
@@ -173,6 +173,7 @@ namespace RENTENOR.Data.DataProvider
                 var reader = comm.ExecuteReader ();
                 if (reader.Read ()) {                  
                     var id = Convert.ToInt32 (reader ["ID"]);                  
+                    reader.Dispose ();
                     var query = "INSERT INTO TBL_SOFTWARE (SOFTWAREID, USERID) VALUES ({0},{1});";
                     query = string.Format (query, id, software.UserId);
                    
