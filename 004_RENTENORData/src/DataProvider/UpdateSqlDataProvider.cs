@@ -121,6 +121,7 @@ namespace RENTENOR.Data.DataProvider
             }
             catch (Exception exception)
             {
+                if (_cvSecurity.Connection != null) _cvSecurity.Disconnect();
                 if (exception.Message.IndexOf("already exists") <= 0 || exception.Message.IndexOf("ya existe") <= 0)
                 {
                     status = false;
@@ -476,14 +477,14 @@ namespace RENTENOR.Data.DataProvider
                 if (currentDatabaseVersion <= scriptVersion)
                 {
                     updateNoInterfaceProvider.ProcedureCreateRequirements(scriptVersion);
-                    updateNoInterfaceProvider.PerformUpdate(sqlFile);
+                    var applied = updateNoInterfaceProvider.PerformUpdate(sqlFile);
                     updateNoInterfaceProvider.ProcedureCreatePostRequirements(scriptVersion);
+                    if (applied) updateNoInterfaceProvider.SetDatabaseVersion(Convert.ToString(scriptVersion));
                 }
                 else
                 {
                     updateNoInterfaceProvider.MoveProcessedFile(sqlFile);
                 }
-                updateNoInterfaceProvider.SetDatabaseVersion(Convert.ToString(scriptVersion));
             }
         }
         public int FileVersion(string fileName)
