@@ -99,7 +99,7 @@ namespace RENTENOR.Data.DataProvider
             cmd.CommandType = CommandType.Text;
 
             FbParameter pPacienteId = new FbParameter { ParameterName = "@PACIENTEID", FbDbType = FbDbType.Integer, Value = userFile.PacienteId, Direction = ParameterDirection.Input };
-            FbParameter pConsultaId = new FbParameter { ParameterName = "@CONSULTAID", FbDbType = FbDbType.Integer, Value = userFile.ConsultaId, Direction = ParameterDirection.Input };
+            FbParameter pConsultaId = new FbParameter { ParameterName = "@CONSULTAID", FbDbType = FbDbType.Integer, Value = userFile.ConsultaId == 0 ? DBNull.Value : (object)userFile.ConsultaId, Direction = ParameterDirection.Input };
             FbParameter pNombre = new FbParameter { ParameterName = "@NOMBRE", FbDbType = FbDbType.VarChar, Value = (object)sNombre ?? string.Empty, Direction = ParameterDirection.Input };
             FbParameter pArchivo = new FbParameter { ParameterName = "@ARCHIVO", FbDbType = FbDbType.VarChar, Value = (object)sArchivo ?? string.Empty, Direction = ParameterDirection.Input };
             FbParameter pExtension = new FbParameter { ParameterName = "@EXTENSION", FbDbType = FbDbType.VarChar, Value = (object)sExtension ?? string.Empty, Direction = ParameterDirection.Input };
@@ -123,11 +123,16 @@ namespace RENTENOR.Data.DataProvider
                 cmd.ExecuteNonQuery();
 
                 transaction.Commit();
-
-                transaction.Dispose();
+            }
+            catch
+            {
+                transaction.Rollback();
+                throw;
             }
             finally
             {
+                transaction.Dispose();
+                cmd.Dispose();
                 security.Disconnect();
             }
 
@@ -137,9 +142,9 @@ namespace RENTENOR.Data.DataProvider
         {
             userFile.IsDeleted = 1;
 
-            RemoveUserFileFile(userFile);
-
             Save(userFile);
+
+            RemoveUserFileFile(userFile);
         }
         public override UserFile Add(UserFile userFile)
         {
@@ -155,10 +160,11 @@ namespace RENTENOR.Data.DataProvider
 
             try
             {
-                FbDataReader dr = cmdId.ExecuteReader();
+                using (FbDataReader dr = cmdId.ExecuteReader())
                 if (dr.Read())
                 {
                     userFile.Id = Convert.ToInt32(dr["ID"]);
+                    dr.Close();
 
                     string sqlCommand = @"INSERT INTO TBL_FILE (FILEID, PACIENTEID, CONSULTAID, NOMBRE, ARCHIVO, EXTENSION, NOMBREORIGINAL) VALUES(@FILEID, @PACIENTEID, @CONSULTAID, @NOMBRE, @ARCHIVO, @EXTENSION, @NOMBREORIGINAL);";
                     FbTransaction transaction = security.Connection.BeginTransaction();
@@ -196,6 +202,7 @@ namespace RENTENOR.Data.DataProvider
             }
             finally
             {
+                cmdId.Dispose();
                 security.Disconnect();
             }
 
