@@ -156,9 +156,10 @@ namespace RENTENOR.Data.DataProvider
                 if (dataReader.Read())
                 {
                     int usuarioId = Convert.ToInt32(dataReader["ID"]);
+                    dataReader.Close();
 
-                    string cmdText = @"INSERT INTO TBL_USUARIO (USUARIOID, NOMBREDEUSUARIO, PASSWORDHASH, USUARIOTIPOID) 
-                                        VALUES ({0}, @NOMBREDEUSUARIO, @PASSWORDHASH, {1});";
+                    string cmdText = @"INSERT INTO TBL_USUARIO (USUARIOID, NOMBREDEUSUARIO, PASSWORDHASH, PASSWORDSALT, USUARIOTIPOID) 
+                                        VALUES ({0}, @NOMBREDEUSUARIO, @PASSWORDHASH, @PASSWORDSALT, {1});";
 
                     string nombreDeUsuario = Functions.RemoveSpecialCharacters(usuario.NombreDeUsuario);
                     string passwordHash = Functions.RemoveSpecialCharacters(usuario.PasswordHash);
@@ -169,6 +170,7 @@ namespace RENTENOR.Data.DataProvider
                     command = new FbCommand(cmdText, cvs.Connection, t) { CommandType = CommandType.Text };
                     command.Parameters.AddWithValue("@NOMBREDEUSUARIO", nombreDeUsuario ?? string.Empty);
                     command.Parameters.AddWithValue("@PASSWORDHASH", passwordHash ?? string.Empty);
+                    command.Parameters.AddWithValue("@PASSWORDSALT", usuario.PasswordSalt ?? string.Empty);
                     command.ExecuteNonQuery();
                     t.Commit();
                     t.Dispose();
