@@ -115,13 +115,16 @@ namespace RENTENOR.Data.DataProvider
                 {
                     short vacunaId = Convert.ToInt16(dataReader["ID"]);
 
-                    string cmdText = "INSERT INTO LK_VACUNA (VACUNAID, DESCRIPCION) VALUES ({0},@DESCRIPCION);";
+                    string cmdText = "INSERT INTO LK_VACUNA (VACUNAID, DESCRIPCION, NOTAS, CV3_VACUNAID) VALUES ({0},@DESCRIPCION,@NOTAS,@CV3_VACUNAID);";
                     string descripcion = Functions.RemoveSpecialCharacters(vacuna.Descripcion);
+                    string notas = Functions.RemoveSpecialCharacters(vacuna.Notas);
 
                     cmdText = String.Format(cmdText, vacunaId);
                     FbTransaction t = cvs.Connection.BeginTransaction();
                     command = new FbCommand(cmdText, cvs.Connection, t) { CommandType = CommandType.Text };
                     command.Parameters.AddWithValue("@DESCRIPCION", descripcion ?? string.Empty);
+                    command.Parameters.AddWithValue("@NOTAS", notas ?? string.Empty);
+                    command.Parameters.AddWithValue("@CV3_VACUNAID", vacuna.Cv3VacunaId == 0 ? DBNull.Value : (object)vacuna.Cv3VacunaId);
                     command.ExecuteNonQuery();
                     t.Commit();
                     t.Dispose();
