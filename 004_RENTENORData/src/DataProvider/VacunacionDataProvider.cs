@@ -108,11 +108,14 @@ namespace RENTENOR.Data.DataProvider
                 var reader = comm.ExecuteReader ();
                 if (reader.Read ()) {                  
                     var id = Convert.ToInt32 (reader ["ID"]);                  
-                    var query = "INSERT INTO TBL_VACUNACION (PKID, CONSULTAID, VACUNAID) VALUES ({0},{1},{2});";
+                    reader.Close ();
+                    var query = "INSERT INTO TBL_VACUNACION (PKID, CONSULTAID, VACUNAID, NOTAS) VALUES ({0},{1},{2},@NOTAS);";
                     query = string.Format (query, id, consultaVacuna.ConsultaId, consultaVacuna.Vacuna.Id);
+                    var notas = Functions.RemoveSpecialCharacters (consultaVacuna.Notas);
                    
                     var transaction = security.Connection.BeginTransaction ();
                     comm = new FbCommand (query, security.Connection, transaction) { CommandType = CommandType.Text };
+                    comm.Parameters.AddWithValue ("@NOTAS", notas ?? string.Empty);
                     comm.ExecuteNonQuery ();
                     transaction.Commit ();
                     transaction.Dispose ();
