@@ -75,7 +75,15 @@ namespace RENTENOR.Data.DataProvider
             FbDataAdapter _da = new FbDataAdapter(_cmd);
             // Fill without a table name gives the first result table the name "Table", which is
             // the key every lookup below uses.
-            _da.Fill(_ds);
+            try
+            {
+                _da.Fill(_ds);
+            }
+            catch
+            {
+                _security.Disconnect();
+                throw;
+            }
 
             // With no matching row the else branch disconnects and the new Cargo is returned with
             // none of its fields set, not even the requested id.
@@ -577,8 +585,8 @@ namespace RENTENOR.Data.DataProvider
         private int Insert_CargoLinea(CargoLinea _oCargoLinea)
         {
             int _flag = 0;
-            // A line whose Id is 0 returns 0 here before any connection is opened.
-            if (_oCargoLinea.Id == 0)
+            // A line that already has an Id above 0 returns 0 here before any connection is opened.
+            if (_oCargoLinea.Id > 0)
             {
                 return _flag;
             }
@@ -591,6 +599,12 @@ namespace RENTENOR.Data.DataProvider
             _transaction = _security.Connection.BeginTransaction();
             FbCommand _cmd = new FbCommand(_query, _security.Connection, _transaction);
             _cmd.CommandType = CommandType.StoredProcedure;
+
+            FbParameter _parmLedgerId = new FbParameter();
+            _parmLedgerId.ParameterName = "@LEDGERID";
+            _parmLedgerId.FbDbType = FbDbType.Integer;
+            _parmLedgerId.Value = _oCargoLinea.LedgerId;
+            _parmLedgerId.Direction = ParameterDirection.Input;
 
             FbParameter _parmCargoId = new FbParameter();
             _parmCargoId.ParameterName = "@CARGOID";
@@ -644,6 +658,7 @@ namespace RENTENOR.Data.DataProvider
             _pPKId.FbDbType = FbDbType.Integer;
             _pPKId.Direction = ParameterDirection.Output;
 
+            _cmd.Parameters.Add(_parmLedgerId);
             _cmd.Parameters.Add(_parmCargoId);
             _cmd.Parameters.Add(_parmLinea);
             _cmd.Parameters.Add(_parmConceptoId);
@@ -1064,7 +1079,15 @@ namespace RENTENOR.Data.DataProvider
 
             DataSet _ds = new DataSet();
             FbDataAdapter _da = new FbDataAdapter(_cmd);
-            _da.Fill(_ds);
+            try
+            {
+                _da.Fill(_ds);
+            }
+            catch
+            {
+                _security.Disconnect();
+                throw;
+            }
 
             if (_ds.Tables["Table"].Rows.Count > 0)
             {
@@ -1193,9 +1216,16 @@ namespace RENTENOR.Data.DataProvider
             // Create a new DataSet and FbDataAdapter object to retrieve the results of the SQL query.
             DataSet dataSet = new DataSet();
             FbDataAdapter dataAdapter = new FbDataAdapter(fbCommand);
-            // The fill runs before the try, so an error here propagates before the finally that
-            // disconnects is reached.
-            dataAdapter.Fill(dataSet);
+            // An error in the fill disconnects before it propagates.
+            try
+            {
+                dataAdapter.Fill(dataSet);
+            }
+            catch
+            {
+                security.Disconnect();
+                throw;
+            }
 
             // If the SQL query returned any rows, process them.
             if (dataSet.Tables["Table"].Rows.Count > 0)
