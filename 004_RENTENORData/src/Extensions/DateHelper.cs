@@ -15,9 +15,9 @@ namespace RENTENOR.Data.Extensions
     {
         public static string ToFirebirdCompatible(this DateTime dt)
         {
-            // The fixed en-US culture keeps the output independent of machine settings; seconds
-            // and the century are dropped.
-            return dt.ToString("MM-dd-yy HH:mm", new CultureInfo("en-US", false));
+            // The fixed en-US culture keeps the output independent of machine settings; the full
+            // year and seconds are kept.
+            return dt.ToString("MM-dd-yyyy HH:mm:ss", new CultureInfo("en-US", false));
         }
 
         [Obsolete]
@@ -34,9 +34,9 @@ namespace RENTENOR.Data.Extensions
             var configurationManager = new CvConfigurationManager();
             string culture = configurationManager.Get(CvConfigurationKey.Culture);
             var specificCulture = new CultureInfo(culture, false);
-            // Only the pattern comes from the configured culture. The formatting itself uses the
-            // current thread culture, so separators in the result follow that culture.
-            return dt.ToString(specificCulture.DateTimeFormat.ShortDatePattern);
+            // Both the pattern and the formatting come from the configured culture, so separators
+            // in the result follow that culture.
+            return dt.ToString(specificCulture.DateTimeFormat.ShortDatePattern, specificCulture);
         }
 
         public static string ToWrittenShortDate(this DateTime dt)
