@@ -2,8 +2,8 @@
  * Static helpers shared by the data layer: relative folder names for photos, templates and user
  * files, random numbers and strings, unique-looking file names for patient photos and files,
  * turning image bytes into an Image through a temp file, theme and culture lists, and age
- * calculation. The file-name builders depend on RandomNumber, which seeds a fresh Random from the
- * clock on each call. GetRandomChar instead draws from one shared Random. IsDefaultDate is the
+ * calculation. The file-name builders depend on RandomNumber, which draws from the shared Random
+ * that GetRandomChar also uses. IsDefaultDate is the
  * single rule for treating year 1 and year 1900 dates as empty, and both the DateTime extension
  * and AgeGetAgeYear route through it.
  */
@@ -87,15 +87,13 @@ namespace RENTENOR.Data
         }
 
         /// <summary>
-        /// Builds a new Random from the clock seed on each call and takes one value from it.
-        /// maxValue is exclusive, so (10000, 99999) yields 10000 to 99998. Calls that get the same
-        /// clock seed and range return the same number.
+        /// Takes one value from the shared Random.
+        /// maxValue is exclusive, so (10000, 99999) yields 10000 to 99998. Successive calls
+        /// continue one sequence.
         /// </summary>
         public static int RandomNumber(int minValue, int maxValue)
         {
-            int seed = Functions.RandomNumberGenerateSeed();
-            Random rd = new Random(seed);
-            return rd.Next(minValue, maxValue);
+            return RandomGen.Next(minValue, maxValue);
         }
 
         /// <summary>
@@ -229,14 +227,23 @@ namespace RENTENOR.Data
             string fileName = $"{tempPath}{index}.jpg";
             Image img = null;
 
+            System.IO.FileStream fs = null;
             try
             {
-                System.IO.FileStream fs = System.IO.File.Open(fileName, System.IO.FileMode.CreateNew, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite);
+                fs = System.IO.File.Open(fileName, System.IO.FileMode.CreateNew, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite);
                 fs.Write(blob, 0, blob.Length);
-                img = Image.FromStream(fs);
+                img = Image.FromStream(new System.IO.MemoryStream(blob));
             }
             catch {
 
+            }
+            finally
+            {
+                if (fs != null)
+                {
+                    fs.Dispose();
+                    try { System.IO.File.Delete(fileName); } catch { }
+                }
             }
             return img;
         }
