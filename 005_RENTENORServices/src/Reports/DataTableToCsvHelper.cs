@@ -35,7 +35,10 @@ namespace RENTENOR.Services.Reports
                 {
                     // Separators go only between cells, never after the last, and every line ends
                     // with the platform newline.
-                    sb.Append(FormatColumn(dr[k], columnMappingFormat[k]));
+                    var cell = FormatColumn(dr[k], columnMappingFormat[k]);
+                    if (columnMappingFormat[k] != FormatType.Money && !string.IsNullOrEmpty(seperator))
+                        cell = cell.Replace(seperator, " ");
+                    sb.Append(cell);
                     if (k < datatable.Columns.Count - 1)
                         sb.Append(seperator);
                 }
