@@ -149,8 +149,8 @@ namespace RENTENOR.Services.Reports
 
             criteria.PatientsFilterVisible = report.Options.PatientsFilterVisible;
             criteria.OtherFiltersVisible = report.Options.OtherFiltersVisible;
-            criteria.PatientsFilterVisible = report.Options.PatientsFilterEnabled;
-            criteria.OtherFiltersVisible = report.Options.OtherFiltersVisible;
+            criteria.PatientsFilterEnabled = report.Options.PatientsFilterEnabled;
+            criteria.OtherFiltersEnabled = report.Options.OtherFiltersEnabled;
             criteria.AllPatientsEnabled = report.Options.AllPatientsEnabled;
             criteria.AllPatientsVisible = report.Options.AllPatientsVisible;
             criteria.AllPatientsChecked = report.Options.AllPatientsChecked;
@@ -171,10 +171,11 @@ namespace RENTENOR.Services.Reports
 
             if (!string.IsNullOrEmpty(proposedPath))
             {
-                directoryPath = Path.GetDirectoryName(proposedPath);
+                var proposedDirectory = Path.GetDirectoryName(proposedPath);
 
-                if (Directory.Exists(directoryPath))
+                if (Directory.Exists(proposedDirectory))
                 {
+                    directoryPath = proposedDirectory;
                     var configSavePath = _configUsuarioService.Get(_usuarioId, ConfigUsuarioCategoria.DynamicReportDefaultSavePath);
 
                     if (configSavePath == null)
