@@ -59,7 +59,7 @@ namespace RENTENOR.Services
 
         public override Color ConvertIntToColor(int colorId)
         {
-            return Color.FromArgb(colorId);
+            return ColorTranslator.FromOle(colorId);
         }
     }
 }
