@@ -66,6 +66,7 @@ namespace RENTENOR.Tests
 
             var ledger = Assert.Single(GenericSingleton<LedgerDataProvider>.GetInstance().GetByConsultaId(consulta.Id));
             Assert.Equal(tipo.Id, ledger.ConceptoId);
+            Assert.Equal(ledger.Id, Assert.Single(ledger.CargoLineas).LedgerId);
 
             var carpeta = Path.Combine(Path.GetTempPath(), "cargos-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(carpeta);
@@ -86,6 +87,19 @@ namespace RENTENOR.Tests
             {
                 Directory.Delete(carpeta, true);
             }
+        }
+
+        [Fact]
+        public void LineaNuevaDeUnCargoSeGuarda()
+        {
+            var paciente = new PacienteDataProvider().Add(new Paciente { Nombre = "Carmen", Apellido = "Rivas", MedicoId = 1 });
+            var cargoId = Convert.ToInt32(Ejecutar("INSERT INTO TBL_CARGO (PACIENTEID, CARGO_TIPOID) VALUES (@P0, 1) RETURNING CARGOID", paciente.Id));
+
+            var cargo = cargo_data_provider.Instance.Get_Cargo(cargoId);
+            cargo.CargoLineas.Add(new CargoLinea { NoLinea = 1, ConceptoId = 1, BaseAmount = 100m, Total = 100m });
+
+            Assert.True(cargo_data_provider.Instance.Save_Cargo(cargo));
+            Assert.Single(cargo_data_provider.Instance.Get_Cargo(cargoId).CargoLineas);
         }
     }
 }

@@ -78,6 +78,22 @@ namespace RENTENOR.Tests
         }
 
         [Fact]
+        public void CargosPorDiaPonenDiciembreAntesQueEnero()
+        {
+            var medicoId = NuevoMedico();
+            var pacienteId = NuevoPaciente(medicoId);
+            var anio = DateTime.Today.Year;
+            foreach (var fecha in new[] { new DateTime(anio, 1, 2), new DateTime(anio - 1, 12, 31) })
+                Ejecutar("INSERT INTO TBL_LEDGER (PACIENTEID, CONCEPTOID, FECHA, DEBITO) VALUES (@P0, 1, @P1, 100)", pacienteId, fecha);
+
+            var dias = new CargosPorDiaDataSourceProvider()
+                .GetReportSource(medicoId, new DateTime(anio - 1, 12, 30), new DateTime(anio, 1, 3))
+                .ToList();
+
+            Assert.Equal(new[] { "Dic. 31", "Ene. 2" }, dias.Select(x => x.Day));
+        }
+
+        [Fact]
         public void TablaDeEnfermedadesCuentaLosDiagnosticosDelMedicoDeMasAMenos()
         {
             var medicoId = NuevoMedico();

@@ -56,6 +56,7 @@ namespace RENTENOR.Tests
             var fila = Assert.Single(ds.RP_PACIENTE.Cast<Data.DataSets.ds_reporte.RP_PACIENTERow>());
             Assert.Equal(paciente.Id, fila.PACIENTEID);
             Assert.Equal("Rosa", fila.NOMBRE);
+            Assert.Equal("Rosa Diaz", fila.NOMBREAPELLIDOS);
             var hija = Assert.Single(fila.GetRP_PACIENTE_INCAPACIDADRows());
             Assert.Equal("REP-" + paciente.Id, hija.FOLIO);
             Assert.Equal(new DateTime(2026, 1, 9), hija.FECHAFINAL.Date);
@@ -139,6 +140,20 @@ namespace RENTENOR.Tests
             Assert.Equal(70.5m, leido.Minimo);
             Assert.Contains(proveedor.GetAllTallas(1.97m, "F"), p => p.Id == agregado.Id);
             Assert.DoesNotContain(proveedor.GetAllTallas(1.97m, "M"), p => p.Id == agregado.Id);
+        }
+
+        [Fact]
+        public void CategoriaYListaDeLaboratorioSeAgreganYSeLeen()
+        {
+            var nombre = "Categoria " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+            var categoria = new LaboratorioCategoriaDataProvider().Add(new LaboratorioCategoria { Categoria = nombre });
+
+            Assert.True(categoria.Id > 0);
+            Assert.Equal(nombre, new LaboratorioCategoriaDataProvider().Get(categoria.Id).Categoria);
+
+            var lista = new LaboratorioListaDataProvider().Add(new LaboratorioLista { Categoria = categoria, Laboratorio = new Laboratorio { Id = 1 } });
+            Assert.Equal(categoria.Id, new LaboratorioListaDataProvider().Get(lista.Id).Categoria.Id);
         }
 
         [Fact]

@@ -344,6 +344,18 @@ namespace RENTENOR.Tests
         }
 
         [Fact]
+        public void TrasUnRespaldoRestaurarSigueInactivoSinArchivo()
+        {
+            using (var ctrl = new CtrlRespaldos())
+            {
+                Llamar(ctrl, "BgWorkerBackUpRunWorkerCompleted", ctrl, new RunWorkerCompletedEventArgs(null, null, false));
+
+                Assert.False(Campo<Control>(ctrl, "btn_RestoreExecute").Enabled);
+                Assert.True(Campo<Control>(ctrl, "btn_RespaldoExecute").Enabled);
+            }
+        }
+
+        [Fact]
         public void UnMedicoAgregadoEnCtrlUsuariosLoEncuentraMedicoService()
         {
             var medicoNo = Unico("M");

@@ -1,8 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using FirebirdSql.Data.FirebirdClient;
 using RENTENOR.Core.Entities;
 using RENTENOR.Data;
@@ -106,6 +108,17 @@ namespace RENTENOR.Tests
             Assert.Equal("Puebla", leido.Ciudad);
             Assert.Equal("2221234567", leido.TelefonoCasa);
             Assert.Equal(new DateTime(1980, 3, 14), leido.FechaDeNacimiento.Date);
+        }
+
+        [Fact]
+        public void PacienteNuevoSinFechaDeNacimientoLaTieneVacia()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+
+            var paciente = new PacienteDataProvider().Add(new Paciente { Nombre = "Eva", Apellido = "Luna", MedicoId = medicoId });
+
+            Assert.True(Functions.IsDefaultDate(_pacienteService.Get(paciente.Id).FechaDeNacimiento));
         }
 
         [Fact]
@@ -220,6 +233,29 @@ namespace RENTENOR.Tests
             var enfermedad = Assert.Single(leido.Antecedentes.HeredoFamiliar.Enfermedades);
             Assert.Equal("Diabetes", enfermedad.Enfermedad);
             Assert.Equal("Madre", enfermedad.Familiar);
+        }
+
+        [Fact]
+        public void PesoAlNacerSeGuardaConComaDecimalEnLaCultura()
+        {
+            int usuarioId;
+            var medicoId = NuevoMedico(out usuarioId);
+            var id = Registrar(medicoId, NumeroUnico("N-"), "Nora", "Vidal").Id;
+            var paciente = _pacienteService.Get(id);
+            paciente.HistoriaBasica.Antecedentes.Perinatales.PesoAlNacer = 3.25m;
+
+            var cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                _pacienteService.Save(paciente);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+
+            Assert.Equal(3.25m, _pacienteService.Get(id).HistoriaBasica.Antecedentes.Perinatales.PesoAlNacer);
         }
 
         [Fact]

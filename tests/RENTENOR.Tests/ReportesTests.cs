@@ -83,7 +83,7 @@ namespace RENTENOR.Tests
         {
             var medicoId = NuevoMedico();
             var pacienteId = NuevoPaciente(medicoId, "G-" + medicoId);
-            Ejecutar("INSERT INTO TBL_CONSULTA (MEDICOID, PACIENTEID, FECHADECONSULTA, DIAGNOSTICO) VALUES (@P0, @P1, @P2, 'Faringitis') RETURNING CONSULTAID", medicoId, pacienteId, DateTime.Today.AddHours(9));
+            Ejecutar("INSERT INTO TBL_CONSULTA (MEDICOID, PACIENTEID, FECHADECONSULTA, DIAGNOSTICO) VALUES (@P0, @P1, @P2, 'Faringitis; aguda') RETURNING CONSULTAID", medicoId, pacienteId, DateTime.Today.AddHours(9));
 
             var carpeta = Path.Combine(Path.GetTempPath(), "reportes-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(carpeta);
@@ -104,6 +104,7 @@ namespace RENTENOR.Tests
                 Assert.Equal("CONSULTAID;EXPEDIENTENO;FECHA", string.Join(";", lineas[0].Split(';').Take(3)));
                 Assert.Equal(10, lineas[0].Split(';').Length);
                 Assert.Contains(lineas.Skip(1), x => x.Contains(";G-" + medicoId + ";") && x.Contains("Faringitis"));
+                Assert.Equal(10, lineas.Single(x => x.Contains(";G-" + medicoId + ";")).Split(';').Length);
             }
             finally
             {
