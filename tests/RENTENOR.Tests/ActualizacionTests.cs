@@ -8,7 +8,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 22: la migracion de los expedientes de la version anterior (FrmUpgradeWizard).
+    // La migracion de los expedientes de la version anterior (FrmUpgradeWizard).
     public class ActualizacionTests
     {
         // La version 5 esta junto a la carpeta de la aplicacion (aqui la de las pruebas) y su base es

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 15: la agenda (FrmAgenda) lee y guarda las citas por AgendaService, con el paciente de cada una.
+    // La agenda (FrmAgenda) lee y guarda las citas por AgendaService, con el paciente de cada una.
     public class AgendaTests
     {
         public AgendaTests()

@@ -9,7 +9,7 @@ using Enums = RENTENOR.Core.Enums;
 
 namespace RENTENOR.Tests
 {
-    // Issue 4: los proveedores reales contra una base creada con el esquema que se distribuye.
+    // Los proveedores reales contra una base creada con el esquema que se distribuye.
     public class BaseDeDatosTests
     {
         public BaseDeDatosTests()

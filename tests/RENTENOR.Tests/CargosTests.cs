@@ -15,7 +15,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 24: un cargo lleva su tipo (LK_CARGO_TIPO) y su línea el concepto (LK_CARGO_CONCEPTO).
+    // Un cargo lleva su tipo (LK_CARGO_TIPO) y su línea el concepto (LK_CARGO_CONCEPTO).
     public class CargosTests
     {
         public CargosTests()

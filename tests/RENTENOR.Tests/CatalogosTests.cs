@@ -12,7 +12,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 25: los catalogos que ninguna pantalla llena (CIE, peso ideal, ...) vienen con filas en el esquema.
+    // Los catalogos que ninguna pantalla llena (CIE, peso ideal, ...) vienen con filas en el esquema.
     public class CatalogosTests
     {
         private readonly ConsultaBasicaService _consultaBasicaService = new ConsultaBasicaService();

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 13: la consulta (sus pestañas), la receta y el resumen de la consulta.
+    // La consulta (sus pestañas), la receta y el resumen de la consulta.
     public class ConsultasTests
     {
         private readonly ConsultaBasicaService _consultaBasicaService = new ConsultaBasicaService();

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 16: los widgets del dashboard del médico.
+    // Los widgets del dashboard del médico.
     public class DashboardTests
     {
         public DashboardTests()

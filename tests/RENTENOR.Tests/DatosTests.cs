@@ -11,7 +11,7 @@ using Enums = RENTENOR.Core.Enums;
 
 namespace RENTENOR.Tests
 {
-    // Issue 3: la parte de datos (004) completa; el ds_reporte tipado y los proveedores que faltaban.
+    // La parte de datos (004): el ds_reporte tipado y los proveedores.
     public class DatosTests
     {
         public DatosTests()

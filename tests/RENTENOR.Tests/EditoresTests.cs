@@ -9,7 +9,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 26: lo que el usuario del expediente ve y alcanza; aquí, la lista de alergias de la pestaña Alergias.
+    // Lo que el usuario del expediente ve y alcanza; aquí, la lista de alergias de la pestaña Alergias.
     public class EditoresTests
     {
         private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;

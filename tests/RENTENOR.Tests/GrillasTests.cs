@@ -20,7 +20,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 21: las grillas de los listados, la busqueda de asistentes, los documentos y el vademecum.
+    // Las grillas de los listados, la busqueda de asistentes, los documentos y el vademecum.
     public class GrillasTests
     {
         private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;

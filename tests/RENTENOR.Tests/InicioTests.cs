@@ -14,7 +14,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 10: el arranque del programa principal (asistente de primer uso, entrada) y la activacion.
+    // El arranque del programa principal (asistente de primer uso, entrada) y la activacion.
     public class InicioTests
     {
         public InicioTests()

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 18: los listados (Herramientas › Administrar Listados) sobre ListadoService.
+    // Los listados (Herramientas › Administrar Listados) sobre ListadoService.
     public class ListadoTests
     {
         private readonly ListadoService _listadoService = new ListadoService();

@@ -20,7 +20,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issues 8 y 9: la herramienta de configuración (Configuracion.exe) por el código de sus ventanas.
+    // La herramienta de configuración (Configuracion.exe) por el código de sus ventanas.
     public class ManagerTests
     {
         private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;
@@ -143,7 +143,7 @@ namespace RENTENOR.Tests
             Assert.False(abrioConfiguracion);
         }
 
-        // Issue 23: "Salir" y cerrar la ventana recorren la salida una vez, con una sola pregunta
+        // "Salir" y cerrar la ventana recorren la salida una vez, con una sola pregunta
         // cuando quedan cambios sin guardar, y el programa termina.
         [Fact]
         public void SalirYCerrarLaVentanaTerminanConUnaSolaPregunta()

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 14: el perfil del médico, sus asistentes y sus permisos, los números de expediente y el consultorio.
+    // El perfil del médico, sus asistentes y sus permisos, los números de expediente y el consultorio.
     public class MedicosTests
     {
         public MedicosTests()

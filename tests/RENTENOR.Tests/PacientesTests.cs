@@ -16,7 +16,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issues 11 y 12: los expedientes de pacientes (alta, busqueda, datos, baja) y sus pestanas.
+    // Los expedientes de pacientes (alta, busqueda, datos, baja) y sus pestanas.
     public class PacientesTests
     {
         private readonly PacienteService _pacienteService = new PacienteService();

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 17: el centro de reportes (los reportes de DevExpressReportService y la exportación CSV).
+    // El centro de reportes (los reportes de DevExpressReportService y la exportación CSV).
     public class ReportesTests
     {
         public ReportesTests()

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 5: la parte de servicios (005) completa; los servicios que crean los dos programas.
+    // La parte de servicios (005): los servicios que crean los dos programas.
     public class ServiciosTests
     {
         public ServiciosTests()

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 31: los textos que el usuario debe leer se ven enteros.
+    // Los textos que el usuario debe leer se ven enteros.
     public class TextosTests
     {
         public TextosTests()

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace RENTENOR.Tests
 {
-    // Issue 30: cada ventana que el programa abre en su área MDI la llena, aunque ninguna otra esté maximizada.
+    // Cada ventana que el programa abre en su área MDI la llena, aunque ninguna otra esté maximizada.
     public class VentanasTests
     {
         public VentanasTests()
