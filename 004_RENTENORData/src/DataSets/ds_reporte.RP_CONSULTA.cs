@@ -1,16 +1,103 @@
+/*
+ * The RP_CONSULTA table of the typed DataSet ds_reporte (consultations): its typed DataTable, its
+ * typed row and its row-change event and delegate.
+ */
 #pragma warning disable 1591
 
 namespace RENTENOR.Data.DataSets {
     
-
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
+    
     public partial class ds_reporte : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class RP_CONSULTADataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnCONSULTAID;
+
+            private global::System.Data.DataColumn columnPACIENTEID;
+
+            private global::System.Data.DataColumn columnMEDICOID;
+
+            private global::System.Data.DataColumn columnFECHADECONSULTA;
+
+            private global::System.Data.DataColumn columnMOTIVOCONSULTA;
+
+            private global::System.Data.DataColumn columnPESO;
+
+            private global::System.Data.DataColumn columnPESOREGULAR;
+
+            private global::System.Data.DataColumn columnPESOIDEAL;
+
+            private global::System.Data.DataColumn columnTALLA;
+
+            private global::System.Data.DataColumn columnPRESIONSISTOLICA;
+
+            private global::System.Data.DataColumn columnPRESIONDIASTOLICA;
+
+            private global::System.Data.DataColumn columnPULSO;
+
+            private global::System.Data.DataColumn columnTEMPERATURA;
+
+            private global::System.Data.DataColumn columnFRECUENCIARESPIRATORIA;
+
+            private global::System.Data.DataColumn columnFRECUENCIACARDIACA;
+
+            private global::System.Data.DataColumn columnSOMATOMETRIA;
+
+            private global::System.Data.DataColumn columnSINTOMAS;
+
+            private global::System.Data.DataColumn columnESTUDIOSDELABORATORIO;
+
+            private global::System.Data.DataColumn columnDIAGNOSTICO;
+
+            private global::System.Data.DataColumn columnAPARATOSYSISTEMAS;
+
+            private global::System.Data.DataColumn columnEXPLORACIONFISICA;
+
+            private global::System.Data.DataColumn columnTERAPEUTICA;
+
+            private global::System.Data.DataColumn columnTRATAMIENTO;
+
+            private global::System.Data.DataColumn columnOBSERVACIONES;
+
+            private global::System.Data.DataColumn columnNOTAS;
+
+            private global::System.Data.DataColumn columnFECHADECREACION;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_CONSULTADataTable() {
+                this.TableName = "RP_CONSULTA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RP_CONSULTADataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected RP_CONSULTADataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CONSULTAIDColumn {
                 get {
@@ -490,117 +577,745 @@ namespace RENTENOR.Data.DataSets {
                 return type;
             }
         }
-        
+
         /// <summary>
-        ///Represents the strongly named DataTable class.
+        ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class RP_PACIENTE_INCAPACIDADDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-            
-            private global::System.Data.DataColumn columnINCAPACIDADID;
-            
-            private global::System.Data.DataColumn columnPACIENTEID;
-            
-            private global::System.Data.DataColumn columnMEDICOID;
+        public partial class RP_CONSULTARow : global::System.Data.DataRow {
 
-            private global::System.Data.DataColumn columnFOLIO;
+            private RP_CONSULTADataTable tableRP_CONSULTA;
 
-            private global::System.Data.DataColumn columnFECHAINICIAL;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RP_CONSULTARow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRP_CONSULTA = ((RP_CONSULTADataTable)(this.Table));
+            }
 
-            private global::System.Data.DataColumn columnFECHAFINAL;
-            
-            private global::System.Data.DataColumn columnNOTAS;
-            
-            private global::System.Data.DataColumn columnFECHADECREACION;
-            
-            private global::System.Data.DataColumn columnISDELETED;
-            
-            private RP_PACIENTE_INCAPACIDADRowChangeEventHandler rP_PACIENTE_INCAPACIDADRowChangeEvent;
-            
-            private RP_PACIENTE_INCAPACIDADRowChangeEventHandler rP_PACIENTE_INCAPACIDADRowChangingEvent;
-            
-            private RP_PACIENTE_INCAPACIDADRowChangeEventHandler rP_PACIENTE_INCAPACIDADRowDeletedEvent;
-            
-            private RP_PACIENTE_INCAPACIDADRowChangeEventHandler rP_PACIENTE_INCAPACIDADRowDeletingEvent;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RP_PACIENTE_INCAPACIDADDataTable() {
-                this.TableName = "RP_PACIENTE_INCAPACIDAD";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal RP_PACIENTE_INCAPACIDADDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected RP_PACIENTE_INCAPACIDADDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn INCAPACIDADIDColumn {
+            public int CONSULTAID {
                 get {
-                    return this.columnINCAPACIDADID;
+                    try {
+                        return ((int)(this[this.tableRP_CONSULTA.CONSULTAIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CONSULTAID\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.CONSULTAIDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PACIENTEIDColumn {
+            public int PACIENTEID {
                 get {
-                    return this.columnPACIENTEID;
+                    try {
+                        return ((int)(this[this.tableRP_CONSULTA.PACIENTEIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PACIENTEID\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.PACIENTEIDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MEDICOIDColumn {
+            public int MEDICOID {
                 get {
-                    return this.columnMEDICOID;
+                    try {
+                        return ((int)(this[this.tableRP_CONSULTA.MEDICOIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MEDICOID\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.MEDICOIDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn FOLIOColumn {
+            public System.DateTime FECHADECONSULTA {
                 get {
-                    return this.columnFOLIO;
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRP_CONSULTA.FECHADECONSULTAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FECHADECONSULTA\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.FECHADECONSULTAColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn FECHAINICIALColumn {
+            public string MOTIVOCONSULTA {
                 get {
-                    return this.columnFECHAINICIAL;
+                    try {
+                        return ((string)(this[this.tableRP_CONSULTA.MOTIVOCONSULTAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MOTIVOCONSULTA\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.MOTIVOCONSULTAColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn FECHAFINALColumn {
+            public decimal PESO {
                 get {
-                    return this.columnFECHAFINAL;
+                    try {
+                        return ((decimal)(this[this.tableRP_CONSULTA.PESOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PESO\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.PESOColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn NOTASColumn {
+            public decimal PESOREGULAR {
                 get {
-                    return this.columnNOTAS;
+                    try {
+                        return ((decimal)(this[this.tableRP_CONSULTA.PESOREGULARColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PESOREGULAR\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.PESOREGULARColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PESOIDEAL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableRP_CONSULTA.PESOIDEALColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PESOIDEAL\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.PESOIDEALColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TALLA {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableRP_CONSULTA.TALLAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TALLA\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.TALLAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PRESIONSISTOLICA {
+                get {
+                    try {
+                        return ((int)(this[this.tableRP_CONSULTA.PRESIONSISTOLICAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PRESIONSISTOLICA\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.PRESIONSISTOLICAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PRESIONDIASTOLICA {
+                get {
+                    try {
+                        return ((int)(this[this.tableRP_CONSULTA.PRESIONDIASTOLICAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PRESIONDIASTOLICA\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.PRESIONDIASTOLICAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PULSO {
+                get {
+                    try {
+                        return ((int)(this[this.tableRP_CONSULTA.PULSOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PULSO\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.PULSOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TEMPERATURA {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableRP_CONSULTA.TEMPERATURAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TEMPERATURA\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.TEMPERATURAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FRECUENCIARESPIRATORIA {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableRP_CONSULTA.FRECUENCIARESPIRATORIAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FRECUENCIARESPIRATORIA\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.FRECUENCIARESPIRATORIAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FRECUENCIACARDIACA {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableRP_CONSULTA.FRECUENCIACARDIACAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FRECUENCIACARDIACA\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.FRECUENCIACARDIACAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SOMATOMETRIA {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_CONSULTA.SOMATOMETRIAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SOMATOMETRIA\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.SOMATOMETRIAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SINTOMAS {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_CONSULTA.SINTOMASColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SINTOMAS\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.SINTOMASColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ESTUDIOSDELABORATORIO {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_CONSULTA.ESTUDIOSDELABORATORIOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ESTUDIOSDELABORATORIO\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.ESTUDIOSDELABORATORIOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DIAGNOSTICO {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_CONSULTA.DIAGNOSTICOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DIAGNOSTICO\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.DIAGNOSTICOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string APARATOSYSISTEMAS {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_CONSULTA.APARATOSYSISTEMASColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'APARATOSYSISTEMAS\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.APARATOSYSISTEMASColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string EXPLORACIONFISICA {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_CONSULTA.EXPLORACIONFISICAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'EXPLORACIONFISICA\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.EXPLORACIONFISICAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TERAPEUTICA {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_CONSULTA.TERAPEUTICAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TERAPEUTICA\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.TERAPEUTICAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TRATAMIENTO {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_CONSULTA.TRATAMIENTOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TRATAMIENTO\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.TRATAMIENTOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OBSERVACIONES {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_CONSULTA.OBSERVACIONESColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OBSERVACIONES\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.OBSERVACIONESColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NOTAS {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_CONSULTA.NOTASColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NOTAS\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.NOTASColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime FECHADECREACION {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableRP_CONSULTA.FECHADECREACIONColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FECHADECREACION\' in table \'RP_CONSULTA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_CONSULTA.FECHADECREACIONColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_PACIENTERow RP_PACIENTERow {
+                get {
+                    return ((RP_PACIENTERow)(this.GetParentRow(this.Table.ParentRelations["RP_PACIENTE_RP_CONSULTA"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["RP_PACIENTE_RP_CONSULTA"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_MEDICORow RP_MEDICORow {
+                get {
+                    return ((RP_MEDICORow)(this.GetParentRow(this.Table.ParentRelations["RP_MEDICO_RP_CONSULTA"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["RP_MEDICO_RP_CONSULTA"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_CARGO_ESTADORow RP_CARGO_ESTADORowParent {
+                get {
+                    return ((RP_CARGO_ESTADORow)(this.GetParentRow(this.Table.ParentRelations["RP_CARGO_ESTADO_RP_CONSULTA"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["RP_CARGO_ESTADO_RP_CONSULTA"]);
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCONSULTAIDNull() {
+                return this.IsNull(this.tableRP_CONSULTA.CONSULTAIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCONSULTAIDNull() {
+                this[this.tableRP_CONSULTA.CONSULTAIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPACIENTEIDNull() {
+                return this.IsNull(this.tableRP_CONSULTA.PACIENTEIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPACIENTEIDNull() {
+                this[this.tableRP_CONSULTA.PACIENTEIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMEDICOIDNull() {
+                return this.IsNull(this.tableRP_CONSULTA.MEDICOIDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMEDICOIDNull() {
+                this[this.tableRP_CONSULTA.MEDICOIDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFECHADECONSULTANull() {
+                return this.IsNull(this.tableRP_CONSULTA.FECHADECONSULTAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFECHADECONSULTANull() {
+                this[this.tableRP_CONSULTA.FECHADECONSULTAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMOTIVOCONSULTANull() {
+                return this.IsNull(this.tableRP_CONSULTA.MOTIVOCONSULTAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMOTIVOCONSULTANull() {
+                this[this.tableRP_CONSULTA.MOTIVOCONSULTAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPESONull() {
+                return this.IsNull(this.tableRP_CONSULTA.PESOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPESONull() {
+                this[this.tableRP_CONSULTA.PESOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPESOREGULARNull() {
+                return this.IsNull(this.tableRP_CONSULTA.PESOREGULARColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPESOREGULARNull() {
+                this[this.tableRP_CONSULTA.PESOREGULARColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPESOIDEALNull() {
+                return this.IsNull(this.tableRP_CONSULTA.PESOIDEALColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPESOIDEALNull() {
+                this[this.tableRP_CONSULTA.PESOIDEALColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTALLANull() {
+                return this.IsNull(this.tableRP_CONSULTA.TALLAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTALLANull() {
+                this[this.tableRP_CONSULTA.TALLAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPRESIONSISTOLICANull() {
+                return this.IsNull(this.tableRP_CONSULTA.PRESIONSISTOLICAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPRESIONSISTOLICANull() {
+                this[this.tableRP_CONSULTA.PRESIONSISTOLICAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPRESIONDIASTOLICANull() {
+                return this.IsNull(this.tableRP_CONSULTA.PRESIONDIASTOLICAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPRESIONDIASTOLICANull() {
+                this[this.tableRP_CONSULTA.PRESIONDIASTOLICAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPULSONull() {
+                return this.IsNull(this.tableRP_CONSULTA.PULSOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPULSONull() {
+                this[this.tableRP_CONSULTA.PULSOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTEMPERATURANull() {
+                return this.IsNull(this.tableRP_CONSULTA.TEMPERATURAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTEMPERATURANull() {
+                this[this.tableRP_CONSULTA.TEMPERATURAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFRECUENCIARESPIRATORIANull() {
+                return this.IsNull(this.tableRP_CONSULTA.FRECUENCIARESPIRATORIAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFRECUENCIARESPIRATORIANull() {
+                this[this.tableRP_CONSULTA.FRECUENCIARESPIRATORIAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFRECUENCIACARDIACANull() {
+                return this.IsNull(this.tableRP_CONSULTA.FRECUENCIACARDIACAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFRECUENCIACARDIACANull() {
+                this[this.tableRP_CONSULTA.FRECUENCIACARDIACAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSOMATOMETRIANull() {
+                return this.IsNull(this.tableRP_CONSULTA.SOMATOMETRIAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSOMATOMETRIANull() {
+                this[this.tableRP_CONSULTA.SOMATOMETRIAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSINTOMASNull() {
+                return this.IsNull(this.tableRP_CONSULTA.SINTOMASColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSINTOMASNull() {
+                this[this.tableRP_CONSULTA.SINTOMASColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsESTUDIOSDELABORATORIONull() {
+                return this.IsNull(this.tableRP_CONSULTA.ESTUDIOSDELABORATORIOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetESTUDIOSDELABORATORIONull() {
+                this[this.tableRP_CONSULTA.ESTUDIOSDELABORATORIOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDIAGNOSTICONull() {
+                return this.IsNull(this.tableRP_CONSULTA.DIAGNOSTICOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDIAGNOSTICONull() {
+                this[this.tableRP_CONSULTA.DIAGNOSTICOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAPARATOSYSISTEMASNull() {
+                return this.IsNull(this.tableRP_CONSULTA.APARATOSYSISTEMASColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAPARATOSYSISTEMASNull() {
+                this[this.tableRP_CONSULTA.APARATOSYSISTEMASColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsEXPLORACIONFISICANull() {
+                return this.IsNull(this.tableRP_CONSULTA.EXPLORACIONFISICAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetEXPLORACIONFISICANull() {
+                this[this.tableRP_CONSULTA.EXPLORACIONFISICAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTERAPEUTICANull() {
+                return this.IsNull(this.tableRP_CONSULTA.TERAPEUTICAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTERAPEUTICANull() {
+                this[this.tableRP_CONSULTA.TERAPEUTICAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTRATAMIENTONull() {
+                return this.IsNull(this.tableRP_CONSULTA.TRATAMIENTOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTRATAMIENTONull() {
+                this[this.tableRP_CONSULTA.TRATAMIENTOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsOBSERVACIONESNull() {
+                return this.IsNull(this.tableRP_CONSULTA.OBSERVACIONESColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetOBSERVACIONESNull() {
+                this[this.tableRP_CONSULTA.OBSERVACIONESColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNOTASNull() {
+                return this.IsNull(this.tableRP_CONSULTA.NOTASColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNOTASNull() {
+                this[this.tableRP_CONSULTA.NOTASColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFECHADECREACIONNull() {
+                return this.IsNull(this.tableRP_CONSULTA.FECHADECREACIONColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFECHADECREACIONNull() {
+                this[this.tableRP_CONSULTA.FECHADECREACIONColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_CARGORow[] GetRP_CARGORows() {
+                if ((this.Table.ChildRelations["RP_CONSULTA_RP_CARGO"] == null)) {
+                    return new RP_CARGORow[0];
+                }
+                else {
+                    return ((RP_CARGORow[])(base.GetChildRows(this.Table.ChildRelations["RP_CONSULTA_RP_CARGO"])));
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents the row-change event of RP_CONSULTA.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void RP_CONSULTARowChangeEventHandler(object sender, RP_CONSULTARowChangeEvent e);
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class RP_CONSULTARowChangeEvent : global::System.EventArgs {
+
+            private RP_CONSULTARow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_CONSULTARowChangeEvent(RP_CONSULTARow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_CONSULTARow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }

@@ -1,238 +1,462 @@
+/*
+ * The RP_CONSULTORIO table of the typed DataSet ds_reporte (the doctor's office): its typed
+ * DataTable, its typed row and its row-change event and delegate.
+ */
 #pragma warning disable 1591
 
 namespace RENTENOR.Data.DataSets {
     
     
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
     public partial class ds_reporte : global::System.Data.DataSet {
         /// <summary>
-        ///Represents strongly named DataRow class.
+        ///Represents the strongly named DataTable class.
         ///</summary>
-        public partial class RP_MEDICORow : global::System.Data.DataRow {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class RP_CONSULTORIODataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnCONSULTORIOID;
+
+            private global::System.Data.DataColumn columnNOMBRE;
+
+            private global::System.Data.DataColumn columnDESCRIPCION;
+
+            private global::System.Data.DataColumn columnDIRECCION1;
+
+            private global::System.Data.DataColumn columnDIRECCION2;
+
+            private global::System.Data.DataColumn columnCOLONIA;
+
+            private global::System.Data.DataColumn columnDELEGACION;
+
+            private global::System.Data.DataColumn columnCIUDAD;
+
+            private global::System.Data.DataColumn columnESTADO;
+
+            private global::System.Data.DataColumn columnCODIGOPOSTAL;
+
+            private global::System.Data.DataColumn columnTELEFONO1;
+
+            private global::System.Data.DataColumn columnTELEFONO2;
+
+            private global::System.Data.DataColumn columnTELEFONO3;
+
+            private global::System.Data.DataColumn columnTELEFONO4;
+
+            private global::System.Data.DataColumn columnRFC;
+
+            private global::System.Data.DataColumn columnOBSERVACIONES;
+
+            private global::System.Data.DataColumn columnSITIOWEB;
+
+            private global::System.Data.DataColumn columnEMAIL;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDIRECCIONNull() {
-                return this.IsNull(this.tableRP_MEDICO.DIRECCIONColumn);
+            public RP_CONSULTORIODataTable() {
+                this.TableName = "RP_CONSULTORIO";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
             }
-            
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDIRECCIONNull() {
-                this[this.tableRP_MEDICO.DIRECCIONColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCIUDADNull() {
-                return this.IsNull(this.tableRP_MEDICO.CIUDADColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCIUDADNull() {
-                this[this.tableRP_MEDICO.CIUDADColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCOLONIANull() {
-                return this.IsNull(this.tableRP_MEDICO.COLONIAColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCOLONIANull() {
-                this[this.tableRP_MEDICO.COLONIAColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDELEGACIONNull() {
-                return this.IsNull(this.tableRP_MEDICO.DELEGACIONColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDELEGACIONNull() {
-                this[this.tableRP_MEDICO.DELEGACIONColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsESTADONull() {
-                return this.IsNull(this.tableRP_MEDICO.ESTADOColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetESTADONull() {
-                this[this.tableRP_MEDICO.ESTADOColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCODIGOPOSTALNull() {
-                return this.IsNull(this.tableRP_MEDICO.CODIGOPOSTALColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCODIGOPOSTALNull() {
-                this[this.tableRP_MEDICO.CODIGOPOSTALColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTELEFONODOMICILIONull() {
-                return this.IsNull(this.tableRP_MEDICO.TELEFONODOMICILIOColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTELEFONODOMICILIONull() {
-                this[this.tableRP_MEDICO.TELEFONODOMICILIOColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTELEFONOOFICINANull() {
-                return this.IsNull(this.tableRP_MEDICO.TELEFONOOFICINAColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTELEFONOOFICINANull() {
-                this[this.tableRP_MEDICO.TELEFONOOFICINAColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTELEFONOMOVILNull() {
-                return this.IsNull(this.tableRP_MEDICO.TELEFONOMOVILColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTELEFONOMOVILNull() {
-                this[this.tableRP_MEDICO.TELEFONOMOVILColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTELEFONOEXTRANull() {
-                return this.IsNull(this.tableRP_MEDICO.TELEFONOEXTRAColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetTELEFONOEXTRANull() {
-                this[this.tableRP_MEDICO.TELEFONOEXTRAColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEMAILNull() {
-                return this.IsNull(this.tableRP_MEDICO.EMAILColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEMAILNull() {
-                this[this.tableRP_MEDICO.EMAILColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsESPECIALIDADNull() {
-                return this.IsNull(this.tableRP_MEDICO.ESPECIALIDADColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetESPECIALIDADNull() {
-                this[this.tableRP_MEDICO.ESPECIALIDADColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCEDULAPROFESIONALNull() {
-                return this.IsNull(this.tableRP_MEDICO.CEDULAPROFESIONALColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCEDULAPROFESIONALNull() {
-                this[this.tableRP_MEDICO.CEDULAPROFESIONALColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsFOTOGRAFIANull() {
-                return this.IsNull(this.tableRP_MEDICO.FOTOGRAFIAColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetFOTOGRAFIANull() {
-                this[this.tableRP_MEDICO.FOTOGRAFIAColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEXTRA1Null() {
-                return this.IsNull(this.tableRP_MEDICO.EXTRA1Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEXTRA1Null() {
-                this[this.tableRP_MEDICO.EXTRA1Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEXTRA2Null() {
-                return this.IsNull(this.tableRP_MEDICO.EXTRA2Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEXTRA2Null() {
-                this[this.tableRP_MEDICO.EXTRA2Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsEXTRA3Null() {
-                return this.IsNull(this.tableRP_MEDICO.EXTRA3Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetEXTRA3Null() {
-                this[this.tableRP_MEDICO.EXTRA3Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNOTASNull() {
-                return this.IsNull(this.tableRP_MEDICO.NOTASColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetNOTASNull() {
-                this[this.tableRP_MEDICO.NOTASColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCONSULTORIOIDNull() {
-                return this.IsNull(this.tableRP_MEDICO.CONSULTORIOIDColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCONSULTORIOIDNull() {
-                this[this.tableRP_MEDICO.CONSULTORIOIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsFECHADECREACIONNull() {
-                return this.IsNull(this.tableRP_MEDICO.FECHADECREACIONColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetFECHADECREACIONNull() {
-                this[this.tableRP_MEDICO.FECHADECREACIONColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RP_CONSULTARow[] GetRP_CONSULTARows() {
-                if ((this.Table.ChildRelations["RP_MEDICO_RP_CONSULTA"] == null)) {
-                    return new RP_CONSULTARow[0];
+            internal RP_CONSULTORIODataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
                 }
-                else {
-                    return ((RP_CONSULTARow[])(base.GetChildRows(this.Table.ChildRelations["RP_MEDICO_RP_CONSULTA"])));
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected RP_CONSULTORIODataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CONSULTORIOIDColumn {
+                get {
+                    return this.columnCONSULTORIOID;
                 }
             }
-            
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RP_PACIENTERow[] GetRP_PACIENTERows() {
-                if ((this.Table.ChildRelations["RP_MEDICO_RP_PACIENTE"] == null)) {
-                    return new RP_PACIENTERow[0];
+            public global::System.Data.DataColumn NOMBREColumn {
+                get {
+                    return this.columnNOMBRE;
                 }
-                else {
-                    return ((RP_PACIENTERow[])(base.GetChildRows(this.Table.ChildRelations["RP_MEDICO_RP_PACIENTE"])));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESCRIPCIONColumn {
+                get {
+                    return this.columnDESCRIPCION;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DIRECCION1Column {
+                get {
+                    return this.columnDIRECCION1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DIRECCION2Column {
+                get {
+                    return this.columnDIRECCION2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COLONIAColumn {
+                get {
+                    return this.columnCOLONIA;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DELEGACIONColumn {
+                get {
+                    return this.columnDELEGACION;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CIUDADColumn {
+                get {
+                    return this.columnCIUDAD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ESTADOColumn {
+                get {
+                    return this.columnESTADO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CODIGOPOSTALColumn {
+                get {
+                    return this.columnCODIGOPOSTAL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TELEFONO1Column {
+                get {
+                    return this.columnTELEFONO1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TELEFONO2Column {
+                get {
+                    return this.columnTELEFONO2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TELEFONO3Column {
+                get {
+                    return this.columnTELEFONO3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TELEFONO4Column {
+                get {
+                    return this.columnTELEFONO4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RFCColumn {
+                get {
+                    return this.columnRFC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OBSERVACIONESColumn {
+                get {
+                    return this.columnOBSERVACIONES;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SITIOWEBColumn {
+                get {
+                    return this.columnSITIOWEB;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EMAILColumn {
+                get {
+                    return this.columnEMAIL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_CONSULTORIORow this[int index] {
+                get {
+                    return ((RP_CONSULTORIORow)(this.Rows[index]));
+                }
+            }
+
+            public event RP_CONSULTORIORowChangeEventHandler RP_CONSULTORIORowChanging;
+
+            public event RP_CONSULTORIORowChangeEventHandler RP_CONSULTORIORowChanged;
+
+            public event RP_CONSULTORIORowChangeEventHandler RP_CONSULTORIORowDeleting;
+
+            public event RP_CONSULTORIORowChangeEventHandler RP_CONSULTORIORowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddRP_CONSULTORIORow(RP_CONSULTORIORow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_CONSULTORIORow AddRP_CONSULTORIORow(int CONSULTORIOID, string NOMBRE, string DESCRIPCION, string DIRECCION1, string DIRECCION2, string COLONIA, string DELEGACION, string CIUDAD, string ESTADO, string CODIGOPOSTAL, string TELEFONO1, string TELEFONO2, string TELEFONO3, string TELEFONO4, string RFC, string OBSERVACIONES, string SITIOWEB, string EMAIL) {
+                RP_CONSULTORIORow rowRP_CONSULTORIORow = ((RP_CONSULTORIORow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        CONSULTORIOID,
+                        NOMBRE,
+                        DESCRIPCION,
+                        DIRECCION1,
+                        DIRECCION2,
+                        COLONIA,
+                        DELEGACION,
+                        CIUDAD,
+                        ESTADO,
+                        CODIGOPOSTAL,
+                        TELEFONO1,
+                        TELEFONO2,
+                        TELEFONO3,
+                        TELEFONO4,
+                        RFC,
+                        OBSERVACIONES,
+                        SITIOWEB,
+                        EMAIL};
+                rowRP_CONSULTORIORow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowRP_CONSULTORIORow);
+                return rowRP_CONSULTORIORow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                RP_CONSULTORIODataTable cln = ((RP_CONSULTORIODataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new RP_CONSULTORIODataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCONSULTORIOID = base.Columns["CONSULTORIOID"];
+                this.columnNOMBRE = base.Columns["NOMBRE"];
+                this.columnDESCRIPCION = base.Columns["DESCRIPCION"];
+                this.columnDIRECCION1 = base.Columns["DIRECCION1"];
+                this.columnDIRECCION2 = base.Columns["DIRECCION2"];
+                this.columnCOLONIA = base.Columns["COLONIA"];
+                this.columnDELEGACION = base.Columns["DELEGACION"];
+                this.columnCIUDAD = base.Columns["CIUDAD"];
+                this.columnESTADO = base.Columns["ESTADO"];
+                this.columnCODIGOPOSTAL = base.Columns["CODIGOPOSTAL"];
+                this.columnTELEFONO1 = base.Columns["TELEFONO1"];
+                this.columnTELEFONO2 = base.Columns["TELEFONO2"];
+                this.columnTELEFONO3 = base.Columns["TELEFONO3"];
+                this.columnTELEFONO4 = base.Columns["TELEFONO4"];
+                this.columnRFC = base.Columns["RFC"];
+                this.columnOBSERVACIONES = base.Columns["OBSERVACIONES"];
+                this.columnSITIOWEB = base.Columns["SITIOWEB"];
+                this.columnEMAIL = base.Columns["EMAIL"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCONSULTORIOID = new global::System.Data.DataColumn("CONSULTORIOID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCONSULTORIOID);
+                this.columnNOMBRE = new global::System.Data.DataColumn("NOMBRE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOMBRE);
+                this.columnDESCRIPCION = new global::System.Data.DataColumn("DESCRIPCION", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDESCRIPCION);
+                this.columnDIRECCION1 = new global::System.Data.DataColumn("DIRECCION1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIRECCION1);
+                this.columnDIRECCION2 = new global::System.Data.DataColumn("DIRECCION2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIRECCION2);
+                this.columnCOLONIA = new global::System.Data.DataColumn("COLONIA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOLONIA);
+                this.columnDELEGACION = new global::System.Data.DataColumn("DELEGACION", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDELEGACION);
+                this.columnCIUDAD = new global::System.Data.DataColumn("CIUDAD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCIUDAD);
+                this.columnESTADO = new global::System.Data.DataColumn("ESTADO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnESTADO);
+                this.columnCODIGOPOSTAL = new global::System.Data.DataColumn("CODIGOPOSTAL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCODIGOPOSTAL);
+                this.columnTELEFONO1 = new global::System.Data.DataColumn("TELEFONO1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTELEFONO1);
+                this.columnTELEFONO2 = new global::System.Data.DataColumn("TELEFONO2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTELEFONO2);
+                this.columnTELEFONO3 = new global::System.Data.DataColumn("TELEFONO3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTELEFONO3);
+                this.columnTELEFONO4 = new global::System.Data.DataColumn("TELEFONO4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTELEFONO4);
+                this.columnRFC = new global::System.Data.DataColumn("RFC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRFC);
+                this.columnOBSERVACIONES = new global::System.Data.DataColumn("OBSERVACIONES", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOBSERVACIONES);
+                this.columnSITIOWEB = new global::System.Data.DataColumn("SITIOWEB", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSITIOWEB);
+                this.columnEMAIL = new global::System.Data.DataColumn("EMAIL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEMAIL);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_CONSULTORIORow NewRP_CONSULTORIORow() {
+                return ((RP_CONSULTORIORow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RP_CONSULTORIORow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RP_CONSULTORIORow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.RP_CONSULTORIORowChanged != null)) {
+                    this.RP_CONSULTORIORowChanged(this, new RP_CONSULTORIORowChangeEvent(((RP_CONSULTORIORow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.RP_CONSULTORIORowChanging != null)) {
+                    this.RP_CONSULTORIORowChanging(this, new RP_CONSULTORIORowChangeEvent(((RP_CONSULTORIORow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.RP_CONSULTORIORowDeleted != null)) {
+                    this.RP_CONSULTORIORowDeleted(this, new RP_CONSULTORIORowChangeEvent(((RP_CONSULTORIORow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.RP_CONSULTORIORowDeleting != null)) {
+                    this.RP_CONSULTORIORowDeleting(this, new RP_CONSULTORIORowChangeEvent(((RP_CONSULTORIORow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveRP_CONSULTORIORow(RP_CONSULTORIORow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                ds_reporte ds = new ds_reporte();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "RP_CONSULTORIODataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
-        
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -707,153 +931,40 @@ namespace RENTENOR.Data.DataSets {
                 }
             }
         }
-        
+
         /// <summary>
-        ///Represents strongly named DataRow class.
+        ///Represents the row-change event of RP_CONSULTORIO.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class RP_CONSULTARow : global::System.Data.DataRow {
+        public delegate void RP_CONSULTORIORowChangeEventHandler(object sender, RP_CONSULTORIORowChangeEvent e);
 
-            private RP_CONSULTADataTable tableRP_CONSULTA;
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class RP_CONSULTORIORowChangeEvent : global::System.EventArgs {
+
+            private RP_CONSULTORIORow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal RP_CONSULTARow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableRP_CONSULTA = ((RP_CONSULTADataTable)(this.Table));
+            public RP_CONSULTORIORowChangeEvent(RP_CONSULTORIORow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CONSULTAID {
+            public RP_CONSULTORIORow Row {
                 get {
-                    try {
-                        return ((int)(this[this.tableRP_CONSULTA.CONSULTAIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CONSULTAID\' in table \'RP_CONSULTA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CONSULTA.CONSULTAIDColumn] = value;
+                    return this.eventRow;
                 }
             }
-            
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PACIENTEID {
+            public global::System.Data.DataRowAction Action {
                 get {
-                    try {
-                        return ((int)(this[this.tableRP_CONSULTA.PACIENTEIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PACIENTEID\' in table \'RP_CONSULTA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CONSULTA.PACIENTEIDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int MEDICOID {
-                get {
-                    try {
-                        return ((int)(this[this.tableRP_CONSULTA.MEDICOIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MEDICOID\' in table \'RP_CONSULTA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CONSULTA.MEDICOIDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime FECHADECONSULTA {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableRP_CONSULTA.FECHADECONSULTAColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'FECHADECONSULTA\' in table \'RP_CONSULTA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CONSULTA.FECHADECONSULTAColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string MOTIVOCONSULTA {
-                get {
-                    try {
-                        return ((string)(this[this.tableRP_CONSULTA.MOTIVOCONSULTAColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MOTIVOCONSULTA\' in table \'RP_CONSULTA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CONSULTA.MOTIVOCONSULTAColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal PESO {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableRP_CONSULTA.PESOColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PESO\' in table \'RP_CONSULTA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CONSULTA.PESOColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal PESOREGULAR {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableRP_CONSULTA.PESOREGULARColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PESOREGULAR\' in table \'RP_CONSULTA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CONSULTA.PESOREGULARColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal PESOIDEAL {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableRP_CONSULTA.PESOIDEALColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PESOIDEAL\' in table \'RP_CONSULTA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CONSULTA.PESOIDEALColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal TALLA {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableRP_CONSULTA.TALLAColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TALLA\' in table \'RP_CONSULTA\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CONSULTA.TALLAColumn] = value;
+                    return this.eventAction;
                 }
             }
         }

@@ -1,14 +1,942 @@
+/*
+ * The RP_PACIENTE_HISTORIA_CLINICA table of the typed DataSet ds_reporte (a patient's clinical
+ * history): its typed DataTable, its typed row and its row-change event and delegate.
+ */
 #pragma warning disable 1591
 
 namespace RENTENOR.Data.DataSets {
     
     
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
     public partial class ds_reporte : global::System.Data.DataSet {
-        
-        public partial class RP_PACIENTE_HISTORIA_CLINICARow : global::System.Data.DataRow {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class RP_PACIENTE_HISTORIA_CLINICADataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnPACIENTEID;
+
+            private global::System.Data.DataColumn columnHEREDITARIOS;
+
+            private global::System.Data.DataColumn columnPATOLOGICOS;
+
+            private global::System.Data.DataColumn columnNOPATOLOGICOS;
+
+            private global::System.Data.DataColumn columnTIPODESANGREID;
+
+            private global::System.Data.DataColumn columnTABAQUISMOID;
+
+            private global::System.Data.DataColumn columnALCOHOLISMOID;
+
+            private global::System.Data.DataColumn columnINT_REPRODUCTOR;
+
+            private global::System.Data.DataColumn columnINT_HEMOLINFATICO;
+
+            private global::System.Data.DataColumn columnINT_CARDIOVASCULAR;
+
+            private global::System.Data.DataColumn columnINT_SISTEMANERVIOSO;
+
+            private global::System.Data.DataColumn columnINT_MUSCULOESQUELETICO;
+
+            private global::System.Data.DataColumn columnINT_URINARIO;
+
+            private global::System.Data.DataColumn columnINT_DIGESTIVO;
+
+            private global::System.Data.DataColumn columnINT_ENDOCRINO;
+
+            private global::System.Data.DataColumn columnINT_RESPIRATORIO;
+
+            private global::System.Data.DataColumn columnINT_PIELANEXOS;
+
+            private global::System.Data.DataColumn columnINT_SISTEMASGENERALES;
+
+            private global::System.Data.DataColumn columnEXP_CABEZA;
+
+            private global::System.Data.DataColumn columnEXP_HABITUSEXTERIOR;
+
+            private global::System.Data.DataColumn columnEXP_CUELLO;
+
+            private global::System.Data.DataColumn columnEXP_TORAX;
+
+            private global::System.Data.DataColumn columnEXP_ABDOMEN;
+
+            private global::System.Data.DataColumn columnEXP_GENITALES;
+
+            private global::System.Data.DataColumn columnEXP_EXTREMIDADES;
+
+            private global::System.Data.DataColumn columnEXP_GINECOLOGICA;
+
+            private global::System.Data.DataColumn columnEXP_COLUMNAVERTEBRAL;
+
+            private global::System.Data.DataColumn columnEXP_NEUROLOGICA;
+
+            private global::System.Data.DataColumn columnALERGIAS;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_PACIENTE_HISTORIA_CLINICADataTable() {
+                this.TableName = "RP_PACIENTE_HISTORIA_CLINICA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RP_PACIENTE_HISTORIA_CLINICADataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected RP_PACIENTE_HISTORIA_CLINICADataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PACIENTEIDColumn {
+                get {
+                    return this.columnPACIENTEID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HEREDITARIOSColumn {
+                get {
+                    return this.columnHEREDITARIOS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PATOLOGICOSColumn {
+                get {
+                    return this.columnPATOLOGICOS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOPATOLOGICOSColumn {
+                get {
+                    return this.columnNOPATOLOGICOS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TIPODESANGREIDColumn {
+                get {
+                    return this.columnTIPODESANGREID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TABAQUISMOIDColumn {
+                get {
+                    return this.columnTABAQUISMOID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ALCOHOLISMOIDColumn {
+                get {
+                    return this.columnALCOHOLISMOID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INT_REPRODUCTORColumn {
+                get {
+                    return this.columnINT_REPRODUCTOR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INT_HEMOLINFATICOColumn {
+                get {
+                    return this.columnINT_HEMOLINFATICO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INT_CARDIOVASCULARColumn {
+                get {
+                    return this.columnINT_CARDIOVASCULAR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INT_SISTEMANERVIOSOColumn {
+                get {
+                    return this.columnINT_SISTEMANERVIOSO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INT_MUSCULOESQUELETICOColumn {
+                get {
+                    return this.columnINT_MUSCULOESQUELETICO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INT_URINARIOColumn {
+                get {
+                    return this.columnINT_URINARIO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INT_DIGESTIVOColumn {
+                get {
+                    return this.columnINT_DIGESTIVO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INT_ENDOCRINOColumn {
+                get {
+                    return this.columnINT_ENDOCRINO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INT_RESPIRATORIOColumn {
+                get {
+                    return this.columnINT_RESPIRATORIO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INT_PIELANEXOSColumn {
+                get {
+                    return this.columnINT_PIELANEXOS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn INT_SISTEMASGENERALESColumn {
+                get {
+                    return this.columnINT_SISTEMASGENERALES;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXP_CABEZAColumn {
+                get {
+                    return this.columnEXP_CABEZA;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXP_HABITUSEXTERIORColumn {
+                get {
+                    return this.columnEXP_HABITUSEXTERIOR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXP_CUELLOColumn {
+                get {
+                    return this.columnEXP_CUELLO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXP_TORAXColumn {
+                get {
+                    return this.columnEXP_TORAX;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXP_ABDOMENColumn {
+                get {
+                    return this.columnEXP_ABDOMEN;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXP_GENITALESColumn {
+                get {
+                    return this.columnEXP_GENITALES;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXP_EXTREMIDADESColumn {
+                get {
+                    return this.columnEXP_EXTREMIDADES;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXP_GINECOLOGICAColumn {
+                get {
+                    return this.columnEXP_GINECOLOGICA;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXP_COLUMNAVERTEBRALColumn {
+                get {
+                    return this.columnEXP_COLUMNAVERTEBRAL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EXP_NEUROLOGICAColumn {
+                get {
+                    return this.columnEXP_NEUROLOGICA;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ALERGIASColumn {
+                get {
+                    return this.columnALERGIAS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_PACIENTE_HISTORIA_CLINICARow this[int index] {
+                get {
+                    return ((RP_PACIENTE_HISTORIA_CLINICARow)(this.Rows[index]));
+                }
+            }
+
+            public event RP_PACIENTE_HISTORIA_CLINICARowChangeEventHandler RP_PACIENTE_HISTORIA_CLINICARowChanging;
+
+            public event RP_PACIENTE_HISTORIA_CLINICARowChangeEventHandler RP_PACIENTE_HISTORIA_CLINICARowChanged;
+
+            public event RP_PACIENTE_HISTORIA_CLINICARowChangeEventHandler RP_PACIENTE_HISTORIA_CLINICARowDeleting;
+
+            public event RP_PACIENTE_HISTORIA_CLINICARowChangeEventHandler RP_PACIENTE_HISTORIA_CLINICARowDeleted;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddRP_PACIENTE_HISTORIA_CLINICARow(RP_PACIENTE_HISTORIA_CLINICARow row) {
+                this.Rows.Add(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_PACIENTE_HISTORIA_CLINICARow AddRP_PACIENTE_HISTORIA_CLINICARow(int PACIENTEID, string HEREDITARIOS, string PATOLOGICOS, string NOPATOLOGICOS, short TIPODESANGREID, short TABAQUISMOID, short ALCOHOLISMOID, string INT_REPRODUCTOR, string INT_HEMOLINFATICO, string INT_CARDIOVASCULAR, string INT_SISTEMANERVIOSO, string INT_MUSCULOESQUELETICO, string INT_URINARIO, string INT_DIGESTIVO, string INT_ENDOCRINO, string INT_RESPIRATORIO, string INT_PIELANEXOS, string INT_SISTEMASGENERALES, string EXP_CABEZA, string EXP_HABITUSEXTERIOR, string EXP_CUELLO, string EXP_TORAX, string EXP_ABDOMEN, string EXP_GENITALES, string EXP_EXTREMIDADES, string EXP_GINECOLOGICA, string EXP_COLUMNAVERTEBRAL, string EXP_NEUROLOGICA, string ALERGIAS) {
+                RP_PACIENTE_HISTORIA_CLINICARow rowRP_PACIENTE_HISTORIA_CLINICARow = ((RP_PACIENTE_HISTORIA_CLINICARow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        PACIENTEID,
+                        HEREDITARIOS,
+                        PATOLOGICOS,
+                        NOPATOLOGICOS,
+                        TIPODESANGREID,
+                        TABAQUISMOID,
+                        ALCOHOLISMOID,
+                        INT_REPRODUCTOR,
+                        INT_HEMOLINFATICO,
+                        INT_CARDIOVASCULAR,
+                        INT_SISTEMANERVIOSO,
+                        INT_MUSCULOESQUELETICO,
+                        INT_URINARIO,
+                        INT_DIGESTIVO,
+                        INT_ENDOCRINO,
+                        INT_RESPIRATORIO,
+                        INT_PIELANEXOS,
+                        INT_SISTEMASGENERALES,
+                        EXP_CABEZA,
+                        EXP_HABITUSEXTERIOR,
+                        EXP_CUELLO,
+                        EXP_TORAX,
+                        EXP_ABDOMEN,
+                        EXP_GENITALES,
+                        EXP_EXTREMIDADES,
+                        EXP_GINECOLOGICA,
+                        EXP_COLUMNAVERTEBRAL,
+                        EXP_NEUROLOGICA,
+                        ALERGIAS};
+                rowRP_PACIENTE_HISTORIA_CLINICARow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowRP_PACIENTE_HISTORIA_CLINICARow);
+                return rowRP_PACIENTE_HISTORIA_CLINICARow;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                RP_PACIENTE_HISTORIA_CLINICADataTable cln = ((RP_PACIENTE_HISTORIA_CLINICADataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new RP_PACIENTE_HISTORIA_CLINICADataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPACIENTEID = base.Columns["PACIENTEID"];
+                this.columnHEREDITARIOS = base.Columns["HEREDITARIOS"];
+                this.columnPATOLOGICOS = base.Columns["PATOLOGICOS"];
+                this.columnNOPATOLOGICOS = base.Columns["NOPATOLOGICOS"];
+                this.columnTIPODESANGREID = base.Columns["TIPODESANGREID"];
+                this.columnTABAQUISMOID = base.Columns["TABAQUISMOID"];
+                this.columnALCOHOLISMOID = base.Columns["ALCOHOLISMOID"];
+                this.columnINT_REPRODUCTOR = base.Columns["INT_REPRODUCTOR"];
+                this.columnINT_HEMOLINFATICO = base.Columns["INT_HEMOLINFATICO"];
+                this.columnINT_CARDIOVASCULAR = base.Columns["INT_CARDIOVASCULAR"];
+                this.columnINT_SISTEMANERVIOSO = base.Columns["INT_SISTEMANERVIOSO"];
+                this.columnINT_MUSCULOESQUELETICO = base.Columns["INT_MUSCULOESQUELETICO"];
+                this.columnINT_URINARIO = base.Columns["INT_URINARIO"];
+                this.columnINT_DIGESTIVO = base.Columns["INT_DIGESTIVO"];
+                this.columnINT_ENDOCRINO = base.Columns["INT_ENDOCRINO"];
+                this.columnINT_RESPIRATORIO = base.Columns["INT_RESPIRATORIO"];
+                this.columnINT_PIELANEXOS = base.Columns["INT_PIELANEXOS"];
+                this.columnINT_SISTEMASGENERALES = base.Columns["INT_SISTEMASGENERALES"];
+                this.columnEXP_CABEZA = base.Columns["EXP_CABEZA"];
+                this.columnEXP_HABITUSEXTERIOR = base.Columns["EXP_HABITUSEXTERIOR"];
+                this.columnEXP_CUELLO = base.Columns["EXP_CUELLO"];
+                this.columnEXP_TORAX = base.Columns["EXP_TORAX"];
+                this.columnEXP_ABDOMEN = base.Columns["EXP_ABDOMEN"];
+                this.columnEXP_GENITALES = base.Columns["EXP_GENITALES"];
+                this.columnEXP_EXTREMIDADES = base.Columns["EXP_EXTREMIDADES"];
+                this.columnEXP_GINECOLOGICA = base.Columns["EXP_GINECOLOGICA"];
+                this.columnEXP_COLUMNAVERTEBRAL = base.Columns["EXP_COLUMNAVERTEBRAL"];
+                this.columnEXP_NEUROLOGICA = base.Columns["EXP_NEUROLOGICA"];
+                this.columnALERGIAS = base.Columns["ALERGIAS"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPACIENTEID = new global::System.Data.DataColumn("PACIENTEID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPACIENTEID);
+                this.columnHEREDITARIOS = new global::System.Data.DataColumn("HEREDITARIOS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHEREDITARIOS);
+                this.columnPATOLOGICOS = new global::System.Data.DataColumn("PATOLOGICOS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPATOLOGICOS);
+                this.columnNOPATOLOGICOS = new global::System.Data.DataColumn("NOPATOLOGICOS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNOPATOLOGICOS);
+                this.columnTIPODESANGREID = new global::System.Data.DataColumn("TIPODESANGREID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTIPODESANGREID);
+                this.columnTABAQUISMOID = new global::System.Data.DataColumn("TABAQUISMOID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTABAQUISMOID);
+                this.columnALCOHOLISMOID = new global::System.Data.DataColumn("ALCOHOLISMOID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnALCOHOLISMOID);
+                this.columnINT_REPRODUCTOR = new global::System.Data.DataColumn("INT_REPRODUCTOR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINT_REPRODUCTOR);
+                this.columnINT_HEMOLINFATICO = new global::System.Data.DataColumn("INT_HEMOLINFATICO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINT_HEMOLINFATICO);
+                this.columnINT_CARDIOVASCULAR = new global::System.Data.DataColumn("INT_CARDIOVASCULAR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINT_CARDIOVASCULAR);
+                this.columnINT_SISTEMANERVIOSO = new global::System.Data.DataColumn("INT_SISTEMANERVIOSO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINT_SISTEMANERVIOSO);
+                this.columnINT_MUSCULOESQUELETICO = new global::System.Data.DataColumn("INT_MUSCULOESQUELETICO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINT_MUSCULOESQUELETICO);
+                this.columnINT_URINARIO = new global::System.Data.DataColumn("INT_URINARIO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINT_URINARIO);
+                this.columnINT_DIGESTIVO = new global::System.Data.DataColumn("INT_DIGESTIVO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINT_DIGESTIVO);
+                this.columnINT_ENDOCRINO = new global::System.Data.DataColumn("INT_ENDOCRINO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINT_ENDOCRINO);
+                this.columnINT_RESPIRATORIO = new global::System.Data.DataColumn("INT_RESPIRATORIO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINT_RESPIRATORIO);
+                this.columnINT_PIELANEXOS = new global::System.Data.DataColumn("INT_PIELANEXOS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINT_PIELANEXOS);
+                this.columnINT_SISTEMASGENERALES = new global::System.Data.DataColumn("INT_SISTEMASGENERALES", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINT_SISTEMASGENERALES);
+                this.columnEXP_CABEZA = new global::System.Data.DataColumn("EXP_CABEZA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXP_CABEZA);
+                this.columnEXP_HABITUSEXTERIOR = new global::System.Data.DataColumn("EXP_HABITUSEXTERIOR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXP_HABITUSEXTERIOR);
+                this.columnEXP_CUELLO = new global::System.Data.DataColumn("EXP_CUELLO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXP_CUELLO);
+                this.columnEXP_TORAX = new global::System.Data.DataColumn("EXP_TORAX", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXP_TORAX);
+                this.columnEXP_ABDOMEN = new global::System.Data.DataColumn("EXP_ABDOMEN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXP_ABDOMEN);
+                this.columnEXP_GENITALES = new global::System.Data.DataColumn("EXP_GENITALES", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXP_GENITALES);
+                this.columnEXP_EXTREMIDADES = new global::System.Data.DataColumn("EXP_EXTREMIDADES", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXP_EXTREMIDADES);
+                this.columnEXP_GINECOLOGICA = new global::System.Data.DataColumn("EXP_GINECOLOGICA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXP_GINECOLOGICA);
+                this.columnEXP_COLUMNAVERTEBRAL = new global::System.Data.DataColumn("EXP_COLUMNAVERTEBRAL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXP_COLUMNAVERTEBRAL);
+                this.columnEXP_NEUROLOGICA = new global::System.Data.DataColumn("EXP_NEUROLOGICA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEXP_NEUROLOGICA);
+                this.columnALERGIAS = new global::System.Data.DataColumn("ALERGIAS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnALERGIAS);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RP_PACIENTE_HISTORIA_CLINICARow NewRP_PACIENTE_HISTORIA_CLINICARow() {
+                return ((RP_PACIENTE_HISTORIA_CLINICARow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RP_PACIENTE_HISTORIA_CLINICARow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RP_PACIENTE_HISTORIA_CLINICARow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.RP_PACIENTE_HISTORIA_CLINICARowChanged != null)) {
+                    this.RP_PACIENTE_HISTORIA_CLINICARowChanged(this, new RP_PACIENTE_HISTORIA_CLINICARowChangeEvent(((RP_PACIENTE_HISTORIA_CLINICARow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.RP_PACIENTE_HISTORIA_CLINICARowChanging != null)) {
+                    this.RP_PACIENTE_HISTORIA_CLINICARowChanging(this, new RP_PACIENTE_HISTORIA_CLINICARowChangeEvent(((RP_PACIENTE_HISTORIA_CLINICARow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.RP_PACIENTE_HISTORIA_CLINICARowDeleted != null)) {
+                    this.RP_PACIENTE_HISTORIA_CLINICARowDeleted(this, new RP_PACIENTE_HISTORIA_CLINICARowChangeEvent(((RP_PACIENTE_HISTORIA_CLINICARow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.RP_PACIENTE_HISTORIA_CLINICARowDeleting != null)) {
+                    this.RP_PACIENTE_HISTORIA_CLINICARowDeleting(this, new RP_PACIENTE_HISTORIA_CLINICARowChangeEvent(((RP_PACIENTE_HISTORIA_CLINICARow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveRP_PACIENTE_HISTORIA_CLINICARow(RP_PACIENTE_HISTORIA_CLINICARow row) {
+                this.Rows.Remove(row);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                ds_reporte ds = new ds_reporte();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "RP_PACIENTE_HISTORIA_CLINICADataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class RP_PACIENTE_HISTORIA_CLINICARow : global::System.Data.DataRow
+        {
+            
+            private RP_PACIENTE_HISTORIA_CLINICADataTable tableRP_PACIENTE_HISTORIA_CLINICA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RP_PACIENTE_HISTORIA_CLINICARow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRP_PACIENTE_HISTORIA_CLINICA = ((RP_PACIENTE_HISTORIA_CLINICADataTable)(this.Table));
+            }
+
+            /// <summary>
+            ///Gets or sets the value of the PACIENTEID column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PACIENTEID {
+                get {
+                    try {
+                        return ((int)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.PACIENTEIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PACIENTEID\' in table \'RP_PACIENTE_HISTORIA_CLINICA\' is DBNull" +
+                                ".", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.PACIENTEIDColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the HEREDITARIOS column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HEREDITARIOS {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.HEREDITARIOSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HEREDITARIOS\' in table \'RP_PACIENTE_HISTORIA_CLINICA\' is D" +
+                                "BNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.HEREDITARIOSColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the PATOLOGICOS column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PATOLOGICOS {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.PATOLOGICOSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PATOLOGICOS\' in table \'RP_PACIENTE_HISTORIA_CLINICA\' is " +
+                                "DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.PATOLOGICOSColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the NOPATOLOGICOS column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NOPATOLOGICOS {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.NOPATOLOGICOSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NOPATOLOGICOS\' in table \'RP_PACIENTE_HISTORIA_CLINICA\' is" +
+                                " DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.NOPATOLOGICOSColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the TIPODESANGREID column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short TIPODESANGREID {
+                get {
+                    try {
+                        return ((short)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.TIPODESANGREIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TIPODESANGREID\' in table \'RP_PACIENTE_HISTORIA_CLINICA\' i" +
+                                "s DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.TIPODESANGREIDColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the TABAQUISMOID column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short TABAQUISMOID {
+                get {
+                    try {
+                        return ((short)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.TABAQUISMOIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TABAQUISMOID\' in table \'RP_PACIENTE_HISTORIA_CLINICA\' is" +
+                                " DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.TABAQUISMOIDColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the ALCOHOLISMOID column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short ALCOHOLISMOID {
+                get {
+                    try {
+                        return ((short)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.ALCOHOLISMOIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ALCOHOLISMOID\' in table \'RP_PACIENTE_HISTORIA_CLINICA\' " +
+                                "is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.ALCOHOLISMOIDColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the INT_REPRODUCTOR column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INT_REPRODUCTOR {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_REPRODUCTORColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INT_REPRODUCTOR\' in table \'RP_PACIENTE_HISTORIA_CLINICA\'" +
+                                " is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_REPRODUCTORColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the INT_HEMOLINFATICO column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INT_HEMOLINFATICO {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_HEMOLINFATICOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INT_HEMOLINFATICO\' in table \'RP_PACIENTE_HISTORIA_CLINICA" +
+                                "\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_HEMOLINFATICOColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the INT_CARDIOVASCULAR column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INT_CARDIOVASCULAR {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_CARDIOVASCULARColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INT_CARDIOVASCULAR\' in table \'RP_PACIENTE_HISTORIA_CLINI" +
+                                "CA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_CARDIOVASCULARColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the INT_SISTEMANERVIOSO column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INT_SISTEMANERVIOSO {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_SISTEMANERVIOSOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INT_SISTEMANERVIOSO\' in table \'RP_PACIENTE_HISTORIA_CLI" +
+                                "NICA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_SISTEMANERVIOSOColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the INT_MUSCULOESQUELETICO column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INT_MUSCULOESQUELETICO {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_MUSCULOESQUELETICOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INT_MUSCULOESQUELETICO\' in table \'RP_PACIENTE_HISTORIA" +
+                                "_CLINICA\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_MUSCULOESQUELETICOColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the INT_URINARIO column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INT_URINARIO {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_URINARIOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INT_URINARIO\' in table \'RP_PACIENTE_HISTORIA_CLINICA\' " +
+                                "is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_URINARIOColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the INT_DIGESTIVO column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INT_DIGESTIVO {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_DIGESTIVOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INT_DIGESTIVO\' in table \'RP_PACIENTE_HISTORIA_CLINICA\' i" +
+                                "s DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_DIGESTIVOColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the INT_ENDOCRINO column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INT_ENDOCRINO {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_ENDOCRINOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INT_ENDOCRINO\' in table \'RP_PACIENTE_HISTORIA_CLINICA\' " +
+                                "is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_ENDOCRINOColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the INT_RESPIRATORIO column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INT_RESPIRATORIO {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_RESPIRATORIOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INT_RESPIRATORIO\' in table \'RP_PACIENTE_HISTORIA_CLINIC" +
+                                "A\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_RESPIRATORIOColumn] = value;
+                }
+            }
+            
+            /// <summary>
+            ///Gets or sets the value of the INT_PIELANEXOS column.
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INT_PIELANEXOS {
+                get {
+                    try {
+                        return ((string)(this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_PIELANEXOSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INT_PIELANEXOS\' in table \'RP_PACIENTE_HISTORIA_CLINICA" +
+                                "\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRP_PACIENTE_HISTORIA_CLINICA.INT_PIELANEXOSColumn] = value;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string INT_SISTEMASGENERALES {
@@ -502,249 +1430,41 @@ namespace RENTENOR.Data.DataSets {
                 this[this.tableRP_PACIENTE_HISTORIA_CLINICA.ALERGIASColumn] = global::System.Convert.DBNull;
             }
         }
-        
+
+        /// <summary>
+        ///Represents the row-change event of RP_PACIENTE_HISTORIA_CLINICA.
+        ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class RP_CARGORow : global::System.Data.DataRow {
-            
-            private RP_CARGODataTable tableRP_CARGO;
-            
+        public delegate void RP_PACIENTE_HISTORIA_CLINICARowChangeEventHandler(object sender, RP_PACIENTE_HISTORIA_CLINICARowChangeEvent e);
+
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class RP_PACIENTE_HISTORIA_CLINICARowChangeEvent : global::System.EventArgs {
+
+            private RP_PACIENTE_HISTORIA_CLINICARow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal RP_CARGORow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableRP_CARGO = ((RP_CARGODataTable)(this.Table));
+            public RP_PACIENTE_HISTORIA_CLINICARowChangeEvent(RP_PACIENTE_HISTORIA_CLINICARow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
             }
-            
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CARGOID {
+            public RP_PACIENTE_HISTORIA_CLINICARow Row {
                 get {
-                    try {
-                        return ((int)(this[this.tableRP_CARGO.CARGOIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CARGOID\' in table \'RP_CARGO\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CARGO.CARGOIDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int PACIENTEID {
-                get {
-                    try {
-                        return ((int)(this[this.tableRP_CARGO.PACIENTEIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PACIENTEID\' in table \'RP_CARGO\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CARGO.PACIENTEIDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int CONSULTAID {
-                get {
-                    try {
-                        return ((int)(this[this.tableRP_CARGO.CONSULTAIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CONSULTAID\' in table \'RP_CARGO\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CARGO.CONSULTAIDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string TIPODECARGO {
-                get {
-                    try {
-                        return ((string)(this[this.tableRP_CARGO.TIPODECARGOColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'TIPODECARGO\' in table \'RP_CARGO\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CARGO.TIPODECARGOColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string FORMADEPAGO {
-                get {
-                    try {
-                        return ((string)(this[this.tableRP_CARGO.FORMADEPAGOColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'FORMADEPAGO\' in table \'RP_CARGO\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CARGO.FORMADEPAGOColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime FECHADECARGO {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableRP_CARGO.FECHADECARGOColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'FECHADECARGO\' in table \'RP_CARGO\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CARGO.FECHADECARGOColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public short PAGADO {
-                get {
-                    try {
-                        return ((short)(this[this.tableRP_CARGO.PAGADOColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PAGADO\' in table \'RP_CARGO\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CARGO.PAGADOColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime FECHADECOBRO {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableRP_CARGO.FECHADECOBROColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'FECHADECOBRO\' in table \'RP_CARGO\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CARGO.FECHADECOBROColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public string OBSERVACIONES {
-                get {
-                    try {
-                        return ((string)(this[this.tableRP_CARGO.OBSERVACIONESColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'OBSERVACIONES\' in table \'RP_CARGO\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CARGO.OBSERVACIONESColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public System.DateTime FECHADECREACION {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableRP_CARGO.FECHADECREACIONColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'FECHADECREACION\' in table \'RP_CARGO\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CARGO.FECHADECREACIONColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int ISDELETED {
-                get {
-                    try {
-                        return ((int)(this[this.tableRP_CARGO.ISDELETEDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ISDELETED\' in table \'RP_CARGO\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRP_CARGO.ISDELETEDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RP_PACIENTERow RP_PACIENTERow {
-                get {
-                    return ((RP_PACIENTERow)(this.GetParentRow(this.Table.ParentRelations["RP_PACIENTE_RP_CARGO"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["RP_PACIENTE_RP_CARGO"]);
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RP_CONSULTARow RP_CONSULTARow {
-                get {
-                    return ((RP_CONSULTARow)(this.GetParentRow(this.Table.ParentRelations["RP_CONSULTA_RP_CARGO"])));
-                }
-                set {
-                    this.SetParentRow(value, this.Table.ParentRelations["RP_CONSULTA_RP_CARGO"]);
+                    return this.eventRow;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public RP_CARGO_ESTADORow RP_CARGO_ESTADORow
-            {
-                get
-                {
-                    return ((RP_CARGO_ESTADORow)(this.GetParentRow(this.Table.ParentRelations["RP_CARGO_ESTADO_RP_CARGO"])));
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
-                set
-                {
-                    this.SetParentRow(value, this.Table.ParentRelations["RP_CARGO_ESTADO_RP_CARGO"]);
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCARGOIDNull() {
-                return this.IsNull(this.tableRP_CARGO.CARGOIDColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCARGOIDNull() {
-                this[this.tableRP_CARGO.CARGOIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPACIENTEIDNull() {
-                return this.IsNull(this.tableRP_CARGO.PACIENTEIDColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPACIENTEIDNull() {
-                this[this.tableRP_CARGO.PACIENTEIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCONSULTAIDNull() {
-                return this.IsNull(this.tableRP_CARGO.CONSULTAIDColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCONSULTAIDNull() {
-                this[this.tableRP_CARGO.CONSULTAIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTIPODECARGONull() {
-                return this.IsNull(this.tableRP_CARGO.TIPODECARGOColumn);
             }
         }
     }

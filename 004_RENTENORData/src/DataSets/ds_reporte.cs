@@ -1,3 +1,16 @@
+/*
+ * The typed DataSet ds_reporte that the reports read: the DataSet itself, its schema and the
+ * relations between its tables. Each of the nine tables lies in its own file, ds_reporte.<table>.cs,
+ * with its typed DataTable, its typed row and its row-change event and delegate, written in the
+ * generator's style so that typed rows work at run time; the column names and types follow the
+ * rows' typed properties.
+ * The typed rows are layered over ADO.NET DataRow. Each typed property reads a value through the
+ * row indexer using a column object that the owning table caches, then casts it to the column's
+ * type. A stored DBNull fails that cast, and the property rethrows the failure as
+ * StrongTypingException, so callers check the matching IsXNull method before reading a column that
+ * may be empty. The SetXNull methods write DBNull back. Rows reach their parent and child rows
+ * through DataRelation objects looked up by fixed names.
+ */
 using System;
 using System.CodeDom.Compiler;
 using System.Collections;
