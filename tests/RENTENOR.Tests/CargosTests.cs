@@ -95,11 +95,11 @@ namespace RENTENOR.Tests
             var paciente = new PacienteDataProvider().Add(new Paciente { Nombre = "Carmen", Apellido = "Rivas", MedicoId = 1 });
             var cargoId = Convert.ToInt32(Ejecutar("INSERT INTO TBL_CARGO (PACIENTEID, CARGO_TIPOID) VALUES (@P0, 1) RETURNING CARGOID", paciente.Id));
 
-            var cargo = cargo_data_provider.Instance.Get_Cargo(cargoId);
+            var cargo = CargoDataProvider.Instance.Get_Cargo(cargoId);
             cargo.CargoLineas.Add(new CargoLinea { NoLinea = 1, ConceptoId = 1, BaseAmount = 100m, Total = 100m });
 
-            Assert.True(cargo_data_provider.Instance.Save_Cargo(cargo));
-            Assert.Single(cargo_data_provider.Instance.Get_Cargo(cargoId).CargoLineas);
+            Assert.True(CargoDataProvider.Instance.Save_Cargo(cargo));
+            Assert.Single(CargoDataProvider.Instance.Get_Cargo(cargoId).CargoLineas);
         }
     }
 }

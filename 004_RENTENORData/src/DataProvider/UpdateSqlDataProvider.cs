@@ -575,7 +575,7 @@ namespace RENTENOR.Data.DataProvider
         private void ProcessUpdate4012ForPagos()
         {
             _cvSecurity.ExecuteNonQuery("UPDATE TBL_CARGO SET NEEDSMOVE = 1, ISMOVED = 0 WHERE NEEDSMOVE IS NULL OR NEEDSMOVE = 0;");
-            var cargos = cargo_data_provider.Instance.GetCargosToMove();
+            var cargos = CargoDataProvider.Instance.GetCargosToMove();
             foreach (var cargo in cargos)
             {
                 try
@@ -628,7 +628,7 @@ namespace RENTENOR.Data.DataProvider
                         d.CargoLineas.Add(cargoLinea);
                     }
                     GenericSingleton<LedgerDataProvider>.GetInstance().Save(d);
-                    cargo_data_provider.Instance.Save_Cargo(cargo);
+                    CargoDataProvider.Instance.Save_Cargo(cargo);
                 }
                 catch
                 {
@@ -681,7 +681,7 @@ namespace RENTENOR.Data.DataProvider
         private void FixCargoLineasWithoutLedger()
         {
             _cvSecurity.ExecuteNonQuery("DELETE FROM TBL_CARGO_LINEA WHERE ISDELETED = 1;");
-            var cargos = cargo_data_provider.Instance.GetCargosWithoutLedgerToFix();
+            var cargos = CargoDataProvider.Instance.GetCargosWithoutLedgerToFix();
             foreach (var cargo in cargos)
             {
                 try

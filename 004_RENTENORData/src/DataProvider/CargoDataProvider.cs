@@ -22,25 +22,25 @@ namespace RENTENOR.Data.DataProvider
     /// local connection, command and DataSet objects, so results don't depend on which instance is
     /// used.
     /// </summary>
-    public class cargo_data_provider
+    public class CargoDataProvider
     {
         /// <summary>
         /// Created on the first read of Instance and reused by later reads.
         /// </summary>
-        private static cargo_data_provider _instance;
-        public cargo_data_provider() { }
+        private static CargoDataProvider _instance;
+        public CargoDataProvider() { }
 
         /// <summary>
         /// Builds the instance lazily on first access; the constructor is public as well, and a
         /// separately constructed object behaves the same because there is no other state.
         /// </summary>
-        public static cargo_data_provider Instance
+        public static CargoDataProvider Instance
         {
             get
             {
                 if (_instance == null)
                 {
-                    _instance = new cargo_data_provider();
+                    _instance = new CargoDataProvider();
                 }
                 return _instance;
             }
