@@ -96,9 +96,9 @@ namespace RENTENOR.Data.DataProvider
             var security = new CvSecurity();
             security.Connect(CvSecurity.Database.MiConsultorio);
 
-            FbTransaction fbToctor = security.Connection.BeginTransaction();
+            FbTransaction fbTransaction = security.Connection.BeginTransaction();
 
-            var fbCommand = new FbCommand(sql, security.Connection, fbToctor)
+            var fbCommand = new FbCommand(sql, security.Connection, fbTransaction)
                                 {
                                     CommandType = CommandType.Text
                                 };
@@ -106,8 +106,8 @@ namespace RENTENOR.Data.DataProvider
             try
             {
                 fbCommand.ExecuteNonQuery();
-                fbToctor.Commit();
-                fbToctor.Dispose();
+                fbTransaction.Commit();
+                fbTransaction.Dispose();
             }
             finally
             {
@@ -148,16 +148,16 @@ namespace RENTENOR.Data.DataProvider
 
                     sql = string.Format(sql, vacunaListaId, vacunaLista.Categoria.Id, vacunaLista.Vacuna.Id);
 
-                    FbTransaction fbToctor = security.Connection.BeginTransaction();
+                    FbTransaction fbTransaction = security.Connection.BeginTransaction();
 
-                    fbCommand = new FbCommand(sql, security.Connection, fbToctor)
+                    fbCommand = new FbCommand(sql, security.Connection, fbTransaction)
                                     {
                                         CommandType = CommandType.Text
                                     };
 
                     fbCommand.ExecuteNonQuery();
-                    fbToctor.Commit();
-                    fbToctor.Dispose();
+                    fbTransaction.Commit();
+                    fbTransaction.Dispose();
 
                     vacunaLista.Id = vacunaListaId;
                 }
