@@ -574,18 +574,18 @@ namespace RENTENOR.Data
         public void ExecuteNonQuery(string sql)
         {
             this.Connect(Database.MiConsultorio);
-            var transaction = new FbCommand(sql, Connection)
+            var command = new FbCommand(sql, Connection)
             {
                 CommandType = CommandType.Text,
                 CommandText = sql
             };
             try
             {
-                transaction.ExecuteNonQuery();
+                command.ExecuteNonQuery();
             }
             finally
             {
-                transaction.Dispose();
+                command.Dispose();
                 this.Disconnect();
             }
 
