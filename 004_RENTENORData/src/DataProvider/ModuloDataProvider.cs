@@ -80,8 +80,8 @@ namespace RENTENOR.Data.DataProvider
                             ISDELETED        = {1}
                 WHERE       MODULOID         = {2};";
 
-            var z1 = Functions.RemoveSpecialCharacters(modulo.Nombre);
-            var z2 = Functions.RemoveSpecialCharacters(modulo.Descripcion);
+            var nombre = Functions.RemoveSpecialCharacters(modulo.Nombre);
+            var descripcion = Functions.RemoveSpecialCharacters(modulo.Descripcion);
 
             sql = string.Format(sql,
                                  modulo.OrdernarPor, modulo.IsDeleted,
@@ -93,8 +93,8 @@ namespace RENTENOR.Data.DataProvider
 			var transaction = sec.Connection.BeginTransaction();
 			var command = new FirebirdSql.Data.FirebirdClient.FbCommand(sql, sec.Connection, transaction);
 			command.CommandType = CommandType.Text;
-			command.Parameters.AddWithValue("@MODULO", z1);
-			command.Parameters.AddWithValue("@DESCRIPCION", z2);
+			command.Parameters.AddWithValue("@MODULO", nombre);
+			command.Parameters.AddWithValue("@DESCRIPCION", descripcion);
 
 			try
 			{
@@ -135,8 +135,8 @@ namespace RENTENOR.Data.DataProvider
 
                     var sql = @"INSERT INTO LK_MODULO (MODULOID, MODULO, DESCRIPCION) VALUES ({0},@MODULO,@DESCRIPCION);";
 
-                    var z1 = Functions.RemoveSpecialCharacters(modulo.Nombre);
-                    var z2 = Functions.RemoveSpecialCharacters(modulo.Descripcion);
+                    var nombre = Functions.RemoveSpecialCharacters(modulo.Nombre);
+                    var descripcion = Functions.RemoveSpecialCharacters(modulo.Descripcion);
 
                     sql = string.Format(sql, id);
 
@@ -145,8 +145,8 @@ namespace RENTENOR.Data.DataProvider
                     var command = new FirebirdSql.Data.FirebirdClient.FbCommand(sql, sec.Connection, transaction);
                 
                     command.CommandType = CommandType.Text;
-                    command.Parameters.AddWithValue("@MODULO", z1);
-                    command.Parameters.AddWithValue("@DESCRIPCION", z2);
+                    command.Parameters.AddWithValue("@MODULO", nombre);
+                    command.Parameters.AddWithValue("@DESCRIPCION", descripcion);
 
                     command.ExecuteNonQuery();
 
