@@ -10,7 +10,7 @@ namespace RENTENOR.Data.DataProvider
     {
         public override ConsultaParametro Get(DataRow row)
         {
-            var estudioLaboratorio = new ConsultaParametro
+            var parametro = new ConsultaParametro
             {
                 Id = (int)row["PKID"],
                 ConsultaId = (int)row["CONSULTAID"],
@@ -18,13 +18,13 @@ namespace RENTENOR.Data.DataProvider
                 ParametroValue = row["PARAMETROVALUE"].ToString()
             };
 
-            try { estudioLaboratorio.FechaDeCreacion = Convert.ToDateTime(row["FECHADECREACION"]); }
-            catch { estudioLaboratorio.FechaDeCreacion = DateTime.Parse(Functions.DefaultDate); }
+            try { parametro.FechaDeCreacion = Convert.ToDateTime(row["FECHADECREACION"]); }
+            catch { parametro.FechaDeCreacion = DateTime.Parse(Functions.DefaultDate); }
 
-            if (!Convert.IsDBNull(row["ISDELETED"])) estudioLaboratorio.IsDeleted = (short)row["ISDELETED"];
+            if (!Convert.IsDBNull(row["ISDELETED"])) parametro.IsDeleted = (short)row["ISDELETED"];
 
             // Devolvemos el objeto
-            return estudioLaboratorio;
+            return parametro;
         }
 
         /// <summary>
@@ -70,10 +70,10 @@ namespace RENTENOR.Data.DataProvider
             {
                 foreach (DataRow row in dst.Tables[0].Rows)
                 {
-                    ConsultaParametro ocie = Get(row);
+                    ConsultaParametro parametro = Get(row);
 
                     // Lo agregamos a la lista
-                    lista.Add(ocie);
+                    lista.Add(parametro);
                 }
             }
 
@@ -229,10 +229,10 @@ namespace RENTENOR.Data.DataProvider
             {
                 foreach (DataRow row in dst.Tables[0].Rows)
                 {
-                    ConsultaParametro ocie = Get(row);
+                    ConsultaParametro parametro = Get(row);
 
                     // Lo agregamos a la lista
-                    lista.Add(ocie);
+                    lista.Add(parametro);
                 }
             }
 
