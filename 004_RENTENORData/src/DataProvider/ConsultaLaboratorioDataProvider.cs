@@ -70,10 +70,10 @@ namespace RENTENOR.Data.DataProvider
             {
                 foreach (DataRow row in dst.Tables[0].Rows)
                 {
-                    ConsultaLaboratorio ocie = Get(row);
+                    ConsultaLaboratorio estudio = Get(row);
 
                     // Lo agregamos a la lista
-                    lista.Add(ocie);
+                    lista.Add(estudio);
                 }
             }
 
@@ -231,10 +231,10 @@ namespace RENTENOR.Data.DataProvider
             {
                 foreach (DataRow row in dst.Tables[0].Rows)
                 {
-                    ConsultaLaboratorio ocie = Get(row);
+                    ConsultaLaboratorio estudio = Get(row);
 
                     // Lo agregamos a la lista
-                    lista.Add(ocie);
+                    lista.Add(estudio);
                 }
             }
 
