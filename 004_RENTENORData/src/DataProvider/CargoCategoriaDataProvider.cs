@@ -10,7 +10,7 @@ namespace RENTENOR.Data.DataProvider
     {
         public override CargoCategoria Get(DataRow row)
         {
-            var cargoConcepto = new CargoCategoria()
+            var categoria = new CargoCategoria()
             {
                 Id = (int)row["CARGO_TIPOID"],
                 Descripcion = row["DESCRIPCION"].ToString(),
@@ -18,49 +18,49 @@ namespace RENTENOR.Data.DataProvider
 
             try
             {
-                cargoConcepto.FechaDeCreacion = Convert.ToDateTime(row["FECHADECREACION"]);
+                categoria.FechaDeCreacion = Convert.ToDateTime(row["FECHADECREACION"]);
             }
             catch
             {
-                cargoConcepto.FechaDeCreacion = DateTime.Parse(Functions.DefaultDate);    
+                categoria.FechaDeCreacion = DateTime.Parse(Functions.DefaultDate);    
             }
          
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                cargoConcepto.IsDeleted = (Int16)row["ISDELETED"];
+                categoria.IsDeleted = (Int16)row["ISDELETED"];
             }
 
-            return cargoConcepto;
+            return categoria;
         }
 
         public override CargoCategoria Get(int id)
         {
             string sql = string.Format("SELECT FIRST 1 * FROM LK_CARGO_TIPO WHERE CARGO_TIPOID = {0} AND ISDELETED = 0;", id);
             var dataSet = GetDataSet(sql);
-            var concepto = new CargoCategoria();
+            var categoria = new CargoCategoria();
             if (dataSet.Tables[0].Rows.Count > 0)
             {
-                 concepto = Get(dataSet.Tables[0].Rows[0]);
+                 categoria = Get(dataSet.Tables[0].Rows[0]);
             }
 
-            return concepto;
+            return categoria;
         }
 
         public override IList<CargoCategoria> Get()
         {
             string sql = "SELECT * FROM LK_CARGO_TIPO WHERE ISDELETED = 0;";
             var dataSet = GetDataSet(sql);
-            var conceptos = new List<CargoCategoria>();
+            var categorias = new List<CargoCategoria>();
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 foreach (DataRow dataRow in dataSet.Tables[0].Rows)
                 {
-                    var cargoConcepto = Get(dataRow);
-                    conceptos.Add(cargoConcepto);
+                    var categoria = Get(dataRow);
+                    categorias.Add(categoria);
                 }
             }
 
-            return conceptos;
+            return categorias;
         }
 
         public override CargoCategoria Save(CargoCategoria cargoCategoria)
