@@ -10,7 +10,7 @@ namespace RENTENOR.Data.DataProvider
     {
         public override Recepcionista Get(DataRow row)
         {
-            Recepcionista pdata = new Recepcionista()
+            Recepcionista recepcionista = new Recepcionista()
             {
                 Id = (int)row["USUARIOID"],
                 RecepcionistaId = (int)row["RECEPCIONISTAID"],
@@ -38,26 +38,26 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["CONSULTORIOID"]))
             {
-                pdata.ConsultorioId = (int)row["CONSULTORIOID"];
+                recepcionista.ConsultorioId = (int)row["CONSULTORIOID"];
             }
 
             try
             {
-                pdata.FechaDeCreacion = Convert.ToDateTime(row["FECHADECREACION"]);
+                recepcionista.FechaDeCreacion = Convert.ToDateTime(row["FECHADECREACION"]);
             }
             catch
             {
-                pdata.FechaDeCreacion = DateTime.Parse(Functions.DefaultDate);
+                recepcionista.FechaDeCreacion = DateTime.Parse(Functions.DefaultDate);
             }
 
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                pdata.IsDeleted = (Int16)row["ISDELETED"];
+                recepcionista.IsDeleted = (Int16)row["ISDELETED"];
             }
 
-            LoadUsuario(pdata);
+            LoadUsuario(recepcionista);
 
-            return pdata;
+            return recepcionista;
         }
 
         private static void LoadUsuario(Recepcionista recepcionista)
@@ -93,8 +93,8 @@ namespace RENTENOR.Data.DataProvider
             {
                 foreach (DataRow row in dataSet.Tables[0].Rows)
                 {
-                    var paciente = Get(row);
-                    result.Add(paciente);
+                    var recepcionista = Get(row);
+                    result.Add(recepcionista);
                 }
             }
             return result;
