@@ -29,9 +29,9 @@ namespace RENTENOR.Services
                 {
                     var pacienteId = System.Convert.ToInt32(patient.Id);
                     var expedienteNo = dp.GetNextExpedienteNo(medicoId);
-                    var pacienteService = dp.Get(pacienteId);
-                    pacienteService.ExpedienteNo = expedienteNo;
-                    dp.Save(pacienteService);
+                    var paciente = dp.Get(pacienteId);
+                    paciente.ExpedienteNo = expedienteNo;
+                    dp.Save(paciente);
                 }
             }
 
