@@ -1196,7 +1196,7 @@ namespace RENTENOR.Data.DataProvider
         public IEnumerable<Cargo> GetCargosWithoutLedgerToFix()
         {
             // Create an empty list to hold the Cargo objects.
-            List<Cargo> hospitalCargoList = new List<Cargo>();
+            List<Cargo> cargos = new List<Cargo>();
 
             // Define the SQL query that retrieves the cargos that do not have a ledger.
             string sqlQuery = "SELECT * FROM TBL_CARGO WHERE CARGOID IN (SELECT CARGOID FROM TBL_CARGO_LINEA WHERE LEDGERID IS NULL GROUP BY CARGOID) AND NEEDSMOVE = 1 AND ISMOVED = 1;";
@@ -1238,86 +1238,86 @@ namespace RENTENOR.Data.DataProvider
                     foreach (DataRow dataRow in dataSet.Tables["Table"].Rows)
                     {
                         // Create a new Cargo object and set its properties using the data from the current row.
-                        Cargo hospitalCargo = new Cargo();
+                        Cargo cargo = new Cargo();
                         // CARGOID and PACIENTEID are cast without a NULL guard and throw if either
                         // isn't an Int32.
-                        hospitalCargo.Id = (int)dataRow["CARGOID"];
-                        hospitalCargo.PacienteId = (int)dataRow["PACIENTEID"];
+                        cargo.Id = (int)dataRow["CARGOID"];
+                        cargo.PacienteId = (int)dataRow["PACIENTEID"];
                         // Set the consulta ID if it is not null.
                         if (!Convert.IsDBNull(dataRow["CONSULTAID"]))
                         {
-                            hospitalCargo.ConsultaId = (int)dataRow["CONSULTAID"];
+                            cargo.ConsultaId = (int)dataRow["CONSULTAID"];
                         }
                         // Set the cargo tipo ID if it is not null.
                         if (!Convert.IsDBNull(dataRow["CARGO_TIPOID"]))
                         {
-                            hospitalCargo.CargoTipoId = (int)dataRow["CARGO_TIPOID"];
+                            cargo.CargoTipoId = (int)dataRow["CARGO_TIPOID"];
                         }
                         // Set the forma de pago ID if it is not null.
                         if (!Convert.IsDBNull(dataRow["FORMAPAGOID"]))
                         {
                             // Convert.ToInt16 throws OverflowException for a payment id above
                             // 32767.
-                            hospitalCargo.FormaPagoId = Convert.ToInt16(dataRow["FORMAPAGOID"]);
+                            cargo.FormaPagoId = Convert.ToInt16(dataRow["FORMAPAGOID"]);
                         }
                         try
                         {
                             // A NULL charge date falls back to the parsed Functions.DefaultDate,
                             // which Save_Cargo later writes back as NULL.
-                            hospitalCargo.FechaDeCargo = (DateTime)dataRow["FECHADECARGO"];
+                            cargo.FechaDeCargo = (DateTime)dataRow["FECHADECARGO"];
                         }
                         catch
                         {
-                            hospitalCargo.FechaDeCargo = DateTime.Parse(Functions.DefaultDate);
+                            cargo.FechaDeCargo = DateTime.Parse(Functions.DefaultDate);
                         }
                         // Set the paid status if it is not null.
                         if (!Convert.IsDBNull(dataRow["PAGADO"]))
                         {
-                            hospitalCargo.Pagado = Convert.ToInt16(dataRow["PAGADO"]);
+                            cargo.Pagado = Convert.ToInt16(dataRow["PAGADO"]);
                         }
                         try
                         {
-                            hospitalCargo.FechaDeCobro = (DateTime)dataRow["FECHADECOBRO"];
+                            cargo.FechaDeCobro = (DateTime)dataRow["FECHADECOBRO"];
                         }
                         catch
                         {
-                            hospitalCargo.FechaDeCobro = DateTime.Parse(Functions.DefaultDate);
+                            cargo.FechaDeCobro = DateTime.Parse(Functions.DefaultDate);
                         }
                         // Set the observaciones.
-                        hospitalCargo.Observaciones = dataRow["OBSERVACIONES"].ToString();
+                        cargo.Observaciones = dataRow["OBSERVACIONES"].ToString();
                         try
                         {
-                            hospitalCargo.FechaDeCreacion = Convert.ToDateTime(dataRow["FECHADECREACION"]);
+                            cargo.FechaDeCreacion = Convert.ToDateTime(dataRow["FECHADECREACION"]);
                         }
                         catch
                         {
-                            hospitalCargo.FechaDeCreacion = DateTime.Parse(Functions.DefaultDate);
+                            cargo.FechaDeCreacion = DateTime.Parse(Functions.DefaultDate);
                         }
 
                         // The cargo item to be moved
                         if (!Convert.IsDBNull(dataRow["NEEDSMOVE"]))
                         {
-                            hospitalCargo.NeedsMove = Convert.ToInt16(dataRow["NEEDSMOVE"]);
+                            cargo.NeedsMove = Convert.ToInt16(dataRow["NEEDSMOVE"]);
                         }
                         // The cargo item has been moved
                         if (!Convert.IsDBNull(dataRow["ISMOVED"]))
                         {
-                            hospitalCargo.IsMoved = Convert.ToInt16(dataRow["ISMOVED"]);
+                            cargo.IsMoved = Convert.ToInt16(dataRow["ISMOVED"]);
                         }
 
                         // Get the cargo lines for the current cargo.
-                        hospitalCargo.CargoLineas = Get_CargoLineas(hospitalCargo.Id);
+                        cargo.CargoLineas = Get_CargoLineas(cargo.Id);
 
                         // Set the IsDeleted property if it is not null.
                         if (!Convert.IsDBNull(dataRow["ISDELETED"]))
                         {
                             // ISDELETED is mapped even though the query doesn't filter on it, so
                             // callers can see and skip deleted charges themselves.
-                            hospitalCargo.IsDeleted = Convert.ToInt16(dataRow["ISDELETED"]);
+                            cargo.IsDeleted = Convert.ToInt16(dataRow["ISDELETED"]);
                         }
 
                         // Add the Cargo object to the list.
-                        hospitalCargoList.Add(hospitalCargo);
+                        cargos.Add(cargo);
                     }
                 }
                 finally
@@ -1333,7 +1333,7 @@ namespace RENTENOR.Data.DataProvider
             // The returned charges carry all their lines, but without LedgerId read from the
             // database; a caller linking them sets LedgerId and saves through Save_Cargo, whose
             // line pass sends it via Update_CargoLinea for lines with Id above 0.
-            return hospitalCargoList;
+            return cargos;
         }
     }
 }
