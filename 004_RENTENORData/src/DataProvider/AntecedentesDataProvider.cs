@@ -219,8 +219,8 @@ namespace RENTENOR.Data.DataProvider
             {
                 foreach (DataRow row in ds.Tables[0].Rows)
                 {
-                    Antecedente dr = Get(row);
-                    list.Add(dr);
+                    Antecedente antecedente = Get(row);
+                    list.Add(antecedente);
                 }
             }
 
@@ -374,10 +374,10 @@ namespace RENTENOR.Data.DataProvider
                 );
             #endregion
 
-            CvSecurity q = new CvSecurity();
-            q.Connect(CvSecurity.Database.MiConsultorio);
-            FbTransaction trans = q.Connection.BeginTransaction();
-            FbCommand cmd = new FbCommand(sql, q.Connection, trans);
+            CvSecurity sec = new CvSecurity();
+            sec.Connect(CvSecurity.Database.MiConsultorio);
+            FbTransaction trans = sec.Connection.BeginTransaction();
+            FbCommand cmd = new FbCommand(sql, sec.Connection, trans);
             cmd.CommandType = CommandType.Text;
             cmd.Parameters.AddWithValue("@NACIMIENTO", Nacimiento ?? string.Empty);
             cmd.Parameters.AddWithValue("@UBICACIONPARTO", UbicacionParto ?? string.Empty);
@@ -409,7 +409,7 @@ namespace RENTENOR.Data.DataProvider
             {
                 trans.Dispose();
                 cmd.Dispose();
-                q.Disconnect();
+                sec.Disconnect();
             }
             return antecedente;
         }
@@ -422,9 +422,9 @@ namespace RENTENOR.Data.DataProvider
 
         public override Antecedente Add(Antecedente antecedente)
         {
-            CvSecurity m = new CvSecurity();
-            m.Connect(CvSecurity.Database.MiConsultorio);
-            FbCommand cmd = new FbCommand("SELECT GEN_ID(TBL_ANTECEDENTES_ID_GEN,1) AS ID FROM rdb$database; ", m.Connection);
+            CvSecurity sec = new CvSecurity();
+            sec.Connect(CvSecurity.Database.MiConsultorio);
+            FbCommand cmd = new FbCommand("SELECT GEN_ID(TBL_ANTECEDENTES_ID_GEN,1) AS ID FROM rdb$database; ", sec.Connection);
             cmd.CommandType = CommandType.Text;
             try
             {
@@ -436,8 +436,8 @@ namespace RENTENOR.Data.DataProvider
                     string sql = @"INSERT INTO TBL_ANTECEDENTES (ANTECEDENTEID, HISTORIABASICAID) 
                                         VALUES ({0}, {1});";
                     sql = string.Format(sql, newId, antecedente.HistoriaBasicaId);
-                    FbTransaction trans = m.Connection.BeginTransaction();
-                    cmd = new FbCommand(sql, m.Connection, trans);
+                    FbTransaction trans = sec.Connection.BeginTransaction();
+                    cmd = new FbCommand(sql, sec.Connection, trans);
                     cmd.CommandType = CommandType.Text;
                     cmd.ExecuteNonQuery();
                     trans.Commit();
@@ -447,7 +447,7 @@ namespace RENTENOR.Data.DataProvider
             }
             finally
             {
-                m.Disconnect();
+                sec.Disconnect();
             }
 
             return antecedente;
