@@ -45,14 +45,14 @@ namespace RENTENOR.Data.DataProvider
 
             var dataSet = GetDataSet(q);
 
-            var med = new Laboratorio();
+            var laboratorio = new Laboratorio();
 
             if (dataSet.Tables[0].Rows.Count > 0)
             {
-                med = Get(dataSet.Tables[0].Rows[0]);
+                laboratorio = Get(dataSet.Tables[0].Rows[0]);
             }
 
-            return med;
+            return laboratorio;
         }
 
         public override IList<Laboratorio> Get()
@@ -66,8 +66,8 @@ namespace RENTENOR.Data.DataProvider
             {
                 foreach (DataRow row in ds.Tables[0].Rows)
                 {
-                    var med = Get(row);
-                    list.Add(med);
+                    var laboratorio = Get(row);
+                    list.Add(laboratorio);
                 }
             }
 
