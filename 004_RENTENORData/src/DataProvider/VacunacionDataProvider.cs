@@ -11,21 +11,21 @@ namespace RENTENOR.Data.DataProvider
     {      
         public override ConsultaVacuna Get (DataRow row)
         {  
-            var sessionData = new ConsultaVacuna {
+            var vacunacion = new ConsultaVacuna {
                 Id = (int)row ["PKID"],
                 ConsultaId = (int)row ["CONSULTAID"],
                 Vacuna = GenericSingleton<VacunaDataProvider>.GetInstance ().Get ((int)row ["VACUNAID"]),
                 Notas = row ["NOTAS"].ToString ()
             };
             try {
-                sessionData.FechaDeCreacion = Convert.ToDateTime (row ["FECHADECREACION"]);
+                vacunacion.FechaDeCreacion = Convert.ToDateTime (row ["FECHADECREACION"]);
             } catch {
-                sessionData.FechaDeCreacion = DateTime.Parse (Functions.DefaultDate);
+                vacunacion.FechaDeCreacion = DateTime.Parse (Functions.DefaultDate);
             }
             if (!Convert.IsDBNull (row ["ISDELETED"])) {
-                sessionData.IsDeleted = (int)(short)row ["ISDELETED"];
+                vacunacion.IsDeleted = (int)(short)row ["ISDELETED"];
             }           
-            return sessionData;
+            return vacunacion;
         }
 
         public override ConsultaVacuna Get (int id)
