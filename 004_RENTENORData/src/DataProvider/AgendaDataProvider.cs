@@ -83,16 +83,16 @@ namespace RENTENOR.Data.DataProvider
             {
                 if (e.StatementType == StatementType.Insert && Convert.IsDBNull(e.Row["APPOINTMENTID"]))
                 {
-                    var generador = new CvSecurity();
-                    generador.Connect(CvSecurity.Database.MiConsultorio);
+                    var sec = new CvSecurity();
+                    sec.Connect(CvSecurity.Database.MiConsultorio);
                     try
                     {
-                        var generator = new FbCommand("SELECT GEN_ID(TBL_APPOINTMENT_ID_GEN,1) FROM rdb$database;", generador.Connection);
+                        var generator = new FbCommand("SELECT GEN_ID(TBL_APPOINTMENT_ID_GEN,1) FROM rdb$database;", sec.Connection);
                         e.Row["APPOINTMENTID"] = Convert.ToInt32(generator.ExecuteScalar());
                     }
                     finally
                     {
-                        generador.Disconnect();
+                        sec.Disconnect();
                     }
                     foreach (FbParameter parameter in e.Command.Parameters)
                     {
