@@ -85,11 +85,11 @@ namespace RENTENOR.Data.DataProvider
         public bool CheckForUpdate()
         {
             //check the CV6S files
-            string searchPattern = string.Format("*.{0}", "cv6s");
+            string searchPattern = string.Format("*.{0}", FileEncryption.ENCRYPTED_SQL_FILE_EXTENSION);
             FileInfo[] files = GetFiles(searchPattern);
             if (files.Length > 0) return true;
             //check the SQL files
-            searchPattern = string.Format("*.{0}", "sql");
+            searchPattern = string.Format("*.{0}", FileEncryption.UNENCRYPTED_SQL_FILE_EXTENSION);
             files = GetFiles(searchPattern);
             return files.Length > 0;
         }
@@ -178,7 +178,7 @@ namespace RENTENOR.Data.DataProvider
             string completeFileName;
             var fileEncryption = new FileEncryption();
             //medicatmentos genericos
-            fileName = string.Format("Vademecum.{0}", "cv6t");
+            fileName = string.Format("Vademecum.{0}", FileEncryption.ENCRYPTED_TXT_FILE_EXTENSION);
             completeFileName = Path.Combine(UpdatePath, fileName);
             if (version == 4005 && File.Exists(completeFileName))
             {
@@ -190,7 +190,7 @@ namespace RENTENOR.Data.DataProvider
                 MoveProcessedFile(completeFileName);
             }
             //medicatmentos combinados
-            fileName = string.Format("VademecumCombinados.{0}", "cv6t");
+            fileName = string.Format("VademecumCombinados.{0}", FileEncryption.ENCRYPTED_TXT_FILE_EXTENSION);
             completeFileName = Path.Combine(UpdatePath, fileName);
             if (version == 4005 && File.Exists(UpdatePath + fileName))
             {
@@ -202,7 +202,7 @@ namespace RENTENOR.Data.DataProvider
                 MoveProcessedFile(completeFileName);
             }
             //capitulos CIE10
-            fileName = string.Format("enfermedades_categoria.{0}", "cv6t");
+            fileName = string.Format("enfermedades_categoria.{0}", FileEncryption.ENCRYPTED_TXT_FILE_EXTENSION);
             completeFileName = Path.Combine(UpdatePath, fileName);
             if(version == 4010 && File.Exists(UpdatePath + fileName))
             {
@@ -212,7 +212,7 @@ namespace RENTENOR.Data.DataProvider
                 MoveProcessedFile(completeFileName);
             }
             //enfermedades CIE10
-            fileName = string.Format("enfermedades.{0}", "cv6t");
+            fileName = string.Format("enfermedades.{0}", FileEncryption.ENCRYPTED_TXT_FILE_EXTENSION);
             completeFileName = Path.Combine(UpdatePath, fileName);
             if (version == 4010 && File.Exists(UpdatePath + fileName))
             {
@@ -222,7 +222,7 @@ namespace RENTENOR.Data.DataProvider
                 MoveProcessedFile(completeFileName);
             }
             //enfermedades CIE10 fix
-            fileName = string.Format("enfermedades_fix_categoria.{0}", "cv6t");
+            fileName = string.Format("enfermedades_fix_categoria.{0}", FileEncryption.ENCRYPTED_TXT_FILE_EXTENSION);
             completeFileName = Path.Combine(UpdatePath, fileName);
             if (version == 4011 && File.Exists(UpdatePath + fileName))
             {
@@ -239,7 +239,7 @@ namespace RENTENOR.Data.DataProvider
                 UpdateGeneratorForResources();
             }
             //peso ideal
-            fileName = string.Format("peso_ideal.{0}", "cv6t");
+            fileName = string.Format("peso_ideal.{0}", FileEncryption.ENCRYPTED_TXT_FILE_EXTENSION);
             completeFileName = Path.Combine(UpdatePath, fileName);
             if (version == 4013)
             {
@@ -254,9 +254,9 @@ namespace RENTENOR.Data.DataProvider
                 AddAdditionalConceptoPagos();
             }
             //enfermedades hereditarias
-            string fileNameEH = string.Format("enfermedades_heredo.{0}", "cv6t");
+            string fileNameEH = string.Format("enfermedades_heredo.{0}", FileEncryption.ENCRYPTED_TXT_FILE_EXTENSION);
             string completeFileNameEH = Path.Combine(UpdatePath, fileNameEH);
-            string fileNameEHF = string.Format("enfermedades_heredo_familiar.{0}", "cv6t");
+            string fileNameEHF = string.Format("enfermedades_heredo_familiar.{0}", FileEncryption.ENCRYPTED_TXT_FILE_EXTENSION);
             string completeFileNameEHF = Path.Combine(UpdatePath, fileNameEHF);
             if (version == 6000)
             {
@@ -468,7 +468,7 @@ namespace RENTENOR.Data.DataProvider
         public void ProcessUpdateNoInterface()
         {
             int currentDatabaseVersion = GetDatabaseVersion();
-            FileInfo[] sqlFiles = GetFiles(string.Format("*.{0}", "sql"));
+            FileInfo[] sqlFiles = GetFiles(string.Format("*.{0}", FileEncryption.UNENCRYPTED_SQL_FILE_EXTENSION));
             foreach (var sqlFile in sqlFiles)
             {
                 int scriptVersion = FileVersion(sqlFile.Name);
@@ -777,7 +777,7 @@ namespace RENTENOR.Data.DataProvider
         public void EncryptUpdateFiles()
         {
             var directoryInfo = new DirectoryInfo(UpdatePath);
-            var files = directoryInfo.GetFilesByExtensions("sql", "txt");
+            var files = directoryInfo.GetFilesByExtensions(FileEncryption.UNENCRYPTED_SQL_FILE_EXTENSION, FileEncryption.UNENCRYPTED_TXT_FILE_EXTENSION);
             var fileEncryption = new FileEncryption();
             foreach (var file in files)
             {
