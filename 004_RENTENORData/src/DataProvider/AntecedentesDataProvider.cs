@@ -196,7 +196,7 @@ namespace RENTENOR.Data.DataProvider
             }
 
             if (!Convert.IsDBNull(row["ISDELETED"]))
-                antecedente.IsDeleted = (int)((short)row["ISDELETED"]);
+                antecedente.IsDeleted = (short)row["ISDELETED"];
             return antecedente;
         }
 

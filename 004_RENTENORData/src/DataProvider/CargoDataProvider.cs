@@ -127,7 +127,7 @@ namespace RENTENOR.Data.DataProvider
                         // The value is unboxed as short and then widened, so this works only when
                         // the column arrives as a 16-bit integer; any other boxed type throws and
                         // is rethrown.
-                        _cargo.Pagado = (int)(short)_ds.Tables["Table"].Rows[0]["PAGADO"];
+                        _cargo.Pagado = (short)_ds.Tables["Table"].Rows[0]["PAGADO"];
                    }
                     try
                    {

@@ -33,7 +33,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["NO_LINEA"]))
             {
-                cargoLinea.NoLinea = (int)(Int16)row["NO_LINEA"];
+                cargoLinea.NoLinea = (Int16)row["NO_LINEA"];
             }
 
             if (!Convert.IsDBNull(row["BASE"]))

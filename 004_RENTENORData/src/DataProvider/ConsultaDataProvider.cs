@@ -59,17 +59,17 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["PRESIONSISTOLICA"]))
             {
-                item.PresionSistolica = (int) (Convert.ToInt16(row["PRESIONSISTOLICA"]));
+                item.PresionSistolica = Convert.ToInt16(row["PRESIONSISTOLICA"]);
             }
 
             if (!Convert.IsDBNull(row["PRESIONDIASTOLICA"]))
             {
-                item.PresionDiastolica = (int) (Convert.ToInt16(row["PRESIONDIASTOLICA"]));
+                item.PresionDiastolica = Convert.ToInt16(row["PRESIONDIASTOLICA"]);
             }
 
             if (!Convert.IsDBNull(row["PULSO"]))
             {
-                item.Pulso = (int) (Convert.ToInt16(row["PULSO"]));
+                item.Pulso = Convert.ToInt16(row["PULSO"]);
             }
 
             if (!Convert.IsDBNull(row["TEMPERATURA"]))
@@ -79,12 +79,12 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["FRECUENCIARESPIRATORIA"]))
             {
-                item.FrecuenciaRespiratoria = (int) (Convert.ToInt16(row["FRECUENCIARESPIRATORIA"]));
+                item.FrecuenciaRespiratoria = Convert.ToInt16(row["FRECUENCIARESPIRATORIA"]);
             }
 
             if (!Convert.IsDBNull(row["FRECUENCIACARDIACA"]))
             {
-                item.FrecuenciaCardiaca = (int) (Convert.ToInt16(row["FRECUENCIACARDIACA"]));
+                item.FrecuenciaCardiaca = Convert.ToInt16(row["FRECUENCIACARDIACA"]);
             }
 
             item.Somatometria = row["SOMATOMETRIA"].ToString();
@@ -134,7 +134,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                item.IsDeleted = (int) ((short) row["ISDELETED"]);
+                item.IsDeleted = (short) row["ISDELETED"];
             }
 
             item.Enfermedades = (IList<Enfermedad>)(GenericSingleton<EnfermedadDataProvider>.GetInstance().GetByConsultaId(item.Id));

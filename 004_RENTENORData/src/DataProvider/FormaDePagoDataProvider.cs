@@ -12,7 +12,7 @@ namespace RENTENOR.Data.DataProvider
         {
             FormaDePago item = new FormaDePago()
             {
-                Id = (int)(short)row["FORMAPAGOID"],
+                Id = (short)row["FORMAPAGOID"],
                 Descripcion = row["DESCRIPCION"].ToString()
             };
 
@@ -26,7 +26,7 @@ namespace RENTENOR.Data.DataProvider
             }
 
             if (!Convert.IsDBNull(row["ISDELETED"]))
-                item.IsDeleted = (int)(short)row["ISDELETED"];
+                item.IsDeleted = (short)row["ISDELETED"];
             return item;
         }
         public override FormaDePago Get(int id)

@@ -33,7 +33,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                laboratorio.IsDeleted = (int)((short)row["ISDELETED"]);
+                laboratorio.IsDeleted = (short)row["ISDELETED"];
             }
 
             return laboratorio;

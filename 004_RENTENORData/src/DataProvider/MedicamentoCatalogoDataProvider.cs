@@ -29,7 +29,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                item.IsDeleted = (int)(short)row["ISDELETED"];
+                item.IsDeleted = (short)row["ISDELETED"];
             }
             
             return item;

@@ -32,7 +32,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                medicamentoCategoria.IsDeleted = (int)((short)row["ISDELETED"]);
+                medicamentoCategoria.IsDeleted = (short)row["ISDELETED"];
             }
 
             return medicamentoCategoria;

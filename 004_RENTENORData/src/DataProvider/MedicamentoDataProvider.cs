@@ -25,7 +25,7 @@ namespace RENTENOR.Data.DataProvider
 
                 try { result.FechaDeCreacion = Convert.ToDateTime(row["FECHADECREACION"]); }
                 catch { result.FechaDeCreacion = DateTime.Parse(Functions.DefaultDate); }
-                if (!Convert.IsDBNull(row["ISDELETED"])) result.IsDeleted = (int)(short)row["ISDELETED"];
+                if (!Convert.IsDBNull(row["ISDELETED"])) result.IsDeleted = (short)row["ISDELETED"];
 
                 return result;
         }

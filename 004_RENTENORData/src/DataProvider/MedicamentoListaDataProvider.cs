@@ -35,7 +35,7 @@ namespace RENTENOR.Data.DataProvider
                 }
                 catch (InvalidCastException)
                 {
-                    lista.IsDeleted = (int)((short)row["ISDELETED"]);
+                    lista.IsDeleted = (short)row["ISDELETED"];
                 }
             }
 

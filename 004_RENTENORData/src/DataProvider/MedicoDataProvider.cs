@@ -67,7 +67,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["CV3_MEDICOID"]))
             {
-                medico.Cv3MedicoId = (int)(short)row["CV3_MEDICOID"];
+                medico.Cv3MedicoId = (short)row["CV3_MEDICOID"];
             }
 
             LoadUsuario(medico);

@@ -64,7 +64,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["CV3_PACIENTEID"]))
             {
-                paciente.Cv3PacienteId = (int)Convert.ToInt16(row["CV3_PACIENTEID"]);
+                paciente.Cv3PacienteId = Convert.ToInt16(row["CV3_PACIENTEID"]);
             }
 
             try
@@ -78,7 +78,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                paciente.IsDeleted = (int)(short)row["ISDELETED"];
+                paciente.IsDeleted = (short)row["ISDELETED"];
             }
 
             var historiaBasica = GenericSingleton<HistoriaBasicaDataProvider>.GetInstance().GetByPacienteId(paciente.Id);

@@ -51,7 +51,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                reporte.IsDeleted = (int)(short)row["ISDELETED"];
+                reporte.IsDeleted = (short)row["ISDELETED"];
             }
 
             return reporte;

@@ -56,7 +56,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                resource.IsDeleted = (int)(short)row["ISDELETED"];
+                resource.IsDeleted = (short)row["ISDELETED"];
             }
 
             return resource;

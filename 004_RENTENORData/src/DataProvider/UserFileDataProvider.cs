@@ -29,7 +29,7 @@ namespace RENTENOR.Data.DataProvider
             try { userFile.FechaDeCreacion = Convert.ToDateTime(row["FECHADECREACION"]); }
             catch { userFile.FechaDeCreacion = DateTime.Parse(Functions.DefaultDate); }
             if (!Convert.IsDBNull(row["ISDELETED"]))
-                userFile.IsDeleted = (Int32)((Int16)row["ISDELETED"]);
+                userFile.IsDeleted = (Int16)row["ISDELETED"];
 
             return userFile;
         }

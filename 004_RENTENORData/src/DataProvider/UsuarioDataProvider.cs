@@ -29,7 +29,7 @@ namespace RENTENOR.Data.DataProvider
 
             if (!Convert.IsDBNull(row["STATUS"]))
             {
-                e.Status = (int)Convert.ToInt16(row["STATUS"]);
+                e.Status = Convert.ToInt16(row["STATUS"]);
             }
             try
             {
@@ -41,7 +41,7 @@ namespace RENTENOR.Data.DataProvider
             }
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                e.IsDeleted = (int)((short)row["ISDELETED"]);
+                e.IsDeleted = (short)row["ISDELETED"];
             }
             return e;
         }

@@ -25,7 +25,7 @@ namespace RENTENOR.Data.DataProvider
             }
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                vacunaCategoria.IsDeleted = (int)((short)row["ISDELETED"]);
+                vacunaCategoria.IsDeleted = (short)row["ISDELETED"];
             }
 
             if (!Convert.IsDBNull(row["CV3_VACUNACATID"]))

@@ -26,7 +26,7 @@ namespace RENTENOR.Data.DataProvider
             }
             if (!Convert.IsDBNull(row["ISDELETED"]))
             {
-                vacuna.IsDeleted = (int)((short)row["ISDELETED"]);
+                vacuna.IsDeleted = (short)row["ISDELETED"];
             }
 
             if (!Convert.IsDBNull(row["CV3_VACUNAID"]))

@@ -23,7 +23,7 @@ namespace RENTENOR.Data.DataProvider
                 vacunacion.FechaDeCreacion = DateTime.Parse (Functions.DefaultDate);
             }
             if (!Convert.IsDBNull (row ["ISDELETED"])) {
-                vacunacion.IsDeleted = (int)(short)row ["ISDELETED"];
+                vacunacion.IsDeleted = (short)row ["ISDELETED"];
             }           
             return vacunacion;
         }
