@@ -201,11 +201,11 @@ namespace RENTENOR.Data.Classes
 
 			foreach (FileSystemInfo fileOrDir in fileSystemInfosToZip)
 			{
-				System.IO.FileAttributes attr = System.IO.File.GetAttributes(fileOrDir.FullName.ToString());
+				System.IO.FileAttributes attr = System.IO.File.GetAttributes(fileOrDir.FullName);
 
 				if ((attr & System.IO.FileAttributes.Directory) == System.IO.FileAttributes.Directory)
 				{
-					DirectoryInfo dirInfo = new DirectoryInfo(fileOrDir.FullName.ToString());
+					DirectoryInfo dirInfo = new DirectoryInfo(fileOrDir.FullName);
 
 					if (patternToIgnore.IndexOf(dirInfo.Name, System.StringComparison.InvariantCultureIgnoreCase) == -1)
 					{
