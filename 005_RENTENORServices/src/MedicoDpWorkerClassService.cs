@@ -27,7 +27,7 @@ namespace RENTENOR.Services
             {
                 if (string.IsNullOrEmpty(patient.ExpedienteNo))
                 {
-                    var pacienteId = System.Convert.ToInt32(patient.Id);
+                    var pacienteId = patient.Id;
                     var expedienteNo = dp.GetNextExpedienteNo(medicoId);
                     var paciente = dp.Get(pacienteId);
                     paciente.ExpedienteNo = expedienteNo;
