@@ -544,8 +544,7 @@ namespace RENTENOR.Data
             // name; InitializeDictionary appends .dic and .aff. Example: application folder
             // C:\App\ and es-MX give C:\App\ES\Diccionarios\es-MX\es-MX. The base follows the work
             // mode, so in network mode it is the server share.
-            string result = this.GetApplicationPath() + @"ES\Diccionarios\" + cultureCode + "\\" + cultureCode;
-            return result;
+            return this.GetApplicationPath() + @"ES\Diccionarios\" + cultureCode + "\\" + cultureCode;
         }
 
         /// <summary>

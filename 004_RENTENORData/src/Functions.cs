@@ -82,8 +82,7 @@ namespace RENTENOR.Data
             int hora = now.Hour;
 
             //Realizar el producto de estos valores 
-            int result = (ms * seg * ms2) + hora;
-            return result;
+            return (ms * seg * ms2) + hora;
         }
 
         /// <summary>
@@ -196,8 +195,7 @@ namespace RENTENOR.Data
         {
             // Uses the same id, date and random prefix as FotoGenerateFileName. The original name
             // follows a final underscore, kept whole with its extension.
-            string result = $"{pacienteId}_{(DateTime.Today.ToShortDateString().Replace("/", ""))}_{RandomNumber(10000, 99999)}_{originalName}";
-            return result;
+            return $"{pacienteId}_{(DateTime.Today.ToShortDateString().Replace("/", ""))}_{RandomNumber(10000, 99999)}_{originalName}";
         }
 
         /// <summary>

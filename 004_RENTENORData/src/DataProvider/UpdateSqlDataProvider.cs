@@ -96,8 +96,7 @@ namespace RENTENOR.Data.DataProvider
         public FileInfo[] GetFiles(string searchPattern)
         {
             DirectoryInfo dir = new DirectoryInfo(UpdatePath);
-            FileInfo[] files = dir.GetFiles(searchPattern);
-            return files;
+            return dir.GetFiles(searchPattern);
         }
         public bool PerformUpdate(FileInfo sqlFile)
         {
@@ -490,8 +489,7 @@ namespace RENTENOR.Data.DataProvider
         public int FileVersion(string fileName)
         {
             string version = fileName.Substring(0, fileName.IndexOf("."));
-            int dbVersion = Convert.ToInt32(version);
-            return dbVersion;
+            return Convert.ToInt32(version);
         }
         private void ImportCie10Categories(string fileName)
         {

@@ -253,9 +253,7 @@ namespace RENTENOR.Data.DataProvider
 
             string archivoPath = Path.Combine(applicationFolder, userFileFolder);
             string absoluteFolderPath = Path.Combine(archivoPath, relativeFolder.ToString());
-            string completeFolderPath = Path.Combine(absoluteFolderPath, absoluteFolder);
-            
-            return completeFolderPath;
+            return Path.Combine(absoluteFolderPath, absoluteFolder);
         }
         private static void SaveUserFileFile(UserFile userFile)
         {

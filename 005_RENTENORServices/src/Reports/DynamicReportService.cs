@@ -245,16 +245,12 @@ namespace RENTENOR.Services.Reports
         {
             var report = Get(reportId);
             var name = report.Name.Replace(" ", "");
-            var filename = string.Format("{0}_{1}.csv", name, Guid.NewGuid());
-
-            return filename;
+            return string.Format("{0}_{1}.csv", name, Guid.NewGuid());
         }
 
         private static string GetTempDirectory()
         {
-            var directoriaTemptPath = Path.GetTempPath();
-
-            return directoriaTemptPath;
+            return Path.GetTempPath();
         }
 
         private string GetSeperator()
