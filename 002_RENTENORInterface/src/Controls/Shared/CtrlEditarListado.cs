@@ -22,7 +22,7 @@ namespace RENTENOR.Interface.Controls.Shared
     public class CtrlEditarListado : XtraUserControl
     {
         #region Globals
-        private List<ListadoDrowDown> _listDropdownValues;
+        private List<ListadoDropDown> _listDropdownValues;
         private readonly IListadoService _listadoService;
         #endregion
 
@@ -68,16 +68,16 @@ namespace RENTENOR.Interface.Controls.Shared
         {
             if (_listDropdownValues == null)
             {
-                _listDropdownValues = new List<ListadoDrowDown>();
+                _listDropdownValues = new List<ListadoDropDown>();
             }
 
-            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.CargoTipo, "Cargo - Categoria")); //1
-            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.CargoConcepto, "Cargo - Concepto")); //2
-            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.FormaDePago, "Cargo - Forma de Pago")); //4
-            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.Ciudad, "Ciudades")); //5
-            _listDropdownValues.Add(new ListadoDrowDown((int)Listado.Empresa, "Empresas (nombre)")); //9
-            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.Estado, "Estados")); //6
-            _listDropdownValues.Add(new ListadoDrowDown((int) Listado.Parametro, "Parametros")); //3
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.CargoTipo, "Cargo - Categoria")); //1
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.CargoConcepto, "Cargo - Concepto")); //2
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.FormaDePago, "Cargo - Forma de Pago")); //4
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.Ciudad, "Ciudades")); //5
+            _listDropdownValues.Add(new ListadoDropDown((int)Listado.Empresa, "Empresas (nombre)")); //9
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.Estado, "Estados")); //6
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.Parametro, "Parametros")); //3
         }
 
         public void LoadListadoDropdown()
@@ -521,17 +521,5 @@ namespace RENTENOR.Interface.Controls.Shared
             this.ResumeLayout(false);
         }
         #endregion
-    }
-
-    public class ListadoDrowDown
-    {
-        public int Id { get; set; }
-        public string Descripcion { get; set; }
-
-        public ListadoDrowDown(int id, string descripcion)
-        {
-            Id = id;
-            Descripcion = descripcion;
-        }
     }
 }
