@@ -71,13 +71,13 @@ namespace RENTENOR.Interface.Controls.Shared
                 _listDropdownValues = new List<ListadoDropDown>();
             }
 
-            _listDropdownValues.Add(new ListadoDropDown((int) Listado.CargoTipo, "Cargo - Categoria")); //1
-            _listDropdownValues.Add(new ListadoDropDown((int) Listado.CargoConcepto, "Cargo - Concepto")); //2
-            _listDropdownValues.Add(new ListadoDropDown((int) Listado.FormaDePago, "Cargo - Forma de Pago")); //4
-            _listDropdownValues.Add(new ListadoDropDown((int) Listado.Ciudad, "Ciudades")); //5
-            _listDropdownValues.Add(new ListadoDropDown((int)Listado.Empresa, "Empresas (nombre)")); //9
-            _listDropdownValues.Add(new ListadoDropDown((int) Listado.Estado, "Estados")); //6
-            _listDropdownValues.Add(new ListadoDropDown((int) Listado.Parametro, "Parametros")); //3
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.CargoTipo, "Cargo - Categoria"));
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.CargoConcepto, "Cargo - Concepto"));
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.FormaDePago, "Cargo - Forma de Pago"));
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.Ciudad, "Ciudades"));
+            _listDropdownValues.Add(new ListadoDropDown((int)Listado.Empresa, "Empresas (nombre)"));
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.Estado, "Estados"));
+            _listDropdownValues.Add(new ListadoDropDown((int) Listado.Parametro, "Parametros"));
         }
 
         public void LoadListadoDropdown()
@@ -136,19 +136,19 @@ namespace RENTENOR.Interface.Controls.Shared
         {
             switch (id)
             {
-                case 1:
+                case (int) Listado.CargoTipo:
                     return Listado.CargoTipo;
-                case 2:
+                case (int) Listado.CargoConcepto:
                     return Listado.CargoConcepto;
-                case 3:
+                case (int) Listado.Parametro:
                     return Listado.Parametro;
-                case 4:
+                case (int) Listado.FormaDePago:
                     return Listado.FormaDePago;
-                case 5:
+                case (int) Listado.Ciudad:
                     return Listado.Ciudad;
-                case 6:
+                case (int) Listado.Estado:
                     return Listado.Estado;
-                case 9:
+                case (int) Listado.Empresa:
                     return Listado.Empresa;
                 default:
                     return Listado.CargoTipo;
