@@ -284,7 +284,7 @@ namespace RENTENOR.Manager.Controls
             {
                 // The exception text is logged under category 15, the same category the completed
                 // handler uses for the message shown to the user.
-                var log = new Log {Descripcion = ex.Message, IsDeleted = 0, LogCatId = 15, UsuarioId = CvSecurity.AdminUserId};
+                var log = new Log {Descripcion = ex.Message, IsDeleted = 0, LogCatId = (int) LogCategoria.CategoriaEnum.RealizarRespaldo, UsuarioId = CvSecurity.AdminUserId};
                 var logSrv = new LogService();
                 logSrv.Save(log);
                 e.Result = false;
@@ -325,7 +325,7 @@ namespace RENTENOR.Manager.Controls
             MessageBox.Show(message, "Mensaje de Sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             var logService = new LogService();
-            var log = new Log {LogCatId = 15, Descripcion = message, UsuarioId = CvSecurity.AdminUserId};
+            var log = new Log {LogCatId = (int) LogCategoria.CategoriaEnum.RealizarRespaldo, Descripcion = message, UsuarioId = CvSecurity.AdminUserId};
             logService.Save(log);
             // Reloads the grid so that records written by the service during the run appear,
             // newest first.
@@ -434,7 +434,7 @@ namespace RENTENOR.Manager.Controls
                         message += string.Format("\n\r\n\r{0}", restoreResult.Message);
                     }
                 }
-                var log = new Log {Descripcion = message,UsuarioId = CvSecurity.AdminUserId,LogCatId = 16};
+                var log = new Log {Descripcion = message,UsuarioId = CvSecurity.AdminUserId,LogCatId = (int) LogCategoria.CategoriaEnum.RestaurarRespaldo};
                 var logService =  new LogService();
                 logService.Save(log);
 
