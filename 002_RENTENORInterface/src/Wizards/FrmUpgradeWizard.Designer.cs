@@ -108,9 +108,9 @@ namespace RENTENOR.Interface.Wizards
             this.wp_Completition});
             this.wc_Upgrade.Size = new System.Drawing.Size(490, 379);
             this.wc_Upgrade.Text = "Iniciar Proceso de Actualización";
-            this.wc_Upgrade.SelectedPageChanging += new DevExpress.XtraWizard.WizardPageChangingEventHandler(this.WcActivacionSelectedPageChanging);
-            this.wc_Upgrade.CancelClick += new System.ComponentModel.CancelEventHandler(this.WcActivacionCancelClick);
-            this.wc_Upgrade.FinishClick += new System.ComponentModel.CancelEventHandler(this.WcActivacionFinishClick);
+            this.wc_Upgrade.SelectedPageChanging += new DevExpress.XtraWizard.WizardPageChangingEventHandler(this.WcUpgradeSelectedPageChanging);
+            this.wc_Upgrade.CancelClick += new System.ComponentModel.CancelEventHandler(this.WcUpgradeCancelClick);
+            this.wc_Upgrade.FinishClick += new System.ComponentModel.CancelEventHandler(this.WcUpgradeFinishClick);
             this.wc_Upgrade.CustomizeCommandButtons += new DevExpress.XtraWizard.WizardCustomizeCommandButtonsEventHandler(this.WcUpgradeCustomizeCommandButtons);
             // 
             // wp_Welcome
@@ -309,7 +309,7 @@ namespace RENTENOR.Interface.Wizards
             // 
             this.bgWorkerUpgrade.WorkerSupportsCancellation = true;
             this.bgWorkerUpgrade.DoWork += new System.ComponentModel.DoWorkEventHandler(this.BgWorkerUpgradeDoWork);
-            this.bgWorkerUpgrade.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.BgWorkerActivationsRunWorkerCompleted);
+            this.bgWorkerUpgrade.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.BgWorkerUpgradeRunWorkerCompleted);
             // 
             // FrmUpgradeWizard
             // 
@@ -325,7 +325,7 @@ namespace RENTENOR.Interface.Wizards
             this.Name = "FrmUpgradeWizard";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.TopMost = true;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmActivacionFormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmUpgradeWizardFormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.wc_Upgrade)).EndInit();
             this.wc_Upgrade.ResumeLayout(false);
             this.wp_Welcome.ResumeLayout(false);

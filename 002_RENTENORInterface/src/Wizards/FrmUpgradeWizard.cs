@@ -59,7 +59,7 @@ namespace RENTENOR.Interface.Wizards
             }
         }
 
-        private void WcActivacionSelectedPageChanging(object sender, WizardPageChangingEventArgs e)
+        private void WcUpgradeSelectedPageChanging(object sender, WizardPageChangingEventArgs e)
         {
             ClearAllErrorMessages();
             if (UpgradedSuccessfully)
@@ -123,13 +123,13 @@ namespace RENTENOR.Interface.Wizards
             }
         }
 
-        private void WcActivacionCancelClick(object sender, CancelEventArgs e)
+        private void WcUpgradeCancelClick(object sender, CancelEventArgs e)
         {
             e.Cancel = true;
             // Close the Upgrade Wizard, without updating
             Close();
         }
-        private void WcActivacionFinishClick(object sender, CancelEventArgs e)
+        private void WcUpgradeFinishClick(object sender, CancelEventArgs e)
         {
             CloseSuccessfulUpdate();
         }
@@ -158,7 +158,7 @@ namespace RENTENOR.Interface.Wizards
             // Cancel the whole upgrade procedure
             DialogResult = DialogResult.Abort;
         }
-        private void FrmActivacionFormClosing(object sender, FormClosingEventArgs e)
+        private void FrmUpgradeWizardFormClosing(object sender, FormClosingEventArgs e)
         {
             CloseSuccessfulUpdate();
         }
@@ -284,7 +284,7 @@ namespace RENTENOR.Interface.Wizards
                 DisplayErrorMessage("memoEdit_Warning", errorMessage);
             }
         }
-        private void BgWorkerActivationsRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void BgWorkerUpgradeRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mProgressBar.Visible = false;
             btnStartUpgrade.Enabled = false;
