@@ -379,7 +379,7 @@ namespace RENTENOR.Interface.Wizards
             }
         }
 
-        private void WcUpgradeCustomizeCommandButtons(object sender, CustomizeCommandButtonsEventArgs e)
+        private void WizardControl1CustomizeCommandButtons(object sender, CustomizeCommandButtonsEventArgs e)
         {
             e.CancelButton.Visible = false;
         }
@@ -529,7 +529,7 @@ namespace RENTENOR.Interface.Wizards
             wizardControl1.SelectedPageChanging += WizardControl1SelectedPageChanging;
             wizardControl1.CancelClick += WizardControl1CancelClick;
             wizardControl1.FinishClick += WizardControl1FinishClick;
-            wizardControl1.CustomizeCommandButtons += WcUpgradeCustomizeCommandButtons;
+            wizardControl1.CustomizeCommandButtons += WizardControl1CustomizeCommandButtons;
             // 
             // welcomeWizardPage1
             // 
