@@ -57,7 +57,7 @@ namespace RENTENOR.Manager.PopUps
             this.Text = "procesando...";
             this.TopMost = true;
             this.UseWaitCursor = true;
-            this.Load += new System.EventHandler(this.TmuCommunicationWaitFormLoad);
+            this.Load += new System.EventHandler(this.FrmWaitFormLoad);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

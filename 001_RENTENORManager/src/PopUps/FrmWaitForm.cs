@@ -33,7 +33,7 @@ namespace RENTENOR.Manager.PopUps
 
         #region Métodos
 
-        private void TmuCommunicationWaitFormLoad(object sender, EventArgs e)
+        private void FrmWaitFormLoad(object sender, EventArgs e)
         {
             // Mostrar en la parte superior del formulario, lo que llego
             Text = _mStrCaption;
