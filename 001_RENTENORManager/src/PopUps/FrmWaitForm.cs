@@ -39,8 +39,8 @@ namespace RENTENOR.Manager.PopUps
             Text = _mStrCaption;
             ProgressMessageLabel.Text = $@"{_mStrMessage} Procesando...";
 
-            var waitForCommThread = new Thread(WaitForHandle);
-            waitForCommThread.Start();
+            var waitThread = new Thread(WaitForHandle);
+            waitThread.Start();
         }
 
         private void WaitForHandle()
