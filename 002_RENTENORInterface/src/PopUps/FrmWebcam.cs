@@ -21,7 +21,7 @@ namespace RENTENOR.Interface.PopUps
 
         private void TestFormClosing(object sender, FormClosingEventArgs e)
         {
-            ctrl_WebCam1.thrashOldCamera();
+            ctrl_WebCam1.LiberarCamara();
         }
     }
 }

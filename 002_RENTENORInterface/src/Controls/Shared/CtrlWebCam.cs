@@ -28,7 +28,7 @@ namespace RENTENOR.Interface.Controls.Shared
         /// <summary>
         /// Libera la cámara al cerrar la ventana. Sin cámara no hay nada que liberar.
         /// </summary>
-        public void thrashOldCamera()
+        public void LiberarCamara()
         {
         }
 
