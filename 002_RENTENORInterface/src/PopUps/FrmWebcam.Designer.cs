@@ -40,7 +40,7 @@ namespace RENTENOR.Interface.PopUps
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Tomar fotografia con WebCam";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TestFormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmWebcamFormClosing);
             this.ResumeLayout(false);
         }
 

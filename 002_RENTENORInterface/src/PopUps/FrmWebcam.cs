@@ -19,7 +19,7 @@ namespace RENTENOR.Interface.PopUps
             this.Icon = BrandingService.Icon;
         }
 
-        private void TestFormClosing(object sender, FormClosingEventArgs e)
+        private void FrmWebcamFormClosing(object sender, FormClosingEventArgs e)
         {
             ctrl_WebCam1.LiberarCamara();
         }
