@@ -160,10 +160,10 @@ namespace RENTENOR.Interface.Pacientes
                 picEdit_Paciente.Image = null;
                 return;
             }
-            LoadFoto2(fullPath);
+            LoadFotoDesdeArchivo(fullPath);
         }
 
-        private void LoadFoto2(string fullPath)
+        private void LoadFotoDesdeArchivo(string fullPath)
         {
             using (var fs = File.Open(fullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             using (var img = Image.FromStream(fs))
