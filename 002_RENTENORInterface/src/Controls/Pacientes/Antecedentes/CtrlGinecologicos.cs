@@ -141,16 +141,16 @@ namespace RENTENOR.Interface.Controls.Pacientes.Antecedentes
 
             memoEdit_Observaciones.Text = antecedentes.Observaciones;
 
-            List<string> ethand = antecedentes.ETS;
+            List<string> etsGuardadas = antecedentes.ETS;
             CheckedListBoxItemCollection items = checkedListBoxControl_ETS.Items;
 
             if (items != null)
             {
                 for (int i = 0; i < items.Count; ++i)
                 {
-                    foreach (string etha in ethand)
+                    foreach (string ets in etsGuardadas)
                     {
-                        if (checkedListBoxControl_ETS.GetItemValue(i).ToString().Equals(etha, StringComparison.InvariantCultureIgnoreCase))
+                        if (checkedListBoxControl_ETS.GetItemValue(i).ToString().Equals(ets, StringComparison.InvariantCultureIgnoreCase))
                         {
                             checkedListBoxControl_ETS.SetItemChecked(i, true);
                             break;
