@@ -7,17 +7,17 @@ namespace RENTENOR.Interface.Services.Receta
     {
         public void Open(Consulta consulta, Usuario usuario)
         {
-            string strRecetum = string.Empty;
+            string textoReceta = string.Empty;
 
             if (consulta.SplitRecetas)
             {
                 for (int i = 0; i < consulta.Terapeutica.MaxValue; i++)
                 {
-                    strRecetum = consulta.Terapeutica[i].Trim();
-                    if (!string.IsNullOrEmpty(strRecetum))
+                    textoReceta = consulta.Terapeutica[i].Trim();
+                    if (!string.IsNullOrEmpty(textoReceta))
                     {
-                        var fe = new FrmRecetaEditor(consulta, usuario, strRecetum);
-                        fe.Show();
+                        var editor = new FrmRecetaEditor(consulta, usuario, textoReceta);
+                        editor.Show();
                     }
                 }
             }
@@ -25,13 +25,13 @@ namespace RENTENOR.Interface.Services.Receta
             {
                 foreach (ConsultaMedicamento m in consulta.Medicamentos)
                 {
-                    strRecetum = strRecetum + m.Medicamento.MedicamentoNombre.Trim() + " - ";
-                    strRecetum = strRecetum + m.Dosis.Trim() + "\r";
+                    textoReceta = textoReceta + m.Medicamento.MedicamentoNombre.Trim() + " - ";
+                    textoReceta = textoReceta + m.Dosis.Trim() + "\r";
                 }
 
-                strRecetum += consulta.TerapeuticaResumen;
-                var f = new FrmRecetaEditor(consulta, usuario, strRecetum);
-                f.Show();
+                textoReceta += consulta.TerapeuticaResumen;
+                var editor = new FrmRecetaEditor(consulta, usuario, textoReceta);
+                editor.Show();
             }
         }
     }
