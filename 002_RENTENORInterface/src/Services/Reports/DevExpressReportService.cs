@@ -61,8 +61,8 @@ namespace RENTENOR.Interface.Services.Reports
             var consultaLast = consultaBasicaService.GetLast(pacienteId);
             var consultaFirst = consultaBasicaService.GetFirst(pacienteId);
 
-            var consultaId = consultaLast == null ? 0 : consultaLast.Id;
-            var consullaId2 = consultaFirst == null ? 0 : consultaFirst.Id;
+            var ultimaConsultaId = consultaLast == null ? 0 : consultaLast.Id;
+            var primeraConsultaId = consultaFirst == null ? 0 : consultaFirst.Id;
 
             var reportePaciente = _devExpressReportProvider.ReportePacientes(pacienteId, usuarioId);
 
@@ -81,7 +81,7 @@ namespace RENTENOR.Interface.Services.Reports
                     var hastaFecha = Convert.ToDateTime(fechaHasta);
 
                     var reporteEstadoDeCuenta = new PacienteEstadoDeCuenta(1, pacienteId, desdeFecha, hastaFecha);
-                    var reporteConsulta = _devExpressReportProvider.GetConsulta(consultaId);
+                    var reporteConsulta = _devExpressReportProvider.GetConsulta(ultimaConsultaId);
                     var reporteEstado = _devExpressReportProvider.ReporteEstadoDeCuenta(pacienteId, desdeFecha, hastaFecha);
                     reportePaciente.Merge(reporteConsulta);
                     reportePaciente.Merge(reporteEstado);
@@ -94,7 +94,7 @@ namespace RENTENOR.Interface.Services.Reports
                 case 3:
                     var reporteHistoriaClinica = new PacienteHistoriaClinica(1);
                     var reporteConsulta2 = _devExpressReportProvider.ReporteHistoriaClinica(pacienteId);
-                    var reporteConsulta1 = _devExpressReportProvider.GetConsulta(consullaId2);
+                    var reporteConsulta1 = _devExpressReportProvider.GetConsulta(primeraConsultaId);
                     var union = new ds_reporte();
                     union.Merge(reportePaciente);
                     union.Merge(reporteConsulta2);
