@@ -152,7 +152,7 @@ namespace RENTENOR.Manager.Controls
     /// </summary>
     public bool SaveControl()
     {
-      bool flag1 = true;
+      bool saved = true;
       if (this.chk_SetNetwork_WorkMode.Checked)
       {
         // A cleared radio group (index -1) reaches the Network case through GetWorkMode's default.
@@ -179,7 +179,7 @@ namespace RENTENOR.Manager.Controls
               break;
             }
             this.dxErrorProvider.SetError(control, "Seleccione el nombre del SERVIDOR al que desea conectarse.");
-            flag1 = false;
+            saved = false;
             break;
         }
       }
@@ -191,7 +191,7 @@ namespace RENTENOR.Manager.Controls
         this._cvSecurity.SetServerName("LOCAL");
         this.TestDbConnection(CvSecurity.WorkMode.Local);
       }
-      return flag1;
+      return saved;
     }
 
     /// <summary>
@@ -228,17 +228,17 @@ namespace RENTENOR.Manager.Controls
           items.Add(computer);
         CvSecurity cvSecurity = new CvSecurity();
         DataSet networkComputers = cvSecurity.GetNetworkComputers(items);
-        int index1 = 0;
-        int index2 = 0;
+        int selectedIndex = 0;
+        int rowIndex = 0;
         foreach (DataRow row in networkComputers.Tables["Table"].Rows)
         {
           // Stops at the first match, so duplicate names resolve to the earliest row.
           if (preselectedComputerName.ToUpper() == row["COMPUTERNAME"].ToString().ToUpper())
           {
-            index1 = index2;
+            selectedIndex = rowIndex;
             break;
           }
-          ++index2;
+          ++rowIndex;
         }
         // With no rows the lookup keeps no columns, since they were cleared above, and its data
         // source is left unchanged.
@@ -252,7 +252,7 @@ namespace RENTENOR.Manager.Controls
           this.lue_NetworkComputers.Properties.Columns.Add(new LookUpColumnInfo("ID", 16, "ID"));
           this.lue_NetworkComputers.Properties.Columns.Add(new LookUpColumnInfo("COMPUTERNAME", 100, "COMPUTERNAME"));
           this.lue_NetworkComputers.Properties.Columns["ID"].Visible = false;
-          this.lue_NetworkComputers.EditValue = (object) index1;
+          this.lue_NetworkComputers.EditValue = (object) selectedIndex;
           this.lue_NetworkComputers.Properties.BestFit();
           this.lue_NetworkComputers.Properties.AutoSearchColumnIndex = 1;
         }
@@ -469,8 +469,8 @@ namespace RENTENOR.Manager.Controls
     private void BtnShareFolderClick(object sender, EventArgs e)
     {
       string applicationPath = CvSecurity.GetApplicationPath(CvSecurity.WorkMode.Local);
-      string tempConfig = applicationPath.TrimEnd(new char[2]{ Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar });
-      new FrmEasyShare(tempConfig).ShowDialog();
+      string folderPath = applicationPath.TrimEnd(new char[2]{ Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar });
+      new FrmEasyShare(folderPath).ShowDialog();
     }
 
     /// <summary>
@@ -539,28 +539,28 @@ namespace RENTENOR.Manager.Controls
     /// </summary>
     private void btnTestConnection_Click(object sender, EventArgs e)
     {
-      CvSecurity.WorkMode workMode1 = this._cvSecurity.GetWorkMode();
-      string serverName1 = CvSecurity.GetServerName();
+      CvSecurity.WorkMode previousWorkMode = this._cvSecurity.GetWorkMode();
+      string previousServerName = CvSecurity.GetServerName();
       if (this.chk_SetNetwork_WorkMode.Checked)
       {
-        CvSecurity.WorkMode workMode2 = this.GetWorkMode();
+        CvSecurity.WorkMode chosenWorkMode = this.GetWorkMode();
         Control control;
-        switch (workMode2)
+        switch (chosenWorkMode)
         {
           case CvSecurity.WorkMode.Local:
-            this._cvSecurity.SetWorkMode(workMode2);
+            this._cvSecurity.SetWorkMode(chosenWorkMode);
             this._cvSecurity.SetServerName("LOCALHOST");
-            CtrlSoporteParaRed.TestConnectionSettings(workMode2);
+            CtrlSoporteParaRed.TestConnectionSettings(chosenWorkMode);
             break;
           case CvSecurity.WorkMode.Network:
             // With no server name the error is shown, nothing is written, and the restore below
             // still runs.
             if (!this.IsServerNameValid())
               break;
-            this._cvSecurity.SetWorkMode(workMode2);
+            this._cvSecurity.SetWorkMode(chosenWorkMode);
             this._cvSecurity.SetServerName(this.GetServerName(out control));
             this._cvSecurity.SetInstallPath(this.memoEdit_InstallationPath.Text);
-            CtrlSoporteParaRed.TestConnectionSettings(workMode2);
+            CtrlSoporteParaRed.TestConnectionSettings(chosenWorkMode);
             break;
         }
       }
@@ -570,8 +570,8 @@ namespace RENTENOR.Manager.Controls
         this._cvSecurity.SetServerName("LOCALHOST");
         CtrlSoporteParaRed.TestConnectionSettings(CvSecurity.WorkMode.Local);
       }
-      this._cvSecurity.SetWorkMode(workMode1);
-      this._cvSecurity.SetServerName(serverName1);
+      this._cvSecurity.SetWorkMode(previousWorkMode);
+      this._cvSecurity.SetServerName(previousServerName);
     }
 
     /// <summary>
