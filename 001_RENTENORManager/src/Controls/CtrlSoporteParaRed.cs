@@ -80,11 +80,11 @@ namespace RENTENOR.Manager.Controls
       this._cvSecurity = new CvSecurity();
       this._configurationManager = new CvConfigurationManager();
       this.InitializeComponent();
-      this.labelControl2.Text = string.Format("1. Seleccione el modo de trabajo de {0}.", (object) StealthBrandingService.ProductName);
-      this.chk_SetNetwork_WorkMode.Properties.Caption = string.Format("¿Utilizar {0} en modo para Red?", (object) StealthBrandingService.ProductName);
-      this.lbl_InstalledPath.Text = string.Format("3. Escriba el directorio de instalación de {0}:", (object) StealthBrandingService.ProductName);
-      this.memoEdit_InstallationPathHelp.EditValue = (object) string.Format("Escriba el directorio completo donde {0} fue instalado (en el SERVIDOR). Ejemplo: \r\nC:\\Archivos de Programa\\Garrador Solutions\\{0} v6.0\\", (object) StealthBrandingService.ProductName);
-      this.labelControl1.Text = string.Format("3. Comparta el directorio de instalación de {0}.", (object) StealthBrandingService.ProductName);
+      this.labelControl2.Text = string.Format("1. Seleccione el modo de trabajo de {0}.", StealthBrandingService.ProductName);
+      this.chk_SetNetwork_WorkMode.Properties.Caption = string.Format("¿Utilizar {0} en modo para Red?", StealthBrandingService.ProductName);
+      this.lbl_InstalledPath.Text = string.Format("3. Escriba el directorio de instalación de {0}:", StealthBrandingService.ProductName);
+      this.memoEdit_InstallationPathHelp.EditValue = string.Format("Escriba el directorio completo donde {0} fue instalado (en el SERVIDOR). Ejemplo: \r\nC:\\Archivos de Programa\\Garrador Solutions\\{0} v6.0\\", StealthBrandingService.ProductName);
+      this.labelControl1.Text = string.Format("3. Comparta el directorio de instalación de {0}.", StealthBrandingService.ProductName);
     }
 
     /// <summary>
@@ -244,7 +244,7 @@ namespace RENTENOR.Manager.Controls
         // source is left unchanged.
         if (networkComputers.Tables["Table"].Rows.Count > 0)
         {
-          this.lue_NetworkComputers.Properties.DataSource = (object) networkComputers.Tables["TABLE"];
+          this.lue_NetworkComputers.Properties.DataSource = networkComputers.Tables["TABLE"];
           this.lue_NetworkComputers.Properties.ValueMember = "ID";
           this.lue_NetworkComputers.Properties.DisplayMember = "COMPUTERNAME";
           // The ID column exists only as the value member and is hidden; AutoSearchColumnIndex 1
@@ -252,7 +252,7 @@ namespace RENTENOR.Manager.Controls
           this.lue_NetworkComputers.Properties.Columns.Add(new LookUpColumnInfo("ID", 16, "ID"));
           this.lue_NetworkComputers.Properties.Columns.Add(new LookUpColumnInfo("COMPUTERNAME", 100, "COMPUTERNAME"));
           this.lue_NetworkComputers.Properties.Columns["ID"].Visible = false;
-          this.lue_NetworkComputers.EditValue = (object) selectedIndex;
+          this.lue_NetworkComputers.EditValue = selectedIndex;
           this.lue_NetworkComputers.Properties.BestFit();
           this.lue_NetworkComputers.Properties.AutoSearchColumnIndex = 1;
         }
@@ -261,7 +261,7 @@ namespace RENTENOR.Manager.Controls
       {
         // Any failure while building the lookup shows the message and ends the process with exit
         // code 1.
-        MessageBox.Show(string.Format("Un error se ha producido al intentar accesar la computadoras en su red local.\n\n{0}.", (object) ex.Message), "Mensaje de Informacion", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(string.Format("Un error se ha producido al intentar accesar la computadoras en su red local.\n\n{0}.", ex.Message), "Mensaje de Informacion", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         Environment.Exit(1);
       }
     }
@@ -288,7 +288,7 @@ namespace RENTENOR.Manager.Controls
       }
       catch (Exception ex)
       {
-        MessageBox.Show(string.Format("Un error se ha producido al intentar obtener el nombre de su computadora. Por favor escriba el nombre manualmente.\n\n{0}.", (object) ex.Message), "Mensaje de Informacion", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(string.Format("Un error se ha producido al intentar obtener el nombre de su computadora. Por favor escriba el nombre manualmente.\n\n{0}.", ex.Message), "Mensaje de Informacion", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         this.txt_ComputerName.Focus();
         this.txt_ComputerName.Properties.ReadOnly = false;
       }
@@ -330,7 +330,7 @@ namespace RENTENOR.Manager.Controls
           this.memoEdit_InstallationPathHelp.Visible = false;
           this.lbl_InstalledPath.Visible = false;
           this.memoEdit_InstallationPath.Text = string.Empty;
-          this.memoEdit_WorkMode.Text = string.Format("Seleccione esta opción si desea que esta computadora tenga el papel de SERVIDOR. Otras computadoras podrán conectarse a esta instalación de {0}.", (object) StealthBrandingService.ProductName);
+          this.memoEdit_WorkMode.Text = string.Format("Seleccione esta opción si desea que esta computadora tenga el papel de SERVIDOR. Otras computadoras podrán conectarse a esta instalación de {0}.", StealthBrandingService.ProductName);
           break;
         case 1:
           this.groupBox_ThisComputer.Visible = false;
@@ -339,7 +339,7 @@ namespace RENTENOR.Manager.Controls
           this.memoEdit_InstallationPathHelp.Visible = true;
           this.lbl_InstalledPath.Visible = true;
           this.LoadInstallationPath();
-          this.memoEdit_WorkMode.Text = string.Format("Seleccione esta opción si desea configurar esta computadora como CLIENTE. Para esto {0} deberá ser instalada previamente en el SERVIDOR.", (object) StealthBrandingService.ProductName);
+          this.memoEdit_WorkMode.Text = string.Format("Seleccione esta opción si desea configurar esta computadora como CLIENTE. Para esto {0} deberá ser instalada previamente en el SERVIDOR.", StealthBrandingService.ProductName);
           break;
       }
     }
@@ -361,7 +361,7 @@ namespace RENTENOR.Manager.Controls
       switch (workMode)
       {
         case CvSecurity.WorkMode.Local:
-          text = string.Format("{0} no ha podido conectarse a su base de datos local. Por favor re-inicie el programa en Modo Seguro. El programa se cerrara a continuación.", (object) StealthBrandingService.ProductName);
+          text = string.Format("{0} no ha podido conectarse a su base de datos local. Por favor re-inicie el programa en Modo Seguro. El programa se cerrara a continuación.", StealthBrandingService.ProductName);
           dialogResult = MessageBox.Show(text, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           Environment.Exit(1);
           break;
@@ -369,7 +369,7 @@ namespace RENTENOR.Manager.Controls
         default:
           // The server name is read back from CvSecurity, so it is the one SaveControl just
           // stored.
-          dialogResult = MessageBox.Show(string.Format("{0} no ha podido conectarse a la base de datos localizada en: \"{1}\r\n\r\n. ¿Desea conectarse a su base de datos local?", (object) StealthBrandingService.ProductName, (object) CvSecurity.GetServerName()), "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+          dialogResult = MessageBox.Show(string.Format("{0} no ha podido conectarse a la base de datos localizada en: \"{1}\r\n\r\n. ¿Desea conectarse a su base de datos local?", StealthBrandingService.ProductName, CvSecurity.GetServerName()), "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
           break;
       }
       if (dialogResult == DialogResult.Yes)
@@ -401,12 +401,12 @@ namespace RENTENOR.Manager.Controls
         switch (workMode)
         {
           case CvSecurity.WorkMode.Local:
-            text = string.Format("{0} no ha podido conectarse a su base de datos local.", (object) StealthBrandingService.ProductName);
+            text = string.Format("{0} no ha podido conectarse a su base de datos local.", StealthBrandingService.ProductName);
             MessageBox.Show(text, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return;
           case CvSecurity.WorkMode.Network:
           default:
-            MessageBox.Show(string.Format("{0} no ha podido conectarse a la base de datos localizada en: \"{1}\r\n\r\n.", (object) StealthBrandingService.ProductName, (object) CvSecurity.GetServerName()), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(string.Format("{0} no ha podido conectarse a la base de datos localizada en: \"{1}\r\n\r\n.", StealthBrandingService.ProductName, CvSecurity.GetServerName()), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             return;
         }
       }
@@ -508,7 +508,7 @@ namespace RENTENOR.Manager.Controls
     private void BackgroundWorkerNetworkComputersDoWork(object sender, DoWorkEventArgs e)
     {
       NetworkBrowser networkBrowser = new NetworkBrowser();
-      e.Result = (object) networkBrowser.GetNetworkComputers();
+      e.Result = networkBrowser.GetNetworkComputers();
     }
 
     /// <summary>
@@ -690,7 +690,7 @@ namespace RENTENOR.Manager.Controls
       this.btn_ShareFolder.TabIndex = 5;
       this.btn_ShareFolder.Text = "Compartir Directorio";
       this.btn_ShareFolder.Click += new EventHandler(this.BtnShareFolderClick);
-      this.memoEdit__WorkMode_Servidor.EditValue = (object) "Este el nombre del SERVIDOR al cual deberán conectarse las computadoras CLIENTE.";
+      this.memoEdit__WorkMode_Servidor.EditValue = "Este el nombre del SERVIDOR al cual deberán conectarse las computadoras CLIENTE.";
       this.memoEdit__WorkMode_Servidor.Location = new Point(6, 42);
       this.memoEdit__WorkMode_Servidor.Name = "memoEdit__WorkMode_Servidor";
       this.memoEdit__WorkMode_Servidor.Properties.Appearance.BackColor = Color.OldLace;
@@ -749,7 +749,7 @@ namespace RENTENOR.Manager.Controls
       this.chkSelectServerFromList.Text = "Seleccionar el nombre del SERVIDOR de una lista.";
       this.chkSelectServerFromList.UseVisualStyleBackColor = true;
       this.chkSelectServerFromList.CheckedChanged += new EventHandler(this.chkSelectServerFromList_CheckedChanged);
-      this.pictureEdit_RefreshNetworkComputers.EditValue = (object) Resources.Refresh_16x16;
+      this.pictureEdit_RefreshNetworkComputers.EditValue = Resources.Refresh_16x16;
       this.pictureEdit_RefreshNetworkComputers.Location = new Point(304, 66);
       this.pictureEdit_RefreshNetworkComputers.Name = "pictureEdit_RefreshNetworkComputers";
       this.pictureEdit_RefreshNetworkComputers.Properties.Appearance.BackColor = Color.Transparent;
@@ -804,7 +804,7 @@ namespace RENTENOR.Manager.Controls
       this.lue_NetworkComputers.Properties.TextEditStyle = TextEditStyles.Standard;
       this.lue_NetworkComputers.Size = new Size(278, 20);
       this.lue_NetworkComputers.TabIndex = 4;
-      this.memoEdit_WorkMode_Cliente.EditValue = (object) componentResourceManager.GetString("memoEdit_WorkMode_Cliente.EditValue");
+      this.memoEdit_WorkMode_Cliente.EditValue = componentResourceManager.GetString("memoEdit_WorkMode_Cliente.EditValue");
       this.memoEdit_WorkMode_Cliente.Location = new Point(6, 100);
       this.memoEdit_WorkMode_Cliente.Name = "memoEdit_WorkMode_Cliente";
       this.memoEdit_WorkMode_Cliente.Properties.Appearance.BackColor = Color.OldLace;
@@ -854,8 +854,8 @@ namespace RENTENOR.Manager.Controls
       this.radioGroup_Workmode.Name = "radioGroup_Workmode";
       this.radioGroup_Workmode.Properties.Items.AddRange(new RadioGroupItem[2]
       {
-        new RadioGroupItem((object) "Servidor", "SERVIDOR"),
-        new RadioGroupItem((object) "Cliente", "CLIENTE")
+        new RadioGroupItem("Servidor", "SERVIDOR"),
+        new RadioGroupItem("Cliente", "CLIENTE")
       });
       this.radioGroup_Workmode.Size = new Size(421, 29);
       this.radioGroup_Workmode.TabIndex = 0;
