@@ -53,8 +53,8 @@ namespace RENTENOR.Manager.Controls
 
       var timeZone = this._configuracionService.Get(ConfigCvCategoria.AgendaTimeZone);
       this.lue_TimeZone.EditValue = timeZone == null || string.IsNullOrEmpty(timeZone.Valor)
-        ? (object) TimeZoneInfo.Local.Id
-        : (object) timeZone.Valor;
+        ? TimeZoneInfo.Local.Id
+        : timeZone.Valor;
 
       var cutOffDays = this._configuracionService.Get(ConfigCvCategoria.AgendaCutOffDateInDays);
       int days;
@@ -137,7 +137,7 @@ namespace RENTENOR.Manager.Controls
       this.labelControl2.Size = new Size(230, 13);
       this.labelControl2.TabIndex = 2;
       this.labelControl2.Text = "2. Mostrar las citas pasadas de los últimos:";
-      this.spinEdit_CutOffDays.EditValue = (object) new Decimal(30);
+      this.spinEdit_CutOffDays.EditValue = new Decimal(30);
       this.spinEdit_CutOffDays.Location = new Point(11, 99);
       this.spinEdit_CutOffDays.Name = "spinEdit_CutOffDays";
       this.spinEdit_CutOffDays.Properties.MaxValue = new Decimal(3650);
