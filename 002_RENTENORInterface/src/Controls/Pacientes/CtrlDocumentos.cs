@@ -326,9 +326,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             if (rowHandle < 0)
                 return null;
 
-            var selectedUserFile = (UserFile)gridViewUserFiles.GetRow(rowHandle);
-
-            return selectedUserFile;
+            return (UserFile)gridViewUserFiles.GetRow(rowHandle);
         }
         #endregion
 

@@ -176,9 +176,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
         {
 
             DataRow row = gvDrugs.GetDataRow(gvDrugs.FocusedRowHandle);
-            int id = row != null ? Convert.ToInt32(row["ID"]) : 0;
-
-            return id;
+            return row != null ? Convert.ToInt32(row["ID"]) : 0;
 
         }
 

@@ -257,8 +257,7 @@ namespace RENTENOR.Interface.Services.Reports
 
         bool IReportService.CanHandle(ReportType reportType)
         {
-            var result = ReportType.Jasper == reportType;
-            return result;
+            return ReportType.Jasper == reportType;
         }
     }
 }
