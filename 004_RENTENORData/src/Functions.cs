@@ -18,8 +18,8 @@ namespace RENTENOR.Data
     public class Functions
     {
         /// <summary>
-        /// Created on first use by RandomGen and then reused by every GetRandomChar call, so
-        /// successive characters come from one sequence.
+        /// Created on first use by RandomGen and then reused by every RandomNumber and GetRandomChar
+        /// call, so successive values come from one sequence.
         /// </summary>
         private static Random _randomGen;
 
@@ -65,24 +65,6 @@ namespace RENTENOR.Data
             theString = theString.Replace("'", "");
             theString = theString.Replace("--", "");
             return theString;
-        }
-
-        /// <summary>
-        /// The seed is millisecond times second times millisecond again, plus the hour. Example: at
-        /// hour 10, second 30, millisecond 250 it is 250*30*250+10 = 1875010. The largest value,
-        /// 999*59*999+23 = 58882082, fits in an int. At second 0 or millisecond 0 the product is
-        /// zero and the seed is just the hour.
-        /// </summary>
-        private static int RandomNumberGenerateSeed()
-        {
-            DateTime now = DateTime.Now;
-            int ms = now.Millisecond;
-            int seg = now.Second;
-            int ms2 = now.Millisecond;
-            int hora = now.Hour;
-
-            //Realizar el producto de estos valores 
-            return (ms * seg * ms2) + hora;
         }
 
         /// <summary>
