@@ -601,7 +601,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             this.txtEdit_Email.Properties.Mask.EditMask = "([a-zA-Z0-9_\\-\\.]+)@((\\[[0-9]{1,3}\\.[0-9]{1,3}\\.[0-9]{1,3}\\.)|(([a-zA-Z0-9\\-]+\\.)+)" +
     ")([a-zA-Z]{2,4}|[0-9]{1,3})(\\]?)";
             this.txtEdit_Email.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtEdit_Email.Properties.MaxLength = 20;
+            this.txtEdit_Email.Properties.MaxLength = 75;
             this.txtEdit_Email.Size = new System.Drawing.Size(230, 20);
             this.txtEdit_Email.StyleController = this.layoutControl4;
             this.txtEdit_Email.TabIndex = 19;
