@@ -85,12 +85,14 @@ namespace RENTENOR.Tests
             var anio = DateTime.Today.Year;
             foreach (var fecha in new[] { new DateTime(anio, 1, 2), new DateTime(anio - 1, 12, 31) })
                 Ejecutar("INSERT INTO TBL_LEDGER (PACIENTEID, CONCEPTOID, FECHA, DEBITO) VALUES (@P0, 1, @P1, 100)", pacienteId, fecha);
+            Ejecutar("INSERT INTO TBL_LEDGER (PACIENTEID, CONCEPTOID, FECHA, DEBITO) VALUES (@P0, 1, @P1, 0.25)", pacienteId, new DateTime(anio, 1, 2));
 
             var dias = new CargosPorDiaDataSourceProvider()
                 .GetReportSource(medicoId, new DateTime(anio - 1, 12, 30), new DateTime(anio, 1, 3))
                 .ToList();
 
             Assert.Equal(new[] { "Dic. 31", "Ene. 2" }, dias.Select(x => x.Day));
+            Assert.Equal(new[] { 100m, 100.25m }, dias.Select(x => x.Amount));
         }
 
         [Fact]

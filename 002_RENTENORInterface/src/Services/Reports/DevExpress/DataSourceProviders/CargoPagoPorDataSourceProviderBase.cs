@@ -24,7 +24,7 @@ namespace RENTENOR.Interface.Services.Reports.DevExpress.DataSourceProviders
                 var item = new CantidadPorDia()
                 {
                     Day = dataRow["DAY"].ToString(),
-                    Amount = Convert.ToInt32(dataRow["AMOUNT"])
+                    Amount = Convert.ToDecimal(dataRow["AMOUNT"])
                 };
                 result.Add(item);
             }
