@@ -101,5 +101,20 @@ namespace RENTENOR.Tests
             Assert.True(CargoDataProvider.Instance.Save_Cargo(cargo));
             Assert.Single(CargoDataProvider.Instance.Get_Cargo(cargoId).CargoLineas);
         }
+
+        [Fact]
+        public void CargoLeidoYGuardadoConservaElLedgerYElIvaDeSusLineas()
+        {
+            var paciente = new PacienteDataProvider().Add(new Paciente { Nombre = "Carmen", Apellido = "Rivas", MedicoId = 1 });
+            var ledgerId = Ejecutar("INSERT INTO TBL_LEDGER (PACIENTEID, CONCEPTOID, DEBITO) VALUES (@P0, 1, 58) RETURNING LEDGERID", paciente.Id);
+            var cargoId = Convert.ToInt32(Ejecutar("INSERT INTO TBL_CARGO (PACIENTEID, CARGO_TIPOID) VALUES (@P0, 1) RETURNING CARGOID", paciente.Id));
+            var lineaId = Ejecutar("INSERT INTO TBL_CARGO_LINEA (CARGOID, NO_LINEA, CONCEPTOID, BASE, IVA_PERCENT, IVA_AMOUNT, TOTAL, LEDGERID) VALUES (@P0, 1, 1, 50, 16, 8, 58, @P1) RETURNING LINEA_CARGOID", cargoId, ledgerId);
+
+            Assert.True(CargoDataProvider.Instance.Save_Cargo(CargoDataProvider.Instance.Get_Cargo(cargoId)));
+
+            Assert.Equal(ledgerId, Ejecutar("SELECT LEDGERID FROM TBL_CARGO_LINEA WHERE LINEA_CARGOID = @P0", lineaId));
+            Assert.Equal(16m, Ejecutar("SELECT IVA_PERCENT FROM TBL_CARGO_LINEA WHERE LINEA_CARGOID = @P0", lineaId));
+            Assert.Equal(8m, Ejecutar("SELECT IVA_AMOUNT FROM TBL_CARGO_LINEA WHERE LINEA_CARGOID = @P0", lineaId));
+        }
     }
 }

@@ -515,8 +515,10 @@ namespace RENTENOR.Data.DataProvider
                    {
                         _item.IsDeleted = Convert.ToInt32(_row["ISDELETED"]);
                    }
-                    // The LEDGERID column is not read by this mapper, so LedgerId on the returned
-                    // lines is never filled from the database here.
+                   if (!Convert.IsDBNull(_row["LEDGERID"]))
+                   {
+                        _item.LedgerId = Convert.ToInt32(_row["LEDGERID"]);
+                   }
                     _item.CargoId = _cargoId;
                     try
                     {
@@ -735,7 +737,7 @@ namespace RENTENOR.Data.DataProvider
         }
         /// <summary>
         /// Rewrites every stored field of an existing line, keyed by its Id, with
-        /// SP_CARGO_UPD_CARGO_LINEA; unlike the insert it also sends LedgerId.
+        /// SP_CARGO_UPD_CARGO_LINEA; like the insert it also sends LedgerId.
         /// </summary>
         private bool Update_CargoLinea(CargoLinea _oCargoLinea)
         {
@@ -802,8 +804,8 @@ namespace RENTENOR.Data.DataProvider
             _parmTotal.Value = _oCargoLinea.Total;
             _parmTotal.Direction = ParameterDirection.Input;
 
-            // This is the only place in the class that writes a line's ledger link, so relinking a
-            // line goes through Save_Cargo and this update.
+            // Relinking an existing line goes through Save_Cargo and this update; a new line gets
+            // its ledger link from the insert.
             FbParameter _parmLedgerid = new FbParameter
             {
                 ParameterName = "@LEDGERID",
@@ -817,8 +819,8 @@ namespace RENTENOR.Data.DataProvider
             _cmd.Parameters.Add(_parmLinea);
             _cmd.Parameters.Add(_parmConceptoId);
             _cmd.Parameters.Add(_parmBase);
-            _cmd.Parameters.Add(_parmIvaAmount);
             _cmd.Parameters.Add(_parmIvaPercent);
+            _cmd.Parameters.Add(_parmIvaAmount);
             _cmd.Parameters.Add(_parmTotal);
             _cmd.Parameters.Add(_parmLedgerid);
 
@@ -1330,9 +1332,9 @@ namespace RENTENOR.Data.DataProvider
             {
                 security.Disconnect();
             }
-            // The returned charges carry all their lines, but without LedgerId read from the
-            // database; a caller linking them sets LedgerId and saves through Save_Cargo, whose
-            // line pass sends it via Update_CargoLinea for lines with Id above 0.
+            // The returned charges carry all their lines with their stored LedgerId; a caller
+            // linking them sets LedgerId and saves through Save_Cargo, whose line pass sends it
+            // via Update_CargoLinea for lines with Id above 0.
             return cargos;
         }
     }
