@@ -119,6 +119,7 @@ namespace RENTENOR.Data.DataProvider
             FbParameter filter7 = new FbParameter() { ParameterName = "@IVA_AMOUNT", FbDbType = FbDbType.Numeric, Size = 15, Value = cargoLinea.IvaAmount, Direction = ParameterDirection.Input };
             FbParameter filter8 = new FbParameter() { ParameterName = "@TOTAL", FbDbType = FbDbType.Numeric, Size = 15, Value = cargoLinea.Total, Direction = ParameterDirection.Input };
             FbParameter filter9 = new FbParameter() { ParameterName = "@LEDGERID", FbDbType = FbDbType.Integer, Value = cargoLinea.LedgerId, Direction = ParameterDirection.Input };
+            FbParameter filter10 = new FbParameter() { ParameterName = "@ISDELETED", FbDbType = FbDbType.SmallInt, Value = cargoLinea.IsDeleted, Direction = ParameterDirection.Input };
 
             cmd.Parameters.Add(filter1);
             cmd.Parameters.Add(filter2);
@@ -129,6 +130,7 @@ namespace RENTENOR.Data.DataProvider
             cmd.Parameters.Add(filter7);
             cmd.Parameters.Add(filter8);
             cmd.Parameters.Add(filter9);
+            cmd.Parameters.Add(filter10);
 
             try
             {

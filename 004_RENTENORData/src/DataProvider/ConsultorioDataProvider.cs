@@ -112,6 +112,7 @@ namespace RENTENOR.Data.DataProvider
             var cmdOBSERVACIONES = new FbParameter { ParameterName = "@OBSERVACIONES", FbDbType = FbDbType.VarChar, Size = 500, Value = consultorio.Observaciones, Direction = ParameterDirection.Input };
             var cmdWEBSITE = new FbParameter { ParameterName = "@WEBSITE", FbDbType = FbDbType.VarChar, Size = 75, Value = consultorio.Website, Direction = ParameterDirection.Input };
             var cmdEMAIL = new FbParameter { ParameterName = "@EMAIL", FbDbType = FbDbType.VarChar, Size = 100, Value = consultorio.Email, Direction = ParameterDirection.Input };
+            var cmdISDELETED = new FbParameter { ParameterName = "@ISDELETED", FbDbType = FbDbType.SmallInt, Value = consultorio.IsDeleted, Direction = ParameterDirection.Input };
 
             cmd.Parameters.Add(cmdCONSULTORIOID);
             cmd.Parameters.Add(cmdNOMBRE);
@@ -132,6 +133,7 @@ namespace RENTENOR.Data.DataProvider
             cmd.Parameters.Add(cmdOBSERVACIONES);
             cmd.Parameters.Add(cmdWEBSITE);
             cmd.Parameters.Add(cmdEMAIL);
+            cmd.Parameters.Add(cmdISDELETED);
             try
             {
                 cmd.ExecuteNonQuery();
