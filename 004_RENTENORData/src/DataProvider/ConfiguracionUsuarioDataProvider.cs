@@ -170,7 +170,7 @@ namespace RENTENOR.Data.DataProvider
                 {
                     var id = Convert.ToInt32(dr["ID"]);
                     dr.Close();
-                    var sql = @"INSERT INTO TBL_CONFIG_USUARIO (PKID, USUARIOID, CATEGORIAID) VALUES ({0},{1},{2});";
+                    var sql = @"INSERT INTO TBL_CONFIG_USUARIO (PKID, USUARIOID, CATEGORIAID, VALOR) VALUES ({0},{1},{2},@VALOR);";
 
                     sql = string.Format(sql, id, configUsuario.UsuarioId, (int)configUsuario.CategoriaId);
 
@@ -180,6 +180,7 @@ namespace RENTENOR.Data.DataProvider
                               {
                                   CommandType = CommandType.Text
                               };
+                    cmd.Parameters.Add(new FbParameter { ParameterName = "@VALOR", Value = Functions.RemoveSpecialCharacters(configUsuario.Valor) });
 
                     cmd.ExecuteNonQuery();
                     tr.Commit();
