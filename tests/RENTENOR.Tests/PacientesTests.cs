@@ -211,10 +211,12 @@ namespace RENTENOR.Tests
             historia.Antecedentes.Perinatales.Nacimiento = "Cesárea";
             historia.Antecedentes.Obstetricos.Gestaciones = 2;
             historia.Antecedentes.HeredoFamiliar.Enfermedades.Add(new EnfermedadHeredoFamiliar { Enfermedad = "Diabetes", Familiar = "Madre" });
+            historia.Antecedentes.HeredoFamiliar.Observaciones = "Abuelo hipertenso";
 
             using (var control = new CtrlAntecedentes())
             {
                 control.CtrlAntecedentesInit(paciente);
+                Assert.StartsWith("Antecedentes Heredofamiliares:\r\nAbuelo hipertenso", control.Controls.Find("memoEdit_Ant_Resumen", true).Single().Text);
                 // Lo que el paciente tenia en memoria se borra: Save lo vuelve a tomar de los controles.
                 historia.Patologicos = null;
                 historia.Antecedentes.Perinatales.Apgar = null;

@@ -154,6 +154,7 @@ namespace RENTENOR.Interface.Controls.Pacientes
             this.ctrHeredoFamiliares1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctrHeredoFamiliares1.Name = "ctrHeredoFamiliares1";
             this.ctrHeredoFamiliares1.TabIndex = 0;
+            this.ctrHeredoFamiliares1.Leave += new System.EventHandler(this.MemoEditAntHereditariosLostFocus);
             // 
             // xtraTabPage_Patologicos
             // 
@@ -486,6 +487,13 @@ namespace RENTENOR.Interface.Controls.Pacientes
             string hereditarios = string.Empty;
             string patologicos = string.Empty;
             string nopatologicos = string.Empty;
+
+            if (ctrHeredoFamiliares1.Observaciones != string.Empty)
+            {
+                hereditarios = "Antecedentes Heredofamiliares:\r\n";
+                hereditarios += ctrHeredoFamiliares1.Observaciones;
+                hereditarios += "\r\n\r\n\r\n";
+            }
 
             if (memoEdit_Ant_Patologicos.Text != string.Empty)
             {

@@ -34,6 +34,11 @@ namespace RENTENOR.Interface.Controls.Pacientes.Antecedentes
         private GroupControl gc_Observaciones;
         private MemoEdit memoEdit_Observaciones;
 
+        public string Observaciones
+        {
+            get { return memoEdit_Observaciones.Text; }
+        }
+
         public CtrHeredoFamiliares()
         {
             InitializeComponent();
